@@ -1,0 +1,209 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Core.Mes.ClientFrameWork;
+using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
+
+namespace Core.TelreNex.Client.VELBENIA.MaterialManager
+{
+    public partial class FrmTurnoffReport : FrmBase
+    {
+        /// <summary>
+        /// These fields are referenced by name from InitializeComponent, so renaming or removing
+        /// one by hand has to be matched there. Otherwise the form no longer builds or the designer
+        /// fails to load it.
+        /// </summary>
+        private System.Windows.Forms.Panel panel1;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _panel1_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _panel1_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _panel1_Toolbars_Dock_Area_Top;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _panel1_Toolbars_Dock_Area_Bottom;
+        private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
+        private System.Windows.Forms.Panel panel2;
+        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter excelExporter;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel3;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel5;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel6;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor3;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor1;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel9;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel10;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel11;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor5;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel12;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor6;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel13;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor7;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel18;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor9;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel19;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor10;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel20;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor11;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel21;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor12;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor2;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel22;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel23;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor13;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel24;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor14;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel25;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor15;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel26;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor16;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_AllowFilter;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_CKLB;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel16;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor8;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel17;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor18;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel27;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor19;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor20;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor3;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel37;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor4;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel38;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor5;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel39;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor6;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel40;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor7;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel41;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor8;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel42;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor9;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel43;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor10;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel44;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel45;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor21;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel46;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor22;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel47;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor23;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel48;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor24;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel49;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor25;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel51;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor26;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel52;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor27;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel53;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor28;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel54;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor29;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor30;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor11;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel55;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor12;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel56;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor13;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel57;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor14;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel58;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor15;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel59;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor16;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel60;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor17;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel61;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor18;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel62;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel63;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor31;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel64;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor32;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel65;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor33;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel66;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor34;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel67;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor35;
+        private Infragistics.Win.UltraWinGrid.UltraGrid gd_TurnReport;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Time;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_EndTime;
+        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_BeginTime;
+        private Infragistics.Win.Misc.UltraLabel Lab_To;
+        /// <summary>
+        /// Public, unlike almost every other control here, so code outside this form may read or
+        /// set it directly. Narrowing its access or renaming it breaks any such caller at compile
+        /// time.
+        /// </summary>
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor17;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel7;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor36;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel8;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor19;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel14;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel15;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor37;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel28;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor38;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel30;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor39;
+        /// <summary>
+        /// Also public, so the same rule applies before renaming it, hiding it or replacing it with
+        /// another control type.
+        /// </summary>
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor40;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel31;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor41;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel32;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor ultraComboEditor20;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel33;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel34;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor42;
+        private Infragistics.Win.Misc.UltraLabel ultraLabel35;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor43;
+        private Infragistics.Win.UltraWinEditors.UltraComboEditor Cmb_CKLB;
+        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_wzdm;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wzdm;
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Keep a parameterless constructor; the Windows Forms designer needs one to create the
+        /// form at design time.
+        /// </summary>
+        public FrmTurnoffReport()
+        {
+            // Each control field above holds null until this call assigns it, so no code may touch
+            // a control before this line. Anything added to the constructor belongs after it, or
+            // it will hit a NullReferenceException.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            // components stays null when no designer component needed a container, so this check
+            // keeps Dispose from throwing on such forms. Managed resources are released only when
+            // disposing is true, because during finalization the objects they reference may
+            // already have been collected.
+            if (disposing && (components != null))
+            {
+                // Disposes every component held by the container, which can include non-visual
+                // components that are not child controls and would not be reached by the base
+                // form's cleanup of its Controls collection.
+                components.Dispose();
+            }
+            // Must run for both values of disposing and must come last, so the base form still
+            // releases its window handle and child controls after this class's own components are
+            // gone.
+            base.Dispose(disposing);
+        }
+    }
+}
