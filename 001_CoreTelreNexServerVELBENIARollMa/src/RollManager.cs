@@ -3,7 +3,6 @@ using Core.Mes.IBaseInterface;
 using Core.Mes.ServerFrameWork;
 using System.Data;
 using System.Diagnostics;
-using DBManager;
 using Oracle.DataAccess.Client;
 using System.Security.Cryptography;
 

@@ -3,11 +3,10 @@ using System.Collections;
 using Core.Mes.ServerFrameWork;
 using Core.Mes.IBaseInterface;
 using System.Data;
-using Quatavo_Mes.DBUtility;
 using System.Diagnostics;
 namespace Core.TelreNex.Server.VELBENIA.RollManager
 {
-    public class TurnoReport : IComponent
+    public partial class TurnoReport : IComponent
     {
         /// <summary>
         /// 查询库存发运信息

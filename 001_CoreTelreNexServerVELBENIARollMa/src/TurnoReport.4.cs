@@ -2,7 +2,6 @@ using System.Data;
 
 using Core.Mes.ServerFrameWork;
 using Core.Mes.IBaseInterface;
-using DBManager;
 
 namespace Core.TelreNex.Server.VELBENIA.RollManager
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using Core.Mes.ServerFrameWork;
 using System.Runtime.Remoting;
-using DBManager;
 using System.Data;
 using Core.Mes.IBaseInterface;
 using Core.Mes.ServerFrameWork;

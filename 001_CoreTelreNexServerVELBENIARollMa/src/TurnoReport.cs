@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Data;
 namespace Core.TelreNex.Server.VELBENIA.RollManager
 {
-    public class TurnoReport:IComponent
+    public partial class TurnoReport:IComponent
     {
         #region 线程池实现
 

@@ -3,7 +3,6 @@ using Core.Mes.ServerFrameWork;
 using System.Data;
 using Core.Mes.IBaseInterface;
 using QuanoLix;
-using QuanoLix.TCPAsyn.App;
 using Core.TelreNex.Server.VELBENIA.TurnoffSendManager;
 using System.Collections;
 using Oracle.DataAccess.Client;

@@ -9,5 +9,7 @@ namespace Core.Mes.IBaseInterface
 		IComponentContainServer,
 		//MesSystemBaseServer
 		MesSystemBaseServer,
+		//Local
+		Local,
     }
 }

@@ -5,6 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using System.Diagnostics;
 using ET;
+using Application = System.Windows.Forms.Application;
 using System.IO; 
 using System.Reflection;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 
 using Core.Mes.ServerFrameWork;
-using STCommonClass;
 using Core.Mes.IBaseInterface;
 using QuanoLix;
 

@@ -11,7 +11,7 @@ using Core.Mes.ServerFrameWork;
 namespace Core.TelreNex.Server.VELBENIA.TurnoffSendManager
 {
 
-    public class SendListManager : IComponent
+    public partial class SendListManager : IComponent
     {
         //*******库存领料发运管理***** 
         public ReturnObject GetAskPlanData(string where)   //查询框架合同

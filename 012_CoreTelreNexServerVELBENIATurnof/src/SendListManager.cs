@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 
 namespace Core.TelreNex.Server.VELBENIA.TurnoffSendManager
 {
-    public class SendListManager : IComponent
+    public partial class SendListManager : IComponent
     {
         /// <summary>
         /// 构造函数

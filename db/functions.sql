@@ -1,0 +1,2 @@
+-- SQL functions the project's queries call, and the casts PostgreSQL lacks for the Oracle SQL,
+-- for the PostgreSQL stand-in (see README).

@@ -1,0 +1,2 @@
+-- Tables and views of the plant's Oracle database that the jobs' SQL reads and writes, in their
+-- plainest form, for the PostgreSQL stand-in (see README). Column names as the code uses them.
