@@ -13,7 +13,7 @@ namespace Server.Tests
     /// </summary>
     public static class Db
     {
-        public const string ConnectionString = "Host=127.0.0.1;Port=5432;Database=steel;Username=steel;Password=steel";
+        public static readonly string ConnectionString = "Host=127.0.0.1;Port=5432;Database=" + (Environment.GetEnvironmentVariable("STEEL_DB") ?? "steel") + ";Username=steel;Password=steel";
 
         public static readonly ComponentContainer Container = new ComponentContainer(
             new[] { "Core.TelreNex.Server.VELBENIA.MaterialManager", "Core.TelreNex.Server.VELBENIA.RollManager",
