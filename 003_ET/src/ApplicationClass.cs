@@ -164,5 +164,56 @@ namespace ET
         [DispId(1122319)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Calculate();
+
+        /// <summary>
+        /// The members appended to _Application, with the same DispIds.
+        /// </summary>
+        [DispId(1000)]
+        public virtual extern Application Application
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1000)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1118208)]
+        public virtual extern Workbooks Workbooks
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118208)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1118209)]
+        public virtual extern _Workbook ActiveWorkbook
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118209)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1118210)]
+        public virtual extern Range Cells
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118210)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [DispId(1118211)]
+        public virtual extern bool Visible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118211)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118211)]
+            [param: In]
+            set;
+        }
     }
 }

@@ -250,6 +250,15 @@ namespace ET
         [DispId(0x0031200f)]
         public virtual extern void RejectAllChanges();
 
+        [DispId(0x00311000)]
+        public virtual extern object ActiveSheet
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0x00311000)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
         #endregion
     }
 

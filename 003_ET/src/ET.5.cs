@@ -169,6 +169,23 @@ namespace ET
 		[DispId(5316630)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object get_Spinners([In][Optional][MarshalAs(UnmanagedType.Struct)] object Index);
+
+		/// <summary>
+		/// Appended after get_Spinners, in the interface's property range. Cell1 is required and
+		/// Cell2 optional, as in Range.get_Range.
+		/// </summary>
+		[DispId(5312512)]
+		Range UsedRange
+		{
+			[DispId(5312512)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
+		[SpecialName]
+		[DispId(5312513)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Range get_Range([In][MarshalAs(UnmanagedType.Struct)] object Cell1, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Cell2);
 	}
 
 	/// <summary>

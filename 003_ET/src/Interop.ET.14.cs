@@ -931,5 +931,24 @@ namespace ET {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         ET.Range Resize([In(), Optional(), MarshalAs(UnmanagedType.Struct)] object RowSize, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object ColumnSize);
+        
+        /// <summary>
+        /// The default member (DispId 0, as get__Default and set__Default) as an indexer, so a cell
+        /// is read and written as Cells[row, column]. C# gives all indexers of a type one name, so
+        /// it shares Address's.
+        /// </summary>
+        [IndexerName("Address")]
+        [DispId(0)]
+        object this[[In(), Optional(), MarshalAs(UnmanagedType.Struct)] object RowIndex, [In(), Optional(), MarshalAs(UnmanagedType.Struct)] object ColumnIndex] {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
     }
 }

@@ -128,11 +128,11 @@ namespace ET
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4115)]
-		void ScaleHeight([In] float Factor, [In] BranerexTriState RelativeToOriginalSize, [In] BranerexScaleFrom fScale = BranerexScaleFrom.msoScaleFromTopLeft);
+		void ScaleHeight([In] float Factor, [In] BranerexTriState RelativeToOriginalSize, [In] BranerexScaleFrom fScale = BranerexScaleFrom.branerexScaleFromTopLeft);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4116)]
-		void ScaleWidth([In] float Factor, [In] BranerexTriState RelativeToOriginalSize, [In] BranerexScaleFrom fScale = BranerexScaleFrom.msoScaleFromTopLeft);
+		void ScaleWidth([In] float Factor, [In] BranerexTriState RelativeToOriginalSize, [In] BranerexScaleFrom fScale = BranerexScaleFrom.branerexScaleFromTopLeft);
 
 		/// <summary>
 		/// Replace is optional. When it is omitted, the interop marshaller passes a missing value,

@@ -161,6 +161,54 @@ namespace ET
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Range Union([In()] [MarshalAs(UnmanagedType.Interface)] Range Arg1, [In()] [MarshalAs(UnmanagedType.Interface)] Range Arg2, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg3, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg4, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg5, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg6, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg7, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg8, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg9, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg10, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg11, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg12, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg13, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg14, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg15, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg16, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg17, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg18, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg19, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg20, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg21, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg22, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg23, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg24, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg25, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg26, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg27, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg28, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg29, [In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Arg30);
+        
+        /// <summary>
+        /// Appended after Union, so the slots above keep their places. Application is the
+        /// application itself (DispId 1000, as on the other interfaces); the properties follow in
+        /// the interface's own property range.
+        /// </summary>
+        [DispId(1000)]
+        Application Application {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1000)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1118208)]
+        Workbooks Workbooks {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118208)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1118209)]
+        _Workbook ActiveWorkbook {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118209)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1118210)]
+        Range Cells {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118210)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1118211)]
+        bool Visible {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118211)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1118211)]
+            [param: In()]
+            set;
+        }
     }
     
     /// <summary>

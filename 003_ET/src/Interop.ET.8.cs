@@ -320,9 +320,11 @@ namespace ET {
         /// outside its names.
         /// </summary>
         etDown = -4121,
+        ETDown = etDown,
         etToLeft = -4159,
         etToRight = -4161,
         etUp = -4162,
+        ETUp = etUp,
     }
     
     /// <summary>
@@ -473,6 +475,7 @@ namespace ET {
     public enum ETHAlign
     {
         etHAlignCenter = -4108,
+        ETHCenter = etHAlignCenter,
         etHAlignCenterAcrossSelection = 7,
         etHAlignDistributed = -4117,
         etHAlignFill = 5,
@@ -855,6 +858,7 @@ namespace ET {
     {
         etExclusive = 3,
         etNoChange = 1,
+        xlNoChange = etNoChange,
         etShared = 2,
     }
     
@@ -1067,6 +1071,7 @@ namespace ET {
     {
         etVAlignBottom = -4107,
         etVAlignCenter = -4108,
+        ETVCenter = etVAlignCenter,
         etVAlignDistributed = -4117,
         etVAlignJustify = -4130,
         etVAlignTop = -4160,

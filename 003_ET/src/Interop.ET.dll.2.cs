@@ -150,6 +150,18 @@ namespace ET {
         [System.Runtime.InteropServices.DispIdAttribute(3219471)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RejectAllChanges();
+        
+        /// <summary>
+        /// Appended after RejectAllChanges, in the interface's property range. The active sheet
+        /// comes back as IDispatch; callers cast it to _Worksheet.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(3215360)]
+        object ActiveSheet {
+            [System.Runtime.InteropServices.DispIdAttribute(3215360)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
     }
     
     /// <summary>

@@ -204,5 +204,20 @@ namespace ET {
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(5316630)]
         public virtual extern object get_Spinners([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5312512)]
+        public virtual extern Range UsedRange
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [DispId(5312512)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(5312513)]
+        public virtual extern Range get_Range([In, MarshalAs(UnmanagedType.Struct)] object Cell1, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Cell2);
     }
 }

@@ -60,7 +60,7 @@ namespace ET
 
 		public void Dispose()
 		{  
-			Finalize() ;
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Called after the explicit cleanup so the runtime does not run the finalizer a second
 			// time for the same object.
 			System.GC.SuppressFinalize( this );
