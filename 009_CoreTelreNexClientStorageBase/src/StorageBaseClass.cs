@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
 using Core.Mes.IBaseInterface;
-using Core.Mes.ClientFrameWork.ClientCommon;
+using static Core.Mes.ClientFrameWork.ClientCommon;
 using System.Data;
 
 namespace Core.TelreNex.Client.StorageBase
