@@ -6,4 +6,10 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 bash db/setup.sh
 dotnet build SteelStorage.sln
-xvfb-run -a dotnet test SteelStorage.sln --no-build
+log=$(mktemp)
+status=0
+xvfb-run -a dotnet test SteelStorage.sln --no-build 2>&1 | tee "$log" || status=$?
+# One closing line over all test projects: "N passed, N failed".
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\),.*/\1 \2/p' "$log" | awk '{f+=$1; p+=$2} END {print p " passed, " f " failed"}'
+rm -f "$log"
+exit $status
