@@ -1286,7 +1286,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                                       "       TO_CHAR(B.LOGICALLAYER) LOGICALLAYER,"+
                                       "       B.AREA,"+
                                       "       B.REMARK,"+
-                                      "       A.PLY || '*' || A.WIDTH || '*' || A.LENGTH SPET,FUN_ISYXN_BJ(A.BILLETID,T.ORDERNO)YXN,"+
+                                      "       A.PLY || '*' || A.WIDTH || '*' || A.LENGTH SPET,FUN_ISYXN_BJ(A.BILLETID,A.ORDERNO)YXN,"+
                                       "       B.HANDREMARK,"+
                                       "       TO_CHAR(C.SENDBEGINDATE, 'YYYY-MM-DD') SENDBEGINDATE,A.ORDERBUYER,K.NAME_ PRODUCT_NAME,M.NAME_ DETECTMARBOOKIN,(SELECT TO_CHAR(MAX(CREATTIME),'YYYY-MM-DD HH24:MI:SS')"+
                                       " FROM KCJ_TURNOFFMOVEBUTTRESSLIST W WHERE  W.BILLETID=A.BILLETID) CREATTIME,"+ 
@@ -1340,7 +1340,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                                       "       F.NAME_ DETERMINANTRESULT,"+
                                       "       G.NAME_ CLIPTYPEPROCESS,"+
                                       "       A.SOURCEID,"+
-                                      "       TO_CHAR(A.INTIME, 'YYYY-MM-DD') INTIME,FUN_ISYXN_BJ(A.BILLETID,T.ORDERNO)YXN,"+
+                                      "       TO_CHAR(A.INTIME, 'YYYY-MM-DD') INTIME,FUN_ISYXN_BJ(A.BILLETID,A.ORDERNO)YXN,"+
                                       "       B.BUTTRESS,"+
                                       "       B.CONDOLENUMBER,"+
                                       "       B.CONDOLELAYER,"+

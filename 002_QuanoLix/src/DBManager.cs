@@ -50,6 +50,10 @@ namespace QuanoLix
             catch (Exception ex)
             {
                 err = ex.Message;
+                // 失败时输出参数没有值：以 DBNull 返回，与成功时的空值一致
+                if (parms != null)
+                    foreach (IDataParameter p in parms)
+                        if (p.Direction != ParameterDirection.Input && p.Value == null) p.Value = DBNull.Value;
             }
             return ds;
         }

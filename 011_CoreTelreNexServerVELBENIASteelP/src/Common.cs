@@ -115,7 +115,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
             try
             {
                string sortCode = (_sortCode ?? "").Replace("'", "''");
-               sql = "select name_ ,id_ from SELECT BUTTRESSCODE FROM KCJ_BUTTRESS_ZW WHERE BUTTRESSTYPE='0' AND ISVALID='1' where sort_code = '" + sortCode + "' and substr(id_,1,4) ='" + sortCode + "'";
+               sql = "select name_ ,id_ from SCM_BASE_INFO where sort_code = '" + sortCode + "' and substr(id_,1,4) ='" + sortCode + "'";
                 dstemp = base.DBManager.ExecuteQuery(sql, out strOut);
                 if (dstemp != null && dstemp.Tables.Count == 1)
                     {

@@ -450,7 +450,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 
 				vSuccessFlag.Size = 400;
                 DBManager db = (DBManager)base.DBManagerList["ODPDBZW"];
-				db.ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.ADDSENDLIST_P",CommandType.StoredProcedure,new OracleParameter[]{vBillets,vSendInfo,vFaileInfo,vSuccessFlag},out msgerr);
+				db.ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.ADDSENDLIST_P",CommandType.StoredProcedure,new OracleParameter[]{vBillets,vSendInfo,vSendType,vFaileInfo,vSuccessFlag},out msgerr);
                
 				if (FixDBManager.CheckNullStr(vSuccessFlag.Value).Length >0 || FixDBManager.CheckNullStr(msgerr).Length>0)
 				{

@@ -103,7 +103,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
         {
             string strMsg;
             string strSql;
-            strSql = "SELECT BILLETID，ORDERNO，RECODER，TIME_ FROM KCH_STEEL_CHAGE" + _Where + " AND STLYE='订单分配' AND Old_Steel='pszx' ORDER BY BILLETID ASC  ";
+            strSql = "SELECT BILLETID,ORDERNO,RECODER,TIME_ FROM KCH_STEEL_CHAGE" + _Where + " AND STLYE='订单分配' AND Old_Steel='pszx' ORDER BY BILLETID ASC  ";
             try
             {
                 DataSet roSrc;

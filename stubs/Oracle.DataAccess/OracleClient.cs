@@ -194,17 +194,35 @@ namespace Oracle.DataAccess.Client
             {
                 DataSet filled = new DataSet();
                 int rows = adapter.Fill(filled);
-                foreach (DataTable table in filled.Tables)
+                foreach (DataTable filledTable in filled.Tables)
                 {
+                    DataTable table = AsOracleTypes(filledTable);
                     foreach (DataColumn column in table.Columns)
                         column.ColumnName = column.ColumnName.ToUpperInvariant();
-                    filled.Tables.Remove(table);
+                    filled.Tables.Remove(filledTable);
                     table.TableName = dataSet.Tables.Count == 0 ? "Table" : "Table" + dataSet.Tables.Count;
                     dataSet.Tables.Add(table);
                     break;
                 }
                 return rows;
             }
+        }
+
+        /// <summary>Oracle gives every NUMBER as decimal: integer and floating columns become decimal.</summary>
+        private static DataTable AsOracleTypes(DataTable table)
+        {
+            Type[] numbers = { typeof(short), typeof(int), typeof(long), typeof(float), typeof(double) };
+            bool change = false;
+            foreach (DataColumn column in table.Columns)
+                change |= Array.IndexOf(numbers, column.DataType) >= 0;
+            if (!change) return table;
+            DataTable result = table.Clone();
+            foreach (DataColumn column in result.Columns)
+                if (Array.IndexOf(numbers, column.DataType) >= 0) column.DataType = typeof(decimal);
+            foreach (DataRow row in table.Rows)
+                result.Rows.Add(Array.ConvertAll(row.ItemArray, v => v is double || v is float ? (object)Convert.ToDecimal(v) : v));
+            result.AcceptChanges();
+            return result;
         }
 
         /// <summary>Writes the added, changed and deleted rows of the table back to the table the select reads.</summary>

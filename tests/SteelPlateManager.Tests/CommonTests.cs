@@ -1,0 +1,59 @@
+using System.Collections;
+using System.Linq;
+using System.Data;
+using Core.Mes.IBaseInterface;
+using Server.Tests;
+using Xunit;
+
+namespace SteelPlateManager.Tests
+{
+    /// <summary>Common: the SQL the screens send, and the combo helpers.</summary>
+    public class CommonTests
+    {
+        const string C = Rows.Ns + "Common";
+
+        [Fact]
+        public void GetDataSetReturnsTheRowsOfTheScreensSql()
+        {
+            string area = Rows.Key("A");
+            string stack = Rows.Stack(area);
+            // FrmMoveButtress.cmb_NewArea_ValueChanged
+            ReturnObject r = Db.Call(C, "GetDataSet", "select buttresscode from kcj_buttress_zw where buttresstype='0' and isvalid='1'and areacode='" + area + "'");
+            Assert.Equal("", r.ErrMessage);
+            DataTable t = ((DataSet)r.RealObject).Tables[0];
+            Assert.Single(t.Rows);
+            Assert.Equal(stack, t.Rows[0]["BUTTRESSCODE"]);
+        }
+
+        [Fact]
+        public void QueryErrorsReachTheCaller()
+        {
+            ReturnObject r = Db.Call(C, "GetDataSet", "SELECT NO_SUCH_COLUMN FROM KCJ_AREA_ZW");
+            Assert.NotEqual("", r.ErrMessage);
+            r = Db.Call(C, "ExecuteNone", "UPDATE NO_SUCH_TABLE SET A = 1");
+            Assert.NotEqual("1", r.RealObject);
+            Assert.False(string.IsNullOrEmpty((string)r.RealObject));
+        }
+
+        [Fact]
+        public void ExecuteNoneRunsTheScreensDml()
+        {
+            string area = Rows.Key("A");
+            Rows.Stack(area);
+            ReturnObject r = Db.Call(C, "ExecuteNone", "UPDATE KCJ_AREA_ZW SET AREAEXPLAIN = 'x' WHERE AREACODE = '" + area + "'");
+            Assert.Equal("1", r.RealObject);
+            Assert.Equal("x", Rows.Scalar("SELECT AREAEXPLAIN FROM KCJ_AREA_ZW WHERE AREACODE = '" + area + "'"));
+        }
+
+        [Fact]
+        public void ComboHelpersMapCodesToNamesAndListAreas()
+        {
+            string area = Rows.Key("A");
+            string stack = Rows.Stack(area);
+            ReturnObject r = Db.Call(C, "IniAllComboBox", "SELECT BUTTRESSCODE, AREACODE FROM KCJ_BUTTRESS_ZW WHERE AREACODE = '" + area + "'", "BUTTRESSCODE", "AREACODE");
+            Assert.Equal(area, ((Hashtable)r.RealObject)[stack]);
+            r = Db.Call(C, "GetAreaCode", "0");
+            Assert.Contains(area, ((ArrayList)r.RealObject).Cast<string>());
+        }
+    }
+}
