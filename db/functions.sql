@@ -21,6 +21,15 @@ CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = integer, FUNCTION = pu
 -- A date minus a date gives days; ROUND of that difference (the only use the jobs make of it).
 CREATE OR REPLACE FUNCTION public.round(interval, integer) RETURNS numeric LANGUAGE sql IMMUTABLE
   AS 'SELECT round((extract(epoch FROM $1) / 86400)::numeric, $2)';
+-- TO_DATE gives a date with its time (PostgreSQL's to_date drops the time); like Oracle, a field
+-- reads no more digits than it has, even where the text lacks the format's separator.
+CREATE OR REPLACE FUNCTION public.ora_to_date(v text, fmt text) RETURNS timestamp(0) LANGUAGE plpgsql STABLE AS $$
+BEGIN
+  RETURN to_timestamp(v, fmt)::timestamp(0);
+EXCEPTION WHEN invalid_datetime_format OR datetime_field_overflow THEN
+  RETURN to_timestamp(regexp_replace(v, '[^0-9A-Za-z]', '', 'g'), regexp_replace(fmt, '[^0-9A-Za-z]', '', 'g'))::timestamp(0);
+END $$;
+CREATE OR REPLACE FUNCTION public.ora_to_date(v text) RETURNS timestamp(0) LANGUAGE sql STABLE AS 'SELECT oracle.to_date($1)::timestamp(0)';
 
 -- 011 functions
 -- BJ_AREA(list, kind, spec key): for the valid plates of a send list (KCJ_TURNOFFSENDLIST) whose

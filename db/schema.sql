@@ -1741,3 +1741,88 @@ CREATE TABLE kcj_sfcqc (
   operate_no varchar(50),
   isvalid varchar(1)
 );
+CREATE TABLE tba01_ord_line (
+  ord_no varchar(200),
+  ord_seq varchar(200),
+  spec_stl_grd varchar(200),
+  ord_thk numeric,
+  ord_wth numeric,
+  ord_len numeric,
+  ord_cnt numeric,
+  ord_wgt numeric,
+  wgt_acval_min numeric,
+  wgt_acval_max numeric,
+  ord_seq_prog_cd varchar(200),
+  ord_end_date timestamp(0),
+  ord_devlmt_date timestamp(0),
+  dest_pcd varchar(200)
+);
+CREATE TABLE tbz00_commcd (
+  sm_cd varchar(200),
+  sm_cfnm varchar(200)
+);
+-- KCJ3_TURNOFFSENDLIST: the sent list of the roll pieces as the ODPDB connection names it.
+CREATE VIEW kcj3_turnoffsendlist AS SELECT * FROM kcj3_turnoffsendlist_zw;
+
+-- 013 StorageCommon: the steel types the theoretical weight is computed from (density in t/m3, addply
+-- the thickness in mm added for the "add" weight), and the few Oracle dictionary views its
+-- table-schema start reads, over PostgreSQL's catalog: the tables of schema public stand for the
+-- Oracle owner CXUSER; names come back upper case, as Oracle gives them.
+CREATE TABLE kch_steeltype (
+  steeltype varchar(50) PRIMARY KEY,
+  density numeric,
+  addply numeric,
+  remark varchar(200)
+);
+CREATE VIEW user_tab_columns AS
+SELECT upper(c.table_name::text) AS table_name, upper(c.column_name::text) AS column_name,
+       CASE WHEN c.data_type IN ('character varying', 'character', 'text') THEN 'VARCHAR2'
+            WHEN c.data_type IN ('numeric', 'integer', 'smallint', 'bigint', 'real', 'double precision') THEN 'NUMBER'
+            WHEN c.data_type LIKE 'timestamp%' OR c.data_type = 'date' THEN 'DATE'
+            ELSE upper(c.data_type::text) END AS data_type,
+       CASE WHEN c.data_type IN ('character varying', 'character', 'text') THEN coalesce(c.character_maximum_length, 4000)
+            WHEN c.data_type LIKE 'timestamp%' OR c.data_type = 'date' THEN 7
+            ELSE 22 END AS data_length,
+       CASE WHEN c.numeric_precision_radix = 10 THEN c.numeric_precision END AS data_precision,
+       CASE WHEN c.numeric_precision_radix = 10 THEN c.numeric_scale END AS data_scale,
+       regexp_replace(c.column_default::text, '::[a-z ]+$', '') AS data_default,
+       CASE c.is_nullable WHEN 'YES' THEN 'Y' ELSE 'N' END AS nullable
+  FROM information_schema.columns c
+ WHERE c.table_schema = 'public';
+CREATE VIEW all_indexes AS
+SELECT 'CXUSER'::text AS owner, upper(ic.relname::text) AS index_name, 'CXUSER'::text AS table_owner,
+       upper(t.relname::text) AS table_name, CASE WHEN i.indisunique THEN 'UNIQUE' ELSE 'NONUNIQUE' END AS uniqueness
+  FROM pg_index i
+  JOIN pg_class ic ON ic.oid = i.indexrelid
+  JOIN pg_class t ON t.oid = i.indrelid
+  JOIN pg_namespace n ON n.oid = t.relnamespace
+ WHERE n.nspname = 'public';
+CREATE VIEW all_ind_columns AS
+SELECT 'CXUSER'::text AS index_owner, upper(ic.relname::text) AS index_name, 'CXUSER'::text AS table_owner,
+       upper(t.relname::text) AS table_name, upper(a.attname::text) AS column_name, k.ord AS column_position
+  FROM pg_index i
+  CROSS JOIN LATERAL unnest(i.indkey::int2[]) WITH ORDINALITY AS k(attnum, ord)
+  JOIN pg_class ic ON ic.oid = i.indexrelid
+  JOIN pg_class t ON t.oid = i.indrelid
+  JOIN pg_namespace n ON n.oid = t.relnamespace
+  JOIN pg_attribute a ON a.attrelid = i.indrelid AND a.attnum = k.attnum
+ WHERE n.nspname = 'public';
+CREATE VIEW user_constraints AS
+SELECT 'CXUSER'::text AS owner, upper(c.conname::text) AS constraint_name,
+       CASE c.contype WHEN 'p' THEN 'P' WHEN 'u' THEN 'U' WHEN 'f' THEN 'R' ELSE 'C' END AS constraint_type,
+       upper(t.relname::text) AS table_name,
+       (SELECT upper(r.conname::text) FROM pg_constraint r
+         WHERE c.contype = 'f' AND r.conrelid = c.confrelid AND r.contype IN ('p', 'u') AND r.conindid = c.conindid) AS r_constraint_name
+  FROM pg_constraint c
+  JOIN pg_class t ON t.oid = c.conrelid
+  JOIN pg_namespace n ON n.oid = t.relnamespace
+ WHERE n.nspname = 'public';
+CREATE VIEW user_cons_columns AS
+SELECT 'CXUSER'::text AS owner, upper(c.conname::text) AS constraint_name, upper(t.relname::text) AS table_name,
+       upper(a.attname::text) AS column_name, k.ord AS position
+  FROM pg_constraint c
+  CROSS JOIN LATERAL unnest(c.conkey) WITH ORDINALITY AS k(attnum, ord)
+  JOIN pg_class t ON t.oid = c.conrelid
+  JOIN pg_namespace n ON n.oid = t.relnamespace
+  JOIN pg_attribute a ON a.attrelid = c.conrelid AND a.attnum = k.attnum
+ WHERE n.nspname = 'public';

@@ -1,12 +1,14 @@
 // Part of the stand-in for ODP.NET and the Oracle server (see OracleClient.cs): turns the Oracle
 // SQL the project sends into SQL that PostgreSQL 15 + orafce runs, and writes a changed DataTable
 // back (what OracleCommandBuilder and OracleDataAdapter.Update do with Oracle).
-// Only what PostgreSQL + orafce can't run is rewritten: (+) outer joins become LEFT JOINs, ROWNUM
-// filters LIMIT and ROWNUM in a select list row_number(), SYSDATE the local time, name@LINK the
-// local name (the linked tables live in the same database), a FROM sub-query gets the alias
-// PostgreSQL needs, a lone '' is NULL (Oracle keeps no empty text), DECODE is a CASE, MINUS is
-// EXCEPT and wmsys.wm_concat is string_agg. db/functions.sql adds the operators and functions the
-// rest needs (Oracle's implicit conversions, date arithmetic, dbms_lob.substr).
+// Only what PostgreSQL + orafce can't run (or runs otherwise) is rewritten: (+) outer joins become
+// LEFT JOINs, ROWNUM filters LIMIT and ROWNUM in a select list row_number(), SYSDATE the local
+// time, name@LINK the local name (the linked tables live in the same database), a FROM sub-query
+// gets the alias PostgreSQL needs, a lone '' is NULL (Oracle keeps no empty text), DECODE is a
+// CASE, NVL is COALESCE (orafce's NVL wants one type), SUBSTR is orafce's (start 0 is 1), TO_DATE
+// is ora_to_date (a date with its time), MINUS is EXCEPT and wmsys.wm_concat is string_agg.
+// db/functions.sql adds the functions and operators the rest needs (TO_CHAR of text, date
+// arithmetic, dbms_lob.substr).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -193,7 +195,7 @@ namespace Oracle.DataAccess.Client
             return result;
         }
 
-        /// <summary>Token fixes: name@LINK, SYSDATE, a lone '', wmsys.wm_concat, DECODE, MINUS.</summary>
+        /// <summary>Token fixes: name@LINK, SYSDATE, a lone '', wmsys.wm_concat, DECODE, NVL, SUBSTR, TO_DATE, MINUS.</summary>
         private static void FixTokens(List<Node> nodes)
         {
             for (int i = 0; i < nodes.Count; i++)
@@ -224,6 +226,12 @@ namespace Oracle.DataAccess.Client
                     nodes[i] = Decode(n, next);
                     nodes.RemoveAt(i + 1);
                 }
+                else if (Is(n, "NVL") && next != null && next.Kind == Kind.Group)
+                    n.Text = "COALESCE";
+                else if (Is(n, "SUBSTR") && next != null && next.Kind == Kind.Group)
+                    n.Text = "oracle.substr";
+                else if (Is(n, "TO_DATE") && next != null && next.Kind == Kind.Group)
+                    n.Text = "ora_to_date";
                 else if (Is(n, "MINUS"))
                     n.Text = "EXCEPT";
                 else if (n.Kind == Kind.Str && n.Text == "''" && !(prev != null && prev.Text == "||") && !(next != null && next.Text == "||"))
