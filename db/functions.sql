@@ -30,6 +30,14 @@ EXCEPTION WHEN invalid_datetime_format OR datetime_field_overflow THEN
   RETURN to_timestamp(regexp_replace(v, '[^0-9A-Za-z]', '', 'g'), regexp_replace(fmt, '[^0-9A-Za-z]', '', 'g'))::timestamp(0);
 END $$;
 CREATE OR REPLACE FUNCTION public.ora_to_date(v text) RETURNS timestamp(0) LANGUAGE sql STABLE AS 'SELECT oracle.to_date($1)::timestamp(0)';
+-- || skips NULL text as Oracle's does ('a' || NULL is 'a'; NULL only when every part is NULL).
+-- setup.sh puts pg_catalog after public in the search_path, so these stand before PostgreSQL's.
+CREATE OR REPLACE FUNCTION public.ora_concat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT nullif(concat($1, $2), '''')';
+CREATE OR REPLACE FUNCTION public.ora_concat(anynonarray, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT nullif(concat($1, $2), '''')';
+CREATE OR REPLACE FUNCTION public.ora_concat(text, anynonarray) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT nullif(concat($1, $2), '''')';
+CREATE OPERATOR public.|| (LEFTARG = text, RIGHTARG = text, FUNCTION = public.ora_concat);
+CREATE OPERATOR public.|| (LEFTARG = anynonarray, RIGHTARG = text, FUNCTION = public.ora_concat);
+CREATE OPERATOR public.|| (LEFTARG = text, RIGHTARG = anynonarray, FUNCTION = public.ora_concat);
 
 -- 011 functions
 -- BJ_AREA(list, kind, spec key): for the valid plates of a send list (KCJ_TURNOFFSENDLIST) whose

@@ -585,6 +585,7 @@ CREATE TABLE kcj3_turnoffsendlist_zw (
   sx_biaozhun varchar(200),
   trans_car_no varchar(200),
   trainwagon_nz varchar(200),
+  trainwagon varchar(200),
   transferline varchar(200),
   instr_route varchar(200),
   route varchar(200),
@@ -671,6 +672,8 @@ CREATE TABLE kcj3_stuffmovebuttresslist_zw (
   area varchar(200),
   classorder varchar(200),
   classteam varchar(200),
+  handleman varchar(200),
+  handlemode varchar(200),
   remark varchar(200),
   creator varchar(200),
   createtime timestamp(0)
@@ -824,6 +827,9 @@ CREATE TABLE kcj3_turnofflist_zw (
   trans_car_no varchar(200),
   ord_use_cd varchar(200),
   gylx varchar(200),
+  crk_cd2 varchar(200),
+  crk_cd3 varchar(200),
+  crk_cd4 varchar(200),
   stcoktype varchar(200),
   determinantresult varchar(200),
   gzqx varchar(200),
@@ -853,6 +859,8 @@ CREATE TABLE kcj3_turnoffmovebuttresslist_z (
   area varchar(200),
   classorder varchar(200),
   classteam varchar(200),
+  handleman varchar(200),
+  handlemode varchar(200),
   remark varchar(200),
   creator varchar(200),
   createtime timestamp(0)
@@ -1763,6 +1771,125 @@ CREATE TABLE tbz00_commcd (
 );
 -- KCJ3_TURNOFFSENDLIST: the sent list of the roll pieces as the ODPDB connection names it.
 CREATE VIEW kcj3_turnoffsendlist AS SELECT * FROM kcj3_turnoffsendlist_zw;
+
+-- 001, the names its ODPDB queries give the roll stores: the same rows as the _ZW tables above
+-- (a stack list view adds the piece's coil, which its queries join on).
+CREATE VIEW kcj3_stufflist AS SELECT * FROM kcj3_stufflist_zw;
+CREATE VIEW kcj3_stuffbuttresslist AS SELECT * FROM kcj3_stuffbuttresslist_zw;
+CREATE VIEW kcj3_zy_plan AS SELECT * FROM kcj3_zy_plan_zw;
+CREATE VIEW kcj3_zy_taskdetail AS SELECT * FROM kcj3_zy_taskdetail_zw;
+CREATE VIEW kcj3_turnofflist AS SELECT * FROM kcj3_turnofflist_zw;
+CREATE VIEW kcj3_turnoffbuttresslist AS
+  SELECT b.*, a.old_sampl_no FROM kcj3_turnoffbuttresslist_zw b LEFT JOIN kcj3_turnofflist_zw a ON a.coil_no_id = b.coil_no_id;
+-- 001: the repair (flattening) plans of pieces in stock, the mill's transfer cards confirmed for
+-- receiving (MOVE_ST '2' sent, '1' received), the weights declared for sending per order line,
+-- the train loadings of send lists, and the report sources (line shift data, line faults, the
+-- steel grades of the new products).
+CREATE TABLE kcj3_zy_zfplan (
+  coil_no_id varchar(200),
+  old_sampl_no varchar(200),
+  workorder_id varchar(200),
+  slab_no varchar(200),
+  ord_no varchar(200),
+  ord_seq varchar(200),
+  stl_grd varchar(200),
+  zslab_ply numeric,
+  zslab_width numeric,
+  zslab_length numeric,
+  zslab_num numeric,
+  zslab_weight numeric,
+  stoveno varchar(200),
+  bahct_number varchar(200),
+  serial_number varchar(200),
+  tot_dec_grd varchar(200),
+  sx_biaozhun varchar(200),
+  crk_cd1 varchar(200),
+  crk_cd2 varchar(200),
+  crk_cd3 varchar(200),
+  crk_cd4 varchar(200),
+  crk_cd5 varchar(200),
+  zlzs_no varchar(200),
+  rem varchar(200),
+  devlmt_dtime timestamp(0),
+  ship_invno varchar(200),
+  trans_car_no varchar(200),
+  stocktype varchar(200),
+  stocktypezf varchar(200),
+  gylx varchar(200),
+  classorder varchar(200),
+  classteam varchar(200),
+  sttime timestamp(0),
+  remark varchar(200),
+  scid numeric,
+  down_flag varchar(200),
+  affirlog varchar(200),
+  createtime timestamp(0),
+  creator varchar(200),
+  PRIMARY KEY (coil_no_id)
+);
+CREATE TABLE kcj3_transferinfo (
+  old_sampl_no varchar(200),
+  ship_invno varchar(200),
+  coil_no varchar(200),
+  slab_no varchar(200),
+  ord_no varchar(200),
+  ord_seq varchar(200),
+  devlmt_dtime timestamp(0),
+  coil_india numeric,
+  coil_outdia numeric,
+  coil_len numeric,
+  coil_thk numeric,
+  coil_wth numeric,
+  cal_wgt numeric,
+  act_wgt numeric,
+  tot_dec_grd varchar(200),
+  rem varchar(200),
+  trans_car_no varchar(200),
+  zlzs_no varchar(200),
+  spec_stl_grd varchar(200),
+  stoveno varchar(200),
+  bahct_number varchar(200),
+  sx_biaozhun varchar(200),
+  move_time timestamp(0),
+  move_man varchar(200),
+  move_st varchar(200),
+  move_type varchar(200),
+  creator varchar(200),
+  createtime timestamp(0),
+  PRIMARY KEY (old_sampl_no)
+);
+CREATE TABLE kcj3_turnoffcansendlist (
+  declarenumber varchar(200),
+  declaredate varchar(200),
+  orderformnumber varchar(200),
+  pactno varchar(200),
+  distributeweight numeric,
+  declaretype varchar(200),
+  declareman varchar(200),
+  pline varchar(200),
+  remark varchar(200),
+  systime timestamp(0),
+  adjusttype varchar(200),
+  adjustman varchar(200),
+  adjusttime timestamp(0),
+  isvalid varchar(200)
+);
+CREATE TABLE kcj3_turnoffsned_train (
+  planvehicleid varchar(200),
+  listnumber varchar(200),
+  pickstoragetime timestamp(0),
+  trainwagon_nz varchar(200),
+  trainwagon varchar(200),
+  pickstoragetime_train timestamp(0),
+  pickstorageman_train varchar(200),
+  classorder varchar(200),
+  classteam varchar(200),
+  cal_wgt numeric,
+  xjjl_weight numeric,
+  pline varchar(200),
+  creator varchar(200),
+  createtime timestamp(0)
+);
 
 -- 013 StorageCommon: the steel types the theoretical weight is computed from (density in t/m3, addply
 -- the thickness in mm added for the "add" weight), and the few Oracle dictionary views its

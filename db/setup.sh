@@ -13,7 +13,7 @@ psql_admin() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -q "$@"; }
 psql_admin -c "DROP DATABASE IF EXISTS $db WITH (FORCE)"
 psql_admin -tc "SELECT 1 FROM pg_roles WHERE rolname = 'steel'" | grep -q 1 || psql_admin -c "CREATE ROLE steel LOGIN PASSWORD 'steel'"
 psql_admin -c "CREATE DATABASE $db OWNER steel"
-psql_admin -d $db -c "CREATE EXTENSION orafce" -c "ALTER DATABASE $db SET search_path = \"\$user\", public, oracle"
+psql_admin -d $db -c "CREATE EXTENSION orafce" -c "ALTER DATABASE $db SET search_path = \"\$user\", public, pg_catalog, oracle"
 for f in "$here/schema.sql" "$here/functions.sql" "$here"/packages/*.sql; do
   [ -f "$f" ] && PGPASSWORD=steel psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U steel -d $db -f "$f"
 done

@@ -234,7 +234,7 @@ namespace Core.TelreNex.Client.StorageBase
         _CallingMessage.AssemblyName = "Core.TelreNex.Server.StorageCommon";
         _CallingMessage.ClassName = "Core.TelreNex.Server.StorageCommon.StorageCommonDAO";
         _CallingMessage.MethodName = "GetTheoryAddWeight";
-        _CallingMessage.args = new object[] { SteelType, Ply, Width, Length, OrderNO };
+        _CallingMessage.args = new object[] { SteelType, Ply, Width, Length };
         _CallingMessage.ServerType = MesServerType.Local;
         string ErrCode = "";
         object returnValue = _RemotingHelp.ExecuteMethod(_CallingMessage, ref ErrCode);

@@ -481,7 +481,8 @@ namespace Oracle.DataAccess.Client
                 List<Node> nodes = f.Nodes.Exists(n => Is(n, "JOIN")) ? new List<Node> { Wrap(f.Nodes) } : f.Nodes;
                 if (joined.Count > 0)
                 {
-                    joined.Add(Tok(f.On.Count > 0 ? "LEFT JOIN" : "CROSS JOIN"));
+                    joined.Add(Tok(f.On.Count > 0 ? "LEFT" : "CROSS"));
+                    joined.Add(Tok("JOIN"));
                     nodes[0].Ws = " ";
                 }
                 joined.AddRange(nodes);

@@ -99,9 +99,10 @@ namespace Infragistics.Win.UltraWinGrid
             AfterRowActivate?.Invoke(this, EventArgs.Empty);
         }
 
+        protected override void OnBinding() { activeRow = null; }
+
         protected override void OnBound()
         {
-            activeRow = null;
             List<UltraGridRow> rows = main.Rows;
             if (rows.Count > 0)
             {
@@ -298,7 +299,7 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn c in Band.OrderedColumns())
             {
                 // Columns with no data behind them (designer leftovers, header-only captions) stay out.
-                if (c.DataColumn == null && !c.Unbound) continue;
+                if (Band.Table != null && c.DataColumn == null && !c.Unbound) continue;
                 if (c.RowLayoutColumnInfo.LabelPosition == LabelPosition.LabelOnly) continue;
                 DataGridViewColumn dc;
                 if (c.IsCheckBox) dc = new DataGridViewCheckBoxColumn();

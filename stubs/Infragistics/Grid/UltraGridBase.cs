@@ -22,7 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Dictionary<DataRow, UltraGridRow> rowMap = new Dictionary<DataRow, UltraGridRow>();
         private readonly List<DataTable> watched = new List<DataTable>();
         private readonly Queue<UltraGridRow> initQueue = new Queue<UltraGridRow>();
-        private bool raisingInit;
+        private bool raisingInit, binding;
 
         protected UltraGridBase()
         {
@@ -58,6 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (initCount > 0) initCount--;
             if (initCount == 0 && bindPending) Bind();
+            else if (initCount == 0 && viewPending) RefreshView();
         }
 
         public void BeginUpdate() { updateCount++; }
@@ -89,6 +90,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (initCount > 0) { bindPending = true; return; }
             bindPending = false;
+            binding = true;
             foreach (DataTable t in watched)
             {
                 t.RowChanged -= TableRowChanged;
@@ -138,6 +140,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
             }
+            binding = false;
             DataVersion++;
             LayoutVersion++;
             OnBinding();
@@ -156,7 +159,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void TableRowChanged(object sender, DataRowChangeEventArgs e)
         {
-            if (e.Action == DataRowAction.Change) { RefreshView(); return; }
+            // A changed value is repainted; adds, deletes and rollbacks change the rows.
+            if ((e.Action == DataRowAction.Change || e.Action == DataRowAction.Commit) && e.Row.RowState != DataRowState.Detached)
+            {
+                InvalidateView();
+                return;
+            }
             DataChanged();
         }
 
@@ -164,8 +172,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void TableColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
+            // Values an InitializeRow handler writes do not raise InitializeRow again.
             UltraGridRow row;
-            if (rowMap.TryGetValue(e.Row, out row))
+            if (!raisingInit && rowMap.TryGetValue(e.Row, out row))
             {
                 QueueInitializeRow(row);
                 DrainInitQueue();
@@ -200,7 +209,7 @@ namespace Infragistics.Win.UltraWinGrid
                 while (initQueue.Count > 0)
                 {
                     UltraGridRow r = initQueue.Dequeue();
-                    InitializeRow?.Invoke(this, new InitializeRowEventArgs(r, false));
+                    InitializeRow?.Invoke(this, new InitializeRowEventArgs(r));
                 }
             }
             finally { raisingInit = false; }
@@ -222,7 +231,6 @@ namespace Infragistics.Win.UltraWinGrid
                 ? new DataView(band.Table, sourceView.RowFilter, sort.Length > 0 ? sort : sourceView.Sort, sourceView.RowStateFilter)
                 : new DataView(band.Table, "", sort, DataViewRowState.CurrentRows);
             foreach (DataRowView drv in v) list.Add(GetRow(band, drv.Row, null));
-            DrainInitQueue();
             if (band.SortedColumns.GroupBy.Count > 0 && layout.ViewStyleBand == ViewStyleBand.OutlookGroupBy)
                 return Group(band, band.SortedColumns.GroupBy[0], list);
             return list;
@@ -255,7 +263,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal List<UltraGridRow> ChildRows(UltraGridRow parent, UltraGridBand band)
         {
             List<UltraGridRow> list = new List<UltraGridRow>();
-            if (parent.DataRow == null || band.Relation == null || !Live(parent.DataRow)) return list;
+            if (parent.DataRow == null || band.Relation == null || parent.DataRow.Table != band.Relation.ParentTable || !Live(parent.DataRow)) return list;
             DataRow[] children = parent.DataRow.GetChildRows(band.Relation);
             string sort = band.SortedColumns.Expression();
             if (sort.Length > 0)
@@ -268,7 +276,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (DataRow dr in children)
                 if (Live(dr)) list.Add(GetRow(band, dr, parent));
-            DrainInitQueue();
             return list;
         }
 
@@ -304,6 +311,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void RefreshView()
         {
+            if (binding) return;
             if (updateCount > 0 || initCount > 0) { viewPending = true; return; }
             viewPending = false;
             SyncView();

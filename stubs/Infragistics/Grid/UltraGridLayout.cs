@@ -295,7 +295,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridColumn AddColumn(UltraGridColumn column)
         {
             column.Band = band;
-            if (!column.VisiblePositionSet) column.Header.VisiblePosition = columns.Count;
+            if (!column.VisiblePositionSet) column.Header.DefaultPosition(columns.Count);
             columns.Add(column);
             return column;
         }
@@ -354,6 +354,8 @@ namespace Infragistics.Win.UltraWinGrid
             set { caption = value; column.Changed(); }
         }
 
+        internal void DefaultPosition(int position) { visiblePosition = position; }
+
         public int VisiblePosition
         {
             get { return visiblePosition; }
@@ -404,11 +406,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn(string key, int index) : this(key) { }
 
-        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden)
+        public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool isGroupByColumn)
             : this(key)
         {
             this.sortIndicator = sortIndicator;
-            this.hidden = hidden;
         }
 
         internal bool VisiblePositionSet { get; set; }

@@ -228,8 +228,10 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 if (rows == null || version != grid.DataVersion)
                 {
-                    version = grid.DataVersion;
+                    // New rows raise InitializeRow once the list is in place.
                     rows = source();
+                    version = grid.DataVersion;
+                    grid.DrainInitQueue();
                 }
                 return rows;
             }
