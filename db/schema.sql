@@ -792,6 +792,7 @@ CREATE TABLE kcj3_zy_taskdetail_zw (
   stocktype varchar(200),
   buttress varchar(200),
   turnoffcollect_log varchar(200),
+  pctime timestamp(0),
   isfjh varchar(200),
   pclassorder varchar(200),
   pclassteam varchar(200),
@@ -1763,7 +1764,8 @@ CREATE TABLE tba01_ord_line (
   ord_seq_prog_cd varchar(200),
   ord_end_date timestamp(0),
   ord_devlmt_date timestamp(0),
-  dest_pcd varchar(200)
+  dest_pcd varchar(200),
+  re_cust_cd varchar(200)
 );
 CREATE TABLE tbz00_commcd (
   sm_cd varchar(200),

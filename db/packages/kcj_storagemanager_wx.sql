@@ -785,12 +785,12 @@ BEGIN
   ELSE
     INSERT INTO kcj3_zy_taskdetail_zw (coil_no_id, old_sampl_no, slab_no, ord_no, ord_seq, stl_grd, zslab_ply, zslab_width, zslab_length, zslab_num,
         zslab_weight, xjjl_weight, stoveno, bahct_number, serial_number, tot_dec_grd, sx_biaozhun, crk_cd1, crk_cd5, zlzs_no, rem, devlmt_dtime,
-        ship_invno, trans_car_no, gylx, workorder_id, stocktype, buttress, turnoffcollect_log, isfjh, pclassorder, pclassteam, scid, createtime, creator)
+        ship_invno, trans_car_no, gylx, workorder_id, stocktype, buttress, turnoffcollect_log, isfjh, pclassorder, pclassteam, scid, pctime, createtime, creator)
       SELECT vinfo[1], p.old_sampl_no, p.slab_no, p.ord_no, p.ord_seq, p.stl_grd, nullif(vinfo[8], '')::numeric, nullif(vinfo[9], '')::numeric,
         nullif(vinfo[4], '')::numeric, nullif(vinfo[5], '')::numeric, nullif(vinfo[6], '')::numeric, coalesce(nullif(vxjjl, '')::numeric, nullif(vinfo[6], '')::numeric),
         p.stoveno, p.bahct_number, p.serial_number, p.tot_dec_grd, p.sx_biaozhun, p.crk_cd1, p.crk_cd5, p.zlzs_no, vinfo[10], p.devlmt_dtime,
         p.ship_invno, p.trans_car_no, coalesce(vinfo[11], p.gylx), p.workorder_id, coalesce(vstocktype, p.stocktype), vbuttress, '0', coalesce(vfjh, '0'),
-        vinfo[2], vinfo[3], coalesce(max(scid), 0) + 1, localtimestamp(0), vinfo[7]
+        vinfo[2], vinfo[3], coalesce(max(scid), 0) + 1, localtimestamp(0), localtimestamp(0), vinfo[7]
       FROM kcj3_zy_taskdetail_zw;
   END IF;
 END;
@@ -805,6 +805,38 @@ $$ LANGUAGE plpgsql;
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.zfprocdue_fjadd(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 BEGIN
   vsuccessflag := kcj_storagemanager_wx.produce_001(vship_invno[1], votherinfo, votherinfo[12], votherinfo[13], NULL, NULL);
+END;
+$$ LANGUAGE plpgsql;
+
+-- Produces a piece from an issued repair plan (KCJ3_ZY_ZFPLAN): vSHIP_INVNO {piece}; vOtherInfo as
+-- for ZFPROCDUE_FJADD {new piece, shift, team, length, count, weight, user, thickness, width,
+-- remark, line, kind, re-coiled flag}. The plan is done and the repaired piece leaves the stock.
+CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.zfprocdue_add(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
+DECLARE
+  p kcj3_zy_zfplan%ROWTYPE;
+BEGIN
+  SELECT * INTO p FROM kcj3_zy_zfplan WHERE coil_no_id = vship_invno[1] AND down_flag = '1' AND affirlog = '0';
+  IF NOT FOUND THEN
+    vsuccessflag := '编号' || coalesce(vship_invno[1], '') || '没有下发的计划';
+  ELSIF votherinfo[1] IS NULL THEN
+    vsuccessflag := '请输入编号';
+  ELSIF EXISTS (SELECT 1 FROM kcj3_zy_taskdetail_zw WHERE coil_no_id = votherinfo[1]) THEN
+    vsuccessflag := '编号' || votherinfo[1] || '已存在';
+  ELSE
+    INSERT INTO kcj3_zy_taskdetail_zw (coil_no_id, old_sampl_no, slab_no, ord_no, ord_seq, stl_grd, zslab_ply, zslab_width, zslab_length, zslab_num,
+        zslab_weight, xjjl_weight, stoveno, bahct_number, serial_number, tot_dec_grd, sx_biaozhun, crk_cd1, crk_cd5, zlzs_no, rem, devlmt_dtime,
+        ship_invno, trans_car_no, gylx, workorder_id, stocktype, turnoffcollect_log, isfjh, pclassorder, pclassteam, scid, pctime, createtime, creator)
+      SELECT votherinfo[1], p.old_sampl_no, p.slab_no, p.ord_no, p.ord_seq, p.stl_grd, coalesce(nullif(votherinfo[8], '')::numeric, p.zslab_ply),
+        coalesce(nullif(votherinfo[9], '')::numeric, p.zslab_width), coalesce(nullif(votherinfo[4], '')::numeric, p.zslab_length),
+        coalesce(nullif(votherinfo[5], '')::numeric, p.zslab_num), coalesce(nullif(votherinfo[6], '')::numeric, p.zslab_weight),
+        coalesce(nullif(votherinfo[6], '')::numeric, p.zslab_weight), p.stoveno, p.bahct_number, p.serial_number, p.tot_dec_grd, p.sx_biaozhun,
+        p.crk_cd1, p.crk_cd5, p.zlzs_no, coalesce(votherinfo[10], p.rem), p.devlmt_dtime, p.ship_invno, p.trans_car_no, coalesce(votherinfo[11], p.gylx),
+        p.workorder_id, coalesce(votherinfo[12], p.stocktypezf, p.stocktype), '0', coalesce(votherinfo[13], '0'), votherinfo[2], votherinfo[3],
+        coalesce(max(scid), 0) + 1, localtimestamp(0), localtimestamp(0), votherinfo[7]
+      FROM kcj3_zy_taskdetail_zw;
+    UPDATE kcj3_zy_zfplan SET affirlog = '1' WHERE coil_no_id = p.coil_no_id;
+    UPDATE kcj3_turnofflist_zw SET isvalid = '0' WHERE coil_no_id = p.coil_no_id;
+  END IF;
 END;
 $$ LANGUAGE plpgsql;
 

@@ -10,7 +10,7 @@ namespace RollManager.Tests
     /// <summary>
     /// The roll screens' jobs (part 001) through the container, on rows each test puts in.
     /// </summary>
-    public class RollManagerTests
+    public partial class RollManagerTests
     {
         private const string Ns = "Core.TelreNex.Server.VELBENIA.RollManager.";
 
