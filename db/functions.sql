@@ -91,3 +91,25 @@ BEGIN
                           (SELECT max(recordtime) FROM zjz_coll_judge WHERE slabno = vbilletid)), 'YYYY-MM-DD HH24:MI:SS');
 END;
 $$ LANGUAGE plpgsql STABLE;
+
+-- 006 functions
+-- HZQCSL(class, begin, end) and HZQCJE(class, begin, end): the opening quantity and amount of a
+-- material class over a period (begin and end as YYYY-MM-DD), which FrmTurnoffReportSFC's summary
+-- reads: the sum over the class's items of the opening its detail shows for each item (the largest
+-- QC_STOCK of the item's valid KCJ_SFCQC rows recorded in the period, valued at the largest
+-- QC_PRICE). HZQCSL is NULL when the class has no opening stock in the period (the summary NVLs it
+-- and divides HZQCJE by it), HZQCJE is then 0.
+CREATE OR REPLACE FUNCTION public.hzqcsl(vcategorycode text, vbegin text, vend text) RETURNS numeric AS $$
+  SELECT nullif(sum(qcsl), 0)
+    FROM (SELECT max(qc_stock) qcsl FROM kcj_sfcqc
+           WHERE isvalid = '1' AND categorycode = vcategorycode
+             AND to_char(record_time, 'YYYY-MM-DD') BETWEEN vbegin AND vend
+           GROUP BY materialcode, spec, units) t;
+$$ LANGUAGE sql STABLE;
+CREATE OR REPLACE FUNCTION public.hzqcje(vcategorycode text, vbegin text, vend text) RETURNS numeric AS $$
+  SELECT coalesce(sum(qcje), 0)
+    FROM (SELECT max(coalesce(qc_price, 0)) * max(qc_stock) qcje FROM kcj_sfcqc
+           WHERE isvalid = '1' AND categorycode = vcategorycode
+             AND to_char(record_time, 'YYYY-MM-DD') BETWEEN vbegin AND vend
+           GROUP BY materialcode, spec, units) t;
+$$ LANGUAGE sql STABLE;

@@ -935,6 +935,20 @@ CREATE TABLE tbh02_coil_comm (
 CREATE TABLE tbe02_ord_prc (
   ord_no varchar(200),
   ord_seq varchar(200),
+  dest_cd varchar(200),
+  ordcust_cd varchar(200),
+  h_spec_stl_grd varchar(200),
+  ord_len numeric,
+  ord_wgt numeric,
+  ord_thk_min numeric,
+  ord_thk_max numeric,
+  ord_wth_min numeric,
+  ord_wth_max numeric,
+  ord_len_min numeric,
+  ord_len_max numeric,
+  ord_unit_wgt_min numeric,
+  ord_unit_wgt_max numeric,
+  prd_ty varchar(200),
   ord_thk numeric,
   ord_wth numeric,
   spec_abbsym varchar(200),
@@ -1104,6 +1118,8 @@ CREATE TABLE kcj_turnofflist (
   storagestatus varchar(200),
   isvalid varchar(200),
   intime timestamp(0),
+  area varchar(200),
+  chuendtime timestamp(0),
   ptime timestamp(0),
   condolenumber varchar(200),
   checkoperator varchar(200),
@@ -1166,6 +1182,11 @@ CREATE TABLE kcj_turnoffmovebuttresslist (
 );
 CREATE TABLE kcz_turnofflist (
   billetid varchar(200),
+  theoryweight numeric,
+  determinantcardnumber varchar(200),
+  determinantresult varchar(200),
+  intime timestamp(0),
+  instoragetime timestamp(0),
   planorderno varchar(200),
   planplanno varchar(200),
   zhpdbh varchar(200),
@@ -1174,6 +1195,11 @@ CREATE TABLE kcz_turnofflist (
 );
 CREATE TABLE kch_turnofflist (
   billetid varchar(200),
+  theoryweight numeric,
+  determinantcardnumber varchar(200),
+  determinantresult varchar(200),
+  intime timestamp(0),
+  instoragetime timestamp(0),
   planorderform varchar(200),
   plannumber varchar(200),
   zhpdbh varchar(200),
@@ -1267,6 +1293,14 @@ CREATE TABLE tbj01_dliv_dir (
   ord_cust_cd varchar(200),
   dest_pcd varchar(200),
   weight numeric,
+  orderno varchar(200),
+  dliv_tp varchar(200),
+  departure_cd varchar(200),
+  arrival_cd varchar(200),
+  remark varchar(200),
+  dliv_dir_date timestamp(0),
+  isplan varchar(200),
+  dliv_prog_cd varchar(200),
   PRIMARY KEY (dliv_dirno)
 );
 CREATE TABLE kcj_loadvehiclelist (
@@ -1405,6 +1439,7 @@ CREATE TABLE kcj_zy_dayplan (
 );
 CREATE TABLE kcj_zy_taskdetail (
   billetid varchar(200),
+  theoryweight numeric,
   mark varchar(200),
   down_man varchar(200),
   up_time timestamp(0),
@@ -1753,6 +1788,7 @@ CREATE TABLE kcj_sfcqc (
 CREATE TABLE tba01_ord_line (
   ord_no varchar(200),
   ord_seq varchar(200),
+  ord_use_tp varchar(200),
   spec_stl_grd varchar(200),
   ord_thk numeric,
   ord_wth numeric,
@@ -1769,24 +1805,28 @@ CREATE TABLE tba01_ord_line (
 );
 CREATE TABLE tbz00_commcd (
   sm_cd varchar(200),
+  lg_cd varchar(200),
   sm_cfnm varchar(200)
 );
 -- KCJ3_TURNOFFSENDLIST: the sent list of the roll pieces as the ODPDB connection names it.
 CREATE VIEW kcj3_turnoffsendlist AS SELECT * FROM kcj3_turnoffsendlist_zw;
 
 -- 001, the names its ODPDB queries give the roll stores: the same rows as the _ZW tables above
--- (a stack list view adds the piece's coil, which its queries join on).
-CREATE VIEW kcj3_stufflist AS SELECT * FROM kcj3_stufflist_zw;
+-- (the stores add the area of the stack, the pieces' stack list the piece's coil, which its
+-- queries read and join on).
+CREATE VIEW kcj3_stufflist AS
+  SELECT a.*, b.area FROM kcj3_stufflist_zw a LEFT JOIN kcj3_stuffbuttresslist_zw b ON b.old_sampl_no = a.old_sampl_no;
 CREATE VIEW kcj3_stuffbuttresslist AS SELECT * FROM kcj3_stuffbuttresslist_zw;
 CREATE VIEW kcj3_zy_plan AS SELECT * FROM kcj3_zy_plan_zw;
 CREATE VIEW kcj3_zy_taskdetail AS SELECT * FROM kcj3_zy_taskdetail_zw;
-CREATE VIEW kcj3_turnofflist AS SELECT * FROM kcj3_turnofflist_zw;
+CREATE VIEW kcj3_turnofflist AS
+  SELECT a.*, b.area FROM kcj3_turnofflist_zw a LEFT JOIN kcj3_turnoffbuttresslist_zw b ON b.coil_no_id = a.coil_no_id;
 CREATE VIEW kcj3_turnoffbuttresslist AS
   SELECT b.*, a.old_sampl_no FROM kcj3_turnoffbuttresslist_zw b LEFT JOIN kcj3_turnofflist_zw a ON a.coil_no_id = b.coil_no_id;
 -- 001: the repair (flattening) plans of pieces in stock, the mill's transfer cards confirmed for
 -- receiving (MOVE_ST '2' sent, '1' received), the weights declared for sending per order line,
--- the train loadings of send lists, and the report sources (line shift data, line faults, the
--- steel grades of the new products).
+-- the train loadings of send lists, and the report sources (the mill's transfer list, line shift
+-- data, line faults, the steel grades of the new products).
 CREATE TABLE kcj3_zy_zfplan (
   coil_no_id varchar(200),
   old_sampl_no varchar(200),
@@ -1891,6 +1931,44 @@ CREATE TABLE kcj3_turnoffsned_train (
   pline varchar(200),
   creator varchar(200),
   createtime timestamp(0)
+);
+CREATE TABLE tbh07_bj_tranfinfo (
+  old_sampl_no varchar(200),
+  ord_no varchar(200),
+  ord_seq varchar(200),
+  stl_grd varchar(200),
+  coil_thk numeric,
+  coil_wth numeric,
+  coil_len numeric,
+  serial_number varchar(200),
+  ship_invno varchar(200),
+  trans_car_no varchar(200),
+  act_wgt numeric,
+  tot_dec_grd varchar(200),
+  move_st varchar(200),
+  move_time timestamp(0),
+  devlmt_dtime timestamp(0)
+);
+CREATE TABLE bj3_dataforrpt (
+  producttime timestamp(0),
+  pressline varchar(200),
+  crew varchar(200),
+  plantaketime numeric,
+  actualtaketime numeric,
+  failuretime numeric,
+  failurtype varchar(200)
+);
+CREATE TABLE bj_jbgz (
+  producttime timestamp(0),
+  pline varchar(200),
+  crew varchar(200),
+  gz_name varchar(200),
+  gz_xhsj numeric
+);
+CREATE TABLE scm_steel_new (
+  steelname varchar(200),
+  xplx varchar(200),
+  xcplx varchar(200)
 );
 
 -- 013 StorageCommon: the steel types the theoretical weight is computed from (density in t/m3, addply

@@ -124,5 +124,34 @@ namespace RollManager.Tests
             Assert.Equal(plan, train.Rows[0]["PLANVEHICLEID"]);
             Assert.Contains("不存在", Call("TurnoffSendCan", "TranSend_Train", L(plan, list + "X", "W123", "", "", "", "", "", "test")).ErrMessage);
         }
+
+        [Fact]
+        public void ReportsShowTheRowsPutIn()
+        {
+            string key = Key(), stack = Stack(Key()), piece = Stocked(key, stack), coil = "R" + key;
+            string coilWhere = " AND A.OLD_SAMPL_NO='" + coil + "'";
+            Assert.Equal("在库", Rows(Call("TurnoReport", "StuffQuery", coilWhere)).Rows[0]["STORAGESTATUS"]);
+            Assert.Equal(stack, Rows(Call("TurnoReport", "TurnoQuery", " AND A.COIL_NO_ID='" + piece + "'")).Rows[0]["BUTTRESS"]);
+            Assert.Equal("↑", Rows(Call("TurnoReport", "TranQuery", coilWhere)).Rows[0]["D1"]);
+            Assert.Equal("B" + key, Rows(Call("PlanTurnManage", "PLAN_Print", coilWhere)).Rows[0]["BUTTRESS"]);
+
+            // the day's cutting output of the piece, 300 kg
+            string day = " BETWEEN TO_DATE('" + DateTime.Today.ToString("yyyy-MM-dd") + "','YYYY-MM-DD') AND TO_DATE('" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD') ";
+            DataTable daily = Rows(Call("TurnoReport", "Rpt_BJproduct_6_Query", day, day, day + " AND b.COIL_NO_ID='" + piece + "'", 30));
+            Assert.Equal(0.3m, daily.Select("ROWINDEX='02'")[0]["DAYALL"]);
+
+            // the mill's plates by the grades of the new products
+            Db.Sql("INSERT INTO scm_steel_new (steelname, xplx, xcplx) VALUES ('G" + key + "', 'X1', 'X2')");
+            Db.Sql("INSERT INTO kcz_turnofflist (billetid, theoryweight, determinantcardnumber, determinantresult) VALUES ('Z" + key + "', 12.5, 'G" + key + "', '40140101')");
+            DataTable plates = Rows(Call("TurnoReport", "GzlistQuery", " AND T.BILLETID='Z" + key + "'"));
+            Assert.Equal(12.5m, plates.Rows[0]["WEIGHT"]);
+
+            // a move of the coil, in the stack history with the names of its shift and team
+            Db.Sql("INSERT INTO scm_base_info (id_, name_, sort_code) VALUES ('S" + key + "', 'night', '3002'), ('T" + key + "', 'team A', '3003')");
+            Saved(Call("StuffMove", "StuffBuress_Move", L(coil), L(Stack(Key()), "", "S" + key, "T" + key, "moved", "test", "")));
+            DataTable moves = Rows(Call("Query_YL", "BuressQuery", coilWhere, "YL"));
+            Assert.Equal("night", moves.Rows[0]["CLASSORDER"]);
+            Assert.Equal("B" + key, moves.Rows[0]["OLD_BUTTRESS"]);
+        }
     }
 }

@@ -86,6 +86,13 @@ namespace Infragistics.Win.UltraWinGrid
             return src as DataTable;
         }
 
+        private DataSet pendingSet;
+
+        private void PendingTablesChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e)
+        {
+            Bind();
+        }
+
         private void Bind()
         {
             if (initCount > 0) { bindPending = true; return; }
@@ -104,6 +111,10 @@ namespace Infragistics.Win.UltraWinGrid
             DataView view;
             DataTable root = RootTable(out view);
             sourceView = view;
+            // A DataSet still in its BeginInit gets its tables later: bind again when they come.
+            if (pendingSet != null) pendingSet.Tables.CollectionChanged -= PendingTablesChanged;
+            pendingSet = root == null ? dataSource as DataSet : null;
+            if (pendingSet != null) pendingSet.Tables.CollectionChanged += PendingTablesChanged;
             List<UltraGridBand> bands = layout.Bands.List;
             foreach (UltraGridBand b in bands) { b.Table = null; b.Relation = null; b.ParentBand = null; b.ChildBandList.Clear(); }
             if (root != null)

@@ -33,7 +33,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 int index = comboBox.SelectedIndex;
                 if (index >= 0 && index < items.Count) return items[index].DataValue;
-                if (dropDownStyle == DropDownStyle.DropDownList || comboBox.Text.Length == 0) return null;
+                if (dropDownStyle == DropDownStyle.DropDownList) return null;
                 return comboBox.Text;
             }
             set
