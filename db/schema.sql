@@ -1334,6 +1334,11 @@ CREATE TABLE kcj_othersendinfo (
   primername varchar(200),
   pickstoragetime timestamp(0)
 );
+-- 008 TurnoffSendQuery (UCSendStat): contracts, export contracts flagged ISOUTPACT = '1'.
+CREATE TABLE sel_pactinfo (
+  pactno varchar(200),
+  isoutpact varchar(200)
+);
 CREATE TABLE sel_pactinfo_clear (
   orderno varchar(200),
   pactno varchar(200),

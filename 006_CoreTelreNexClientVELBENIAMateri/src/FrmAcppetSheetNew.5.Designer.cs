@@ -2,21 +2,10 @@ using System;
 using System.Drawing;
 using System.Drawing.Design;
 using Infragistics.Win.UltraWinEditors;
-using CommonFunction;
-using Core.Mes.Plugin.UserCustomization;
-using Core.Mes.Plugin.UserCustomization.Context;
-using Core.Mes.Plugin.UserCustomization.Context.Handler;
-using Core.Mes.Plugin.UserCustomization.Context.ClickHandler;
 using Core.Mes.ClientFrameWork;
-using Core.Mes.ClientFrameWork.Toolbars;
 using System.Windows.Forms;
-using Core.Mes.ClientFrameWork.UserControls.PagenationControl;
-using Core.Mes.ClientAPIProvider.MService;
 using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
-using Core.Mes.ClientFrameWork.UserControls.ExportOptionsControl;
-using Core.Mes.ClientFrameWork.UserControls.PrintControl;
 using Excel = Microsoft.Office.Interop.Excel;
-using Core.TelreNex.Client.VELBENIA.MaterialManager.General;
 
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {

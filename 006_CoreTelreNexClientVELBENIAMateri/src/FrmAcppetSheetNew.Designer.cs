@@ -131,7 +131,6 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.Misc.UltraLabel ultraLabel75;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Remark;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        private System.ComponentModel.IContainer components;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wzdm;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_WZDM;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Time;

@@ -2464,6 +2464,13 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         }
         #endregion
 
+        private void txt_DM_Enter(object sender, System.EventArgs e)
+        {
+            // Entering a field selects its text, so what is typed replaces it (as txt_DM_KeyDown does on Enter).
+            if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
+                ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
+        }
+
         private void txt_DM_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             try

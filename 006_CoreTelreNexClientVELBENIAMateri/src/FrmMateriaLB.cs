@@ -2284,6 +2284,13 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 
         }
 
+        private void txt_DM_Enter(object sender, System.EventArgs e)
+        {
+            // Entering a field selects its text, so what is typed replaces it (as txt_DM_KeyDown does on Enter).
+            if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
+                ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
+        }
+
         private void txt_DM_KeyDown(object sender, KeyEventArgs e)
         {
             try

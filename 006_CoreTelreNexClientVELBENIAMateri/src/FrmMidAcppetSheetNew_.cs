@@ -10,9 +10,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Microsoft.Win32;
 using Core.Mes.ClientFrameWork;
-using Core.Mes.ClientFrameWork.ClientUtil;
-using Core.TelreNex.Client.VELBENIA.MaterialManager.Common;
-using Core.TelreNex.Client.VELBENIA.MaterialManager.Public;
 using Core.Mes.IBaseInterface;
 using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager

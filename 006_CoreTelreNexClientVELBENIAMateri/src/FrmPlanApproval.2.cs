@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.Office.Interop.Excel;
-using Core.TelreNex.IBaseInterface;
 
 using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
 using Infragistics.Win.Misc;

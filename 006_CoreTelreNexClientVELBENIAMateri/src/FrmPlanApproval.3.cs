@@ -69,7 +69,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             }
             if (this.Cmb_Name.Enabled && (this.Cmb_Name.Text.Trim().Length > 0))
             {
-                str = str + " AND A.METARILNAME LIKE '" + this.Cmb_Name.Value.ToString().Trim().ToString().Replace("'", "''") + "%'";
+                str = str + " AND A.METARILCODE LIKE '" + this.Cmb_Name.Value.ToString().Trim().ToString().Replace("'", "''") + "%'";
             }
             if (this.sKey == "1")
             {
@@ -199,6 +199,15 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 }
                 this.Add("SP");
             }
+        }
+
+        private void dte_SPDate_Enter(object sender, System.EventArgs e)
+        {
+            // Entering a field selects its text, so what is typed replaces it (as dte_SPDate_KeyDown does on Enter).
+            if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
+                ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
+            if (sender is Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)
+                ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)sender).SelectAll();
         }
 
         private void dte_SPDate_KeyDown(object sender, KeyEventArgs e)

@@ -4,18 +4,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 using Excel2007 = Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Core.Mes.ClientFrameWork;
-using Core.Mes.ClientFrameWork.HttpRest;
-using Core.Mes.ClientFrameWork.Model;
 using Core.Mes.IBaseInterface;
-using Core.Mes.ClientFrameWork.Util;
-using Core.Mes.ClientFrameWork.Port;
-using Core.Mes.ClientFrameWork.Enum;
-using Core.Mes.ClientFrameWork.Exceptions;
-using Core.Mes.ClientFrameWork.PlatForm;
-using Core.Mes.ClientFrameWork.Spc;
 using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
-using Core.TelreNex.Client.VELBENIA.TurnoffSendManager.Model;
-using Core.Mes.ClientFrameWork.Print;
 
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {

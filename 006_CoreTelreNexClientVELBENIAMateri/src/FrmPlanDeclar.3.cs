@@ -227,6 +227,13 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
+        private void txt_Spec_Enter(object sender, System.EventArgs e)
+        {
+            // Entering a field selects its text, so what is typed replaces it (as txt_Spec_KeyDown does on Enter).
+            if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
+                ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
+        }
+
         private void txt_Spec_KeyDown(object sender, KeyEventArgs e)
         {
             try

@@ -47,7 +47,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 strFilterSQL = strFilterSQL + " AND GYPJ LIKE '" + this.Cmb_PJ.Value.ToString().Trim().ToString() + "%'";
             }
 			
-			strSQL = "SELECT PROVIDER_CODE,PROVIDER_NAME,PRODUCT_STA,LEGALPESSON,LEGALCARD,DEPOSITOR,DEPOSITORCARD,REGISTERED_CAPITAL,KHH,ZH,PHONE,XYDJ,CZ,YZBM,EMAIL,WZ,ADDRESS,RZGYWZ,XH,WZFL,GFDJ,GHLB,JZLY,REMARK,RECODER,RECODER,TO_CHAR(GF_TIME,'YYYY-MM-DD HH24:MI:SS')GF_TIME, CASE WHEN ISDK='1' THEN '是' ELSE '' END ISDK ,GFLB FROM PROVIDER_MANAGER WHERE 1=1 ";
+			strSQL = "SELECT PROVIDER_CODE,PROVIDER_NAME,PRODUCT_STA,LEGALPESSON,LEGALCARD,DEPOSITOR,DEPOSITORCARD,REGISTERED_CAPITAL,KHH,ZH,PHONE,XYDJ,CZ,YZBM,EMAIL,WZ,ADDRESS,RZGYWZ,XH,WZFL,GFDJ,GHLB,JZLY,REMARK,RECODER,RECODER,TO_CHAR(GF_TIME,'YYYY-MM-DD HH24:MI:SS')GF_TIME, CASE WHEN ISDK='1' THEN '是' ELSE '' END ISDK ,GFLB FROM PROVIDER_MANAGER WHERE 1=1 " + strFilterSQL;
 			
 			DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common" ,"GetDataSet", new object[] {strSQL}, ref strErr);
 
@@ -159,6 +159,13 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     break;
             }
         }
+
+		private void txt_DM_Enter(object sender, System.EventArgs e)
+		{
+		    // Entering a field selects its text, so what is typed replaces it (as txt_DM_KeyDown does on Enter).
+		    if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
+		        ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
+		}
 
 		private void txt_DM_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{

@@ -2,11 +2,7 @@
 using System;
 using Core.Mes.ClientFrameWork;
 using System.Drawing;
-using Core.Mes.ClientFrameWork.NetClientProcess;
-using Core.Mes.ClientFrameWork.Controls;
-using Core.Mes.ClientFrameWork.Controls.InterfaceClass;
 using Infragistics.Win.UltraWinToolbars;
-using Core.Mes.ClientFrameWork.Controls.Ultragrid;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTabControl;
@@ -15,7 +11,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinEditors;
 using System.Security.Cryptography;
 using System.Collections.Generic;
-using Core.Mes.ClientFrameWork.Controls.UltraEdit;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 #endregion

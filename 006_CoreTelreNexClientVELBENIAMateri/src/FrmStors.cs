@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using Core.Mes.ClientFrameWork.Library;
 using Core.Mes.IBaseInterface;
 using Core.Mes.ClientFrameWork;
 using Infragistics.Win.UltraWinGrid;
 using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
-using Core.Mes.ClientFrameWork.WinfromBase;
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
     ///<summary>

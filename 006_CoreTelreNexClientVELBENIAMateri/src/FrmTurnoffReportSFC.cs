@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Core.Mes.ClientFrameWork;
 using Infragistics.Win.UltraWinGrid;
-using Core.Mes.Reporting.ReportHelper;
-using Core.Mes.Reporting;
 using Excel = Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Core.Mes;

@@ -4,15 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Core.Mes.ClientFrameWork;
-using Core.Mes.ClientFrameWork.Common.Function;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
-using Core.TelreNex.Client.VELBENIA.MaterialManager.Lib;
 using Excel = Microsoft.Office.Interop.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Core.TelreNex.Client.VELBENIA.MaterialManager.GC_KCGLA;
-using Core.TelreNex.Client.VELBENIA.TurnoffSendManager.MaterialManager;
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {        
     public partial class MidAccpetSheetNew : FrmBase

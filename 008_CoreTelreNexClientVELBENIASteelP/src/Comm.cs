@@ -353,7 +353,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         {
             try
             {
-                _grid.DisplayLayout.Bands[_tableName].Columns[_displayColumn].Style = ColumnStyle.DropDownList;
+                _grid.DisplayLayout.Bands[_tableName].Columns[_displayColumn].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                 UltraDropDown DropDown = new UltraDropDown();
 
                 // The drop-down is added to the form's controls so it lives as long as the form.

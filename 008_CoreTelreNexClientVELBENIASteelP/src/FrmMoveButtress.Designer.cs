@@ -1,4 +1,3 @@
-using Core.Client.WinCommon.UseControl;
 namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 {
     public partial class FrmMoveButtress : Core.Mes.ClientFrameWork.FrmBase
@@ -120,14 +119,6 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         private System.Data.DataColumn dataColumn44;
         private System.Data.DataColumn dataColumn45;
         private System.Data.DataColumn dataColumn46;
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
-        [System.Runtime.InteropServices.DllImport("YHBC.dll", EntryPoint = "printString")]
-        public static extern void PrintString(string str);
-
         public string sstyle = "";
         public string sstyle1 = "";
         public string strlx = "";

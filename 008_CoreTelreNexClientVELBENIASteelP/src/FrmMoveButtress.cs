@@ -88,7 +88,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 				if(strLine.Length>0)
 				{
 					strSQL="SELECT STEELNAME,PLID FROM SCM_R_PLINE_STEELS WHERE PLID='" + SqlQuote(strLine) + "' ORDER BY STEELNAME ASC";
-					System.Data.DataSet ds = (System.Data.DataSet)ClientCommon._RemotingHelp.ExecuteMethod("JStuffManager","Core.TelreNex.Server.VELBENIA.StuffManager.Common","GetDataSet",new object[]{strSQL},out ErrInfo);
+					System.Data.DataSet ds = (System.Data.DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff","Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common","GetDataSet",new object[]{strSQL},out ErrInfo);
 					// The table is renamed so Init_ComboControl can find it by name. If no table
 					// comes back, the exception is caught below and the grade list is not
 					// reloaded.
@@ -316,7 +316,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 		/// </summary>
 		private void PrintGrid()
 		{
-			FrmPrint frm=new FrmPrint();
+			FrmPrintButtress frm=new FrmPrintButtress();
 			frm.UltraGrid =this.gd_StroageButtress;
 			frm.UCGridPrint.SubHeadLeftText="堆位:"+Comm.ObjToStr(this.cmb_Buttress.Text);
 			frm.UCGridPrint.SubHeadRightText="日期:"+System.DateTime.Now.Date.ToString("yyyy-MM-dd");
@@ -604,7 +604,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 						ds_StorageButtress.Tables["KCJ_STORAGEBUTTRESSLIST"].Rows.Remove(selectR[i]);
 					}
 				}
-				System.Data.DataSet ds = (System.Data.DataSet)ClientCommon._RemotingHelp.ExecuteMethod("JStuffManager","Core.TelreNex.Server.VELBENIA.StuffManager.MoveButtressManager","GetStorageButtress",new object[]{where,ClientCommon._UserInfo.UserRoleID.ToString(),sstyle},out ErrInfo);
+				System.Data.DataSet ds = (System.Data.DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff","Core.TelreNex.Server.VELBENIA.SteelPlateManager.MoveButtressManager","GetStorageButtress",new object[]{where,strlx},out ErrInfo);
 				if(ds !=null)
 				{
 					ds_StorageButtress.Merge(ds);

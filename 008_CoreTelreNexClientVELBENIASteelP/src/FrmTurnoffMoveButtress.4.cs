@@ -52,7 +52,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                         ds_TurnoffButtress.Tables["KCJ_TURNOFFBUTTRESSLIST"].Rows.Remove(_TurnoffButtress[i]);
                     }
                 }
-                DataSet objData = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("JTurnoffManager", "Core.TelreNex.Server.VELBENIA.TurnoffManager.TurnoffMoveButtress", "GetTurnoffButtress", new object[] { strSQL, ClientCommon._UserInfo.UserRoleID.ToString(),sstyle }, ref sErr);
+                DataSet objData = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.TurnoffMoveButtress", "GetTurnoffButtress", new object[] { strSQL, ClientCommon._UserInfo.UserRoleID.ToString(),sstyle }, ref sErr);
                 if (objData != null)
                 {
                     ds_TurnoffButtress.Merge(objData);

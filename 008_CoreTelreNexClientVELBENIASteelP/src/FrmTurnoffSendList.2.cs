@@ -16,14 +16,6 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
     /// </summary>
     public partial class FrmTurnoffSendList : FrmStorageBaseMode
     {
-        /// <summary>
-        /// 类型:1表示板材发运,2电站发运
-        /// </summary>
-        string strlx;
-        /// <summary>
-        /// 具体类型:从排车入口进来要判断下料类型:YL,QK
-        /// </summary>
-        string strlxx;
 
         /// <summary>从卡片带入一个表名(用于单表维护)</summary>
         private void FrmTurnoffSendList_Load(object sender, EventArgs e)

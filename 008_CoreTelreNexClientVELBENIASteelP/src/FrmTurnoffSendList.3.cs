@@ -28,8 +28,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             try
             {
                 string strerrmsg = "";
-                object objListData = (object)ClientCommon._RemotingHelp.ExecuteMethod("JBFYManager",
-                                                                                 "Core.TelreNex.Server.VELBENIA.TurnoffSendManager.SendListManager",
+                object objListData = (object)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",
+                                                                                 "Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager",
                                                                         "GetListData", new object[] { ListCoding, strlx }, out strerrmsg);
                 if (objListData != null)
                 {

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using Infragistics.Win.UltraWinGrid;
 
 using System.Runtime.Serialization.Formatters.Binary;
-using Core.TelreNex.Client.TurnoffReport.Base_Forms;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager

@@ -7,6 +7,28 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// 类型:1表示板材,2棒线材（菜单 Key 的第二项）
+        /// </summary>
+        public string strlx = "";
+
+        public Frm_ReceiveStuff()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>

@@ -238,8 +238,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 //客户名称-取客户信息基础信息表
                 strSql = "SELECT A.BUYERCODE ID_,A.BUYERNAME NAME_ FROM SEL_BUYERBASEINFO A";
                 object objData =
-                    ClientCommon._RemotingHelp.ExecuteMethod("TurnoffReport",
-                        "Core.TelreNex.Server.TurnoffReport.TurnoffSCC_ZL", "getData", new object[] { strSql }, ref strError) as DataSet;
+                    ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",
+                        "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { strSql }, ref strError) as DataSet;
                 if (objData != null)
                 {
                     DataView dv = ((DataSet)objData).Tables[0].DefaultView;

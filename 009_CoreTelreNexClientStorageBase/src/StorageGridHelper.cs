@@ -899,7 +899,7 @@ namespace Core.TelreNex.Client.StorageBase
 			}
 		}
 
-		public static void SetGrid(UltraGridBase Grid,ref DataSet dst,string DataMember,string[] BindTables)
+		public static void SetGrid(UltraGridBase Grid,ref DataSet dst,string DataMember,params string[] BindTables)
 		{
 			try
 			{

@@ -1,0 +1,40 @@
+namespace Core.TelreNex.Client.VELBENIA.MaterialManager
+{
+    using Core.Mes.ClientFrameWork;
+    using System;
+    using System.Data;
+
+    /// <summary>
+    /// 物资选择 of the sheet screens: FrmMaterialDaioage, and once a material is confirmed its class
+    /// code and name (MATERIAL_CODE_MANAGE) are left in strlbdm and strlbmc as well.
+    /// </summary>
+    public class FrmMaterialDaioageNew : FrmMaterialDaioage
+    {
+        public string strlbdm = "";
+        public string strlbmc = "";
+
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            if (this.strwzdm == "")
+            {
+                return;
+            }
+            string err = "";
+            string sql = "SELECT MATERIAL_CODE,MATERIAL_LB,MATERIAL_LB_NAME FROM MATERIAL_CODE_MANAGE";
+            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref err);
+            if (err != "")
+            {
+                return;
+            }
+            foreach (DataRow row in set.Tables[0].Rows)
+            {
+                if (row["MATERIAL_CODE"].ToString() == this.strwzdm)
+                {
+                    this.strlbdm = row["MATERIAL_LB"].ToString();
+                    this.strlbmc = row["MATERIAL_LB_NAME"].ToString();
+                }
+            }
+        }
+    }
+}

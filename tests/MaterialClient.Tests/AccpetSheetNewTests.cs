@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using NPOI.SS.UserModel;
+using Server.Tests;
+using Xunit;
+
+namespace MaterialClient.Tests
+{
+    /// <summary>
+    /// AccpetSheetNew and MidAccpetSheetNew (领料单管理): a picking sheet entered through the material,
+    /// store and provider dialogs takes the goods off the stock, is found in the query and printed
+    /// into the LLD.xls template.
+    /// </summary>
+    public class AccpetSheetNewTests
+    {
+        /// <summary>
+        /// A picking of 4 (of 10 on hand in store 2#) entered and queried; gives the material code.
+        /// AccpetSheetNew's material, store and provider come from its lookup dialogs;
+        /// MidAccpetSheetNew's designer gives those combos no lookup button, so they are typed.
+        /// </summary>
+        private static string Picked(Form form, out string category)
+        {
+            string key = Ui.Unique(), code = SheetRows.Material(key);
+            category = SheetRows.Depot("KCJ_DEPOTMAGAGER", key, "2#");
+            SheetRows.Stock("KCJ_STORESMAGNAGER1", code, category, "2#", 10);
+            SheetRows.Provider(key);
+            if (form.GetType().Name == "AccpetSheetNew")
+            {
+                SheetRows.Lookup(form, "Cmb_wzdm", "MATERIAL_CODE", code);
+                SheetRows.Lookup(form, "Cmb_CKDM", "DEPOTID", "D" + key);
+                SheetRows.Lookup(form, "Cmd_GFCode", "PROVIDER_CODE", "G" + key);
+            }
+            else
+            {
+                Ui.Get<Control>(form, "Cmb_wzdm").Text = code;
+                Ui.Get<Control>(form, "ultraCombo1").Text = "L" + key;
+                Ui.Get<Control>(form, "ultraTextEditor42").Text = "五金" + key;
+                Ui.Get<Control>(form, "cmb_StorageLB").Text = category;
+                Ui.Get<Control>(form, "txt_CKMC").Text = "2#";
+                Ui.Get<Control>(form, "txt_GYMC").Text = "供方" + key;
+            }
+            Ui.Get<UltraTextEditor>(form, "txt_ylbz").Text = "班组" + key;
+            Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "4";
+            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Ui.Get<UltraCheckEditor>(form, "Chk_WZDM").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
+            Ui.Click(form, "Query");
+            return code;
+        }
+
+        [Theory]
+        [InlineData("AccpetSheetNew")]
+        [InlineData("MidAccpetSheetNew")]
+        public void PickingSheetIsFoundInTheQueryAndTakesTheStock(string className)
+        {
+            Form form = Ui.Open(className, className);
+            string category, code = Picked(form, out category);
+            Assert.Equal(new[] { "4" }, Ui.Column(form, "gd_CK", "REAL_NUM"));
+            Assert.Equal(new[] { "五金" + code.Substring(1) }, Ui.Column(form, "gd_CK", "MATERIAL_LB_NAME"));
+            Assert.Equal(new[] { "供方" + code.Substring(1) }, Ui.Column(form, "gd_CK", "GF_NAME"));
+            Assert.Equal(6m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, category));
+            form.Close();
+        }
+
+        [Theory]
+        [InlineData("AccpetSheetNew")]
+        [InlineData("MidAccpetSheetNew")]
+        public void PickingSheetIsPrintedIntoTheTemplate(string className)
+        {
+            // The template lies next to the program (the csproj copies it there); under dotnet test the
+            // program's StartupPath is the test host's folder.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LLD.xls"), Path.Combine(Application.StartupPath, "LLD.xls"), true);
+            Form form = Ui.Open(className, className);
+            string category, code = Picked(form, out category);
+            DateTime since = DateTime.Now.AddSeconds(-1);
+            Ui.Click(form, "ExportLL");
+            ISheet sheet = SheetRows.Written("LLD", since);
+            Assert.Equal("领料班组：班组" + code.Substring(1), SheetRows.Cell(sheet, 2, 1));
+            Assert.Equal(Ui.Column(form, "gd_CK", "PICKING_NO")[0], SheetRows.Cell(sheet, 5, 1));
+            Assert.Equal("4", SheetRows.Cell(sheet, 5, 7));
+            Assert.Equal("备注 ", SheetRows.Cell(sheet, 6, 1));
+            form.Close();
+        }
+
+        [Fact]
+        public void ChangeWithoutNumberOrFromAStoreWithoutPickingIsRefused()
+        {
+            Form form = Ui.Open("AccpetSheetNew", "AccpetSheetNew");
+            Assert.Contains("领料单号不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
+            Ui.Get<UltraComboEditor>(form, "txt_CKMC").Text = "4#";
+            Assert.Contains("没有对应领料仓库", Ui.Click(form, "Add"));
+            form.Close();
+
+            form = Ui.Open("MidAccpetSheetNew", "MidAccpetSheetNew");
+            Ui.Get<UltraComboEditor>(form, "txt_CKMC").Text = "中间库";
+            Assert.Contains("请选择实物库库位进行领料", Ui.Click(form, "Add"));
+            form.Close();
+        }
+    }
+}
