@@ -352,6 +352,7 @@ CREATE TABLE kcj_turnoffsendlist (
   serialnumber varchar(200),
   planvehicleid varchar(200),
   trainwagon varchar(200),
+  trainwagon_nz varchar(200),
   certificateno varchar(200),
   pactno varchar(200),
   orderformnumber varchar(200),
@@ -634,7 +635,7 @@ CREATE TABLE kcj3_stufflist_zw (
   crk_cd5 varchar(200),
   zlzs_no varchar(200),
   rem varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   ship_invno varchar(200),
   trans_car_no varchar(200),
   spm_crk_cd1 varchar(200),
@@ -678,6 +679,12 @@ CREATE TABLE kcj3_stuffmovebuttresslist_zw (
   creator varchar(200),
   createtime timestamp(0)
 );
+-- 001: the plan types the coil plan screen offers (Frm_PlanDrawUp reads them by name).
+CREATE TABLE kcj3_zy_plan_data (
+  name_ varchar(200) PRIMARY KEY
+);
+INSERT INTO kcj3_zy_plan_data (name_) VALUES ('余开'), ('全开'), ('余开+尾板'), ('余开+头板'), ('余开+头尾板');
+
 CREATE TABLE kcj3_zy_plan_zw (
   old_sampl_no varchar(200),
   workorder_id varchar(200),
@@ -704,7 +711,7 @@ CREATE TABLE kcj3_zy_plan_zw (
   crk_cd5 varchar(200),
   zlzs_no varchar(200),
   rem varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   ship_invno varchar(200),
   trans_car_no varchar(200),
   stocktype varchar(200),
@@ -783,7 +790,7 @@ CREATE TABLE kcj3_zy_taskdetail_zw (
   crk_cd5 varchar(200),
   zlzs_no varchar(200),
   rem varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   ship_invno varchar(200),
   trans_car_no varchar(200),
   ord_use_cd varchar(200),
@@ -823,7 +830,7 @@ CREATE TABLE kcj3_turnofflist_zw (
   crk_cd5 varchar(200),
   zlzs_no varchar(200),
   rem varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   ship_invno varchar(200),
   trans_car_no varchar(200),
   ord_use_cd varchar(200),
@@ -995,6 +1002,7 @@ CREATE TABLE kcp_storagelist (
   degradereason varchar(200),
   judgeeasoncode varchar(200),
   attestationresult varchar(200),
+  attestationorgan varchar(200),
   detectmarbookin varchar(200),
   insteel varchar(200),
   rule varchar(200),
@@ -1051,6 +1059,7 @@ CREATE TABLE kcj_storagelist (
   degradereason varchar(200),
   judgeeasoncode varchar(200),
   attestationresult varchar(200),
+  attestationorgan varchar(200),
   detectmarbookin varchar(200),
   insteel varchar(200),
   rule varchar(200),
@@ -1180,6 +1189,14 @@ CREATE TABLE kcj_turnoffmovebuttresslist (
   creator varchar(200),
   creattime timestamp(0)
 );
+-- 001 (TurnoffSendCan.GetStorageButtress): the stack moves of the plates in stock (when a plate last moved).
+CREATE TABLE kcj_storagemovebuttresslist (
+  billetid varchar(200),
+  old_buttress varchar(200),
+  now_buttress varchar(200),
+  creator varchar(200),
+  creattime timestamp(0)
+);
 CREATE TABLE kcz_turnofflist (
   billetid varchar(200),
   theoryweight numeric,
@@ -1189,6 +1206,20 @@ CREATE TABLE kcz_turnofflist (
   instoragetime timestamp(0),
   planorderno varchar(200),
   planplanno varchar(200),
+  orderno varchar(200),
+  rollnumber varchar(200),
+  motherboardnumber varchar(200),
+  stoveno varchar(200),
+  ply numeric,
+  width numeric,
+  length numeric,
+  facequality varchar(200),
+  bugreason varchar(200),
+  storagestatus varchar(200),
+  product_name varchar(200),
+  productline varchar(200),
+  detectmarbookin varchar(200),
+  orderbuyer varchar(200),
   zhpdbh varchar(200),
   determinantreason varchar(200),
   plancardnumber varchar(200)
@@ -1202,23 +1233,62 @@ CREATE TABLE kch_turnofflist (
   instoragetime timestamp(0),
   planorderform varchar(200),
   plannumber varchar(200),
+  allotorderform varchar(200),
+  rollnumber varchar(200),
+  motherboardnumber varchar(200),
+  stoveno varchar(200),
+  ply numeric,
+  width numeric,
+  length numeric,
+  facequality varchar(200),
+  bugreason varchar(200),
+  storagestatus varchar(200),
+  product_name varchar(200),
+  productline varchar(200),
+  detectmarbookin varchar(200),
+  orderbuyer varchar(200),
   zhpdbh varchar(200),
   determinantreason varchar(200),
   plancardnumber varchar(200)
+);
+-- 001 (TurnoffSendCan.GetTurnoffButtress_ZB/_HB): the stacks of the medium and heavy plate lines' plates off the line.
+CREATE TABLE kcz_turnoffbuttresslist (
+  billetid varchar(200),
+  buttress varchar(200),
+  condolenumber varchar(200),
+  condolelayer numeric,
+  buttresslayer numeric,
+  logicallayer numeric,
+  area varchar(200),
+  remark varchar(200)
+);
+CREATE TABLE kch_turnoffbuttresslist (
+  billetid varchar(200),
+  buttress varchar(200),
+  condolenumber varchar(200),
+  condolelayer numeric,
+  buttresslayer numeric,
+  logicallayer numeric,
+  area varchar(200),
+  remark varchar(200)
 );
 CREATE TABLE zjz_coll_judge (
   slabno varchar(200),
   judgeresult varchar(200),
   recorder varchar(200),
   recordtime timestamp(0),
-  steelname varchar(200)
+  steelname varchar(200),
+  bh varchar(200),
+  judgememo varchar(200)
 );
 CREATE TABLE zjh_coll_judge (
   p_mb_cb_id varchar(200),
   collresult varchar(200),
   judger varchar(200),
   judgetime timestamp(0),
-  judgesteelname varchar(200)
+  judgesteelname varchar(200),
+  bh varchar(200),
+  memo varchar(200)
 );
 
 -- 012 (turn-off send manager): plates off the line and in stock that can be sent, their stacks,
@@ -1342,7 +1412,8 @@ CREATE TABLE sel_pactinfo (
 CREATE TABLE sel_pactinfo_clear (
   orderno varchar(200),
   pactno varchar(200),
-  buyercode varchar(200)
+  buyercode varchar(200),
+  inceptcorpcode varchar(200)
 );
 CREATE TABLE sel_basepriceinfo (
   id_ varchar(200),
@@ -1857,7 +1928,7 @@ CREATE TABLE kcj3_zy_zfplan (
   crk_cd5 varchar(200),
   zlzs_no varchar(200),
   rem varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   ship_invno varchar(200),
   trans_car_no varchar(200),
   stocktype varchar(200),
@@ -1881,7 +1952,7 @@ CREATE TABLE kcj3_transferinfo (
   slab_no varchar(200),
   ord_no varchar(200),
   ord_seq varchar(200),
-  devlmt_dtime timestamp(0),
+  devlmt_dtime varchar(20),
   coil_india numeric,
   coil_outdia numeric,
   coil_len numeric,
@@ -1952,7 +2023,7 @@ CREATE TABLE tbh07_bj_tranfinfo (
   tot_dec_grd varchar(200),
   move_st varchar(200),
   move_time timestamp(0),
-  devlmt_dtime timestamp(0)
+  devlmt_dtime varchar(20)
 );
 CREATE TABLE bj3_dataforrpt (
   producttime timestamp(0),

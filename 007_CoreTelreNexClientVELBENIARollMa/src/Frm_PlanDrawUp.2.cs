@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using Core.Mes.ClientFrameWork;
-using Core.Client.Misc;
 
 namespace Core.TelreNex.Client.VELBENIA.RollManager
 {

@@ -188,8 +188,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 // The connection argument is passed straight to the server's PLAN_Print. The
                 // dataset it returns is bound to the PlanQrawUp.rpt report shown in a modal
                 // dialog.
-                DataSet dsPrint = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("CoilMachiningManage",
-                "Core.TelreNex.Server.CoilMachiningManage.PlanTurnManage", "PLAN_Print", new object[] { _Conntion }, ref sReturn);
+                DataSet dsPrint = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff",
+                "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "PLAN_Print", new object[] { _Conntion }, ref sReturn);
                 FrmPrintBase PrintFrm = new FrmPrintBase();
                 PrintFrm._rtpDataSet = dsPrint;
                 PrintFrm._rtpFileName = "PlanQrawUp.rpt";   //空卷计划翻卷单

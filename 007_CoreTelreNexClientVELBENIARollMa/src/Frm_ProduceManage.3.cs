@@ -207,7 +207,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 
                 // Deletion goes to a different remote service than confirmation, but it takes the
                 // same list of flagged OLD_SAMPL_NO values.
-                object obj = ClientCommon._RemotingHelp.ExecuteMethod("CoilMachiningManage", "Core.TelreNex.Server.CoilMachiningManage.ProduceManage", "Press_QUERENDEL", new object[] { arr }, ref Msg);
+                object obj = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.ProduceManage", "Press_QUERENDEL", new object[] { arr }, ref Msg);
 
 
                 if (obj != null && obj.ToString() == "1")

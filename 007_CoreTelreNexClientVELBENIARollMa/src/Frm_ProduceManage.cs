@@ -2,18 +2,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Core.Mes.ClientFrameWork;
-using Core.TelreNex.Client.VELBENIA.RepairMill.ProduceTotalStateSelectForm;
-using Core.Mes.IBaseInterface.IModel;
-using Core.Client.WinCommon.DataExchange;
-using Core.TelreNex.Client.VELBENIA.RepairMill.Model;
-using Core.TelreNex.Client.VELBENIA.RepairMill.Repository;
-using Core.TelreNex.Client.VELBENIA.RepairMill.Service;
-using Core.TelreNex.Client.VELBENIA.RepairMill.RollPrint;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Core.Mes.ClientFrameWork.Print;
-using Core.TelreNex.Client.VELBENIA.RepairMill.CharView;
-using Core.TelreNex.Client.VELBENIA.RepairMill.IView;
-using Core.Mes.ClientFrameWork.DataExchange;
 
 
 namespace Core.TelreNex.Client.VELBENIA.RollManager

@@ -83,7 +83,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     MessageBox.Show("请您选择你要计划信息!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-                object result = ClientCommon._RemotingHelp.ExecuteMethod("CoilMachiningManage", "Core.TelreNex.Server.CoilMachiningManage.ProcduceTurnManage", "Press_QUEREN4", new object[] { planList }, ref host);
+                object result = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.ProcduceTurnManage", "Press_QUEREN4", new object[] { planList }, ref host);
 
                 // Only the reply "1" counts as success; null or any other value shows the message
                 // the server wrote into host.

@@ -336,7 +336,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             AL.Add(Txt_AskPlan.Text);
             AL.Add(txt_WEIGHT.Text);
             AL.Add(Cmb_Txt_ListCodingTop.Text + "-" + txt_Scouid.Text);
-            object queryValue1 = ClientCommon._RemotingHelp.ExecuteMethod("CoilMachiningManage", "Core.TelreNex.Server.CoilMachiningManage.TurnoffSendCan", "ZLUpdate", new object[] { AL }, ref rtnMsg);
+            object queryValue1 = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffSendCan", "ZLUpdate", new object[] { AL }, ref rtnMsg);
             if ((queryValue1 != null) && (queryValue1.ToString() == "1"))
             {
                 MessageBox.Show("修改成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -337,7 +337,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                         {
                             strErr = "";
                             wherestr = this.Cmb_Txt_ListCodingTop.Text + "-" + this.txt_Scouid.Text;
-                            cds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("CoilMachiningManage", "Core.TelreNex.Server.CoilMachiningManage.TurnoffSendCan",
+                            cds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffSendCan",
                                 "GetData", new object[] { wherestr }, ref strErr);
                             Txt_AskPlan.Text = cds.Tables[0].Rows[0]["PLANVEHICLEID"].ToString();
                             Txt_VecihleNO.Text = cds.Tables[0].Rows[0]["TRANS_CAR_NO"].ToString();

@@ -86,9 +86,9 @@ namespace Infragistics.Win.UltraWinGrid
             return src as DataTable;
         }
 
-        private DataSet pendingSet;
+        private DataSet boundSet;
 
-        private void PendingTablesChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e)
+        private void BoundSetChanged(object sender, CollectionChangeEventArgs e)
         {
             Bind();
         }
@@ -111,10 +111,18 @@ namespace Infragistics.Win.UltraWinGrid
             DataView view;
             DataTable root = RootTable(out view);
             sourceView = view;
-            // A DataSet still in its BeginInit gets its tables later: bind again when they come.
-            if (pendingSet != null) pendingSet.Tables.CollectionChanged -= PendingTablesChanged;
-            pendingSet = root == null ? dataSource as DataSet : null;
-            if (pendingSet != null) pendingSet.Tables.CollectionChanged += PendingTablesChanged;
+            // A DataSet still in its BeginInit gets its tables and relations later: bind again when they come.
+            if (boundSet != null)
+            {
+                boundSet.Tables.CollectionChanged -= BoundSetChanged;
+                boundSet.Relations.CollectionChanged -= BoundSetChanged;
+            }
+            boundSet = dataSource as DataSet;
+            if (boundSet != null)
+            {
+                boundSet.Tables.CollectionChanged += BoundSetChanged;
+                boundSet.Relations.CollectionChanged += BoundSetChanged;
+            }
             List<UltraGridBand> bands = layout.Bands.List;
             foreach (UltraGridBand b in bands) { b.Table = null; b.Relation = null; b.ParentBand = null; b.ChildBandList.Clear(); }
             if (root != null)

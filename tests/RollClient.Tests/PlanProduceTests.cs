@@ -1,0 +1,61 @@
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace RollClient.Tests
+{
+    /// <summary>Frm_PlanDrawUp: stock coils put into the cutting plan; Frm_ProduceManage: the issued plan's pieces registered as produced.</summary>
+    public class PlanProduceTests
+    {
+        [Fact]
+        public void StockCoilIsPutIntoThePlan()
+        {
+            Rows.Lookups();
+            string coil = Rows.Received(Rows.Key());
+            Form form = Ui.Open("Frm_PlanDrawUp");
+            Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
+            Ui.Click(form, "QUERY_KC");
+            UltraGrid stuff = Ui.Get<UltraGrid>(form, "gb_Stuff");
+            Assert.Equal(new[] { coil }, Ui.Column(stuff, "OLD_SAMPL_NO"));
+            Ui.Get<UltraCombo>(form, "cmb_Gylx").Value = "8077002";
+
+            Assert.Contains("请您选择你要下发的信息!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "AFFIRM"))));
+            Assert.Equal(0, Rows.Count("KCJ3_ZY_PLAN_ZW WHERE OLD_SAMPL_NO='" + coil + "'"));
+
+            stuff.Rows[0].Cells["FLAG"].Value = "TRUE";
+            stuff.Rows[0].Update();
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "AFFIRM")));
+            Assert.Empty(Ui.Column(stuff, "OLD_SAMPL_NO"));
+            Assert.Contains(coil, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Plan"), "OLD_SAMPL_NO"));
+            form.Close();
+        }
+
+        [Fact]
+        public void IssuedPieceIsRegisteredAsProduced()
+        {
+            Rows.Lookups();
+            string key = Rows.Key(), coil = Rows.Issued(key), piece = "R" + key + "-1";
+            Form form = Ui.Open("Frm_ProduceManage");
+            Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
+            Ui.Click(form, "QUERY_PLAN");
+            UltraGrid plan = Ui.Get<UltraGrid>(form, "gb_PlanState");
+            Assert.Equal(new[] { coil }, Ui.Column(plan, "OLD_SAMPL_NO"));
+            UltraGridRow line = plan.Rows[0].ChildBands[0].Rows[0];
+            line.Cells["CHK"].Value = true;
+            line.Cells["COIL_NO_ID"].Value = piece;
+            line.Update();
+            Ui.Get<UltraCombo>(form, "cmb_ClassOredre").Value = "001";
+            Ui.Get<UltraCombo>(form, "cmb_ClassStrem").Value = "002";
+            Ui.Get<UltraCombo>(form, "cmb_ProcLine").Value = "8055001";
+
+            Assert.Contains("登记成功", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
+            Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
+            Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "'"));
+            form.Close();
+        }
+    }
+}

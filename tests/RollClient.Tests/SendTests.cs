@@ -1,0 +1,57 @@
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace RollClient.Tests
+{
+    /// <summary>Frm_TurnoSendCan: stocked pieces put on a send list for a vehicle.</summary>
+    public class SendTests
+    {
+        [Fact]
+        public void StockedPieceIsPutOnTheSendList()
+        {
+            Rows.Lookups();
+            string key = Rows.Key(), piece = Rows.Stocked(key);
+            Form form = Ui.Open("Frm_TurnoSendCan");
+            UltraTextEditor end = Ui.Get<UltraTextEditor>(form, "txt_Coid_End");
+            Ui.Get<UltraTextEditor>(form, "txt_Coil_ID").Text = "R" + key;
+            Ui.Call(form, "Txt_AskPlan_KeyDown", end, new KeyEventArgs(Keys.Return));
+            UltraGrid stock = Ui.Get<UltraGrid>(form, "gb_Turn");
+            Assert.Equal(new[] { piece }, Ui.Column(stock, "COIL_NO_ID"));
+            Assert.Equal("O" + key, Ui.Get<UltraTextEditor>(form, "Txt_SendPactNO").Text);
+
+            Ui.Get<UltraTextEditor>(form, "Txt_AskPlan").Text = "P" + key;
+            Ui.Get<UltraTextEditor>(form, "Txt_VecihleNO").Text = "CAR9";
+            Ui.Get<UltraCombo>(form, "Cmb_Txt_ListCodingTop").Text = "DWJB";
+            Ui.Get<UltraTextEditor>(form, "txt_Scouid").Text = key;
+            Ui.Get<UltraCombo>(form, "cmb_IncpName").Text = "Buyer";
+            Ui.Get<UltraCombo>(form, "cmb_Station").Text = "Station";
+            Ui.Get<UltraCombo>(form, "Cmb_ClassOrder").Value = "001";
+            Ui.Get<UltraCombo>(form, "Cmb_ClassTeam").Value = "002";
+            stock.Rows[0].Cells["CHK"].Value = true;
+            stock.Rows[0].Update();
+
+            Button send = Ui.Get<Button>(form, "Btn_SendBillet");
+            Assert.Contains("输入成功！", string.Join(" ", Ui.Answering(DialogResult.OK, () => send.PerformClick())));
+            Assert.Contains(piece, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Send"), "COIL_NO_ID"));
+            Assert.Equal(1, Rows.Count("KCJ3_TURNOFFSENDLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND LISTNUMBER='DWJB-" + key + "'"));
+            form.Close();
+        }
+
+        [Fact]
+        public void SendWithoutVehicleIsRefusedAndSendsNothing()
+        {
+            Rows.Lookups();
+            string key = Rows.Key(), piece = Rows.Stocked(key);
+            Form form = Ui.Open("Frm_TurnoSendCan");
+            Ui.Get<UltraTextEditor>(form, "txt_Coil_ID").Text = "R" + key;
+            Ui.Call(form, "Txt_AskPlan_KeyDown", Ui.Get<UltraTextEditor>(form, "txt_Coid_End"), new KeyEventArgs(Keys.Return));
+            Ui.Get<UltraTextEditor>(form, "txt_Scouid").Text = key;
+            Button send = Ui.Get<Button>(form, "Btn_SendBillet");
+            Assert.Contains("发运车号不能为空！", string.Join(" ", Ui.Answering(DialogResult.OK, () => send.PerformClick())));
+            Assert.Equal(0, Rows.Count("KCJ3_TURNOFFSENDLIST_ZW WHERE COIL_NO_ID='" + piece + "'"));
+            form.Close();
+        }
+    }
+}
