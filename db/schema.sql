@@ -1116,6 +1116,7 @@ CREATE TABLE kcj_turnofflist (
   degradereason varchar(200),
   judgeeasoncode varchar(200),
   attestationresult varchar(200),
+  attestationorgan varchar(200),
   detectmarbookin varchar(200),
   insteel varchar(200),
   rule varchar(200),

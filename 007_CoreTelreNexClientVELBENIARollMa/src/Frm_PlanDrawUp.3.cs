@@ -22,7 +22,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             string text = "0001";
             try
             {
-                string sCmdString = "SELECT MAX(WORKORDER_ID) FROM KCJ3_ZY_PLAN_ZW WHERE DOWN_FLAG='1' ORDER BY WORKORDER_ID";
+                string sCmdString = "SELECT MAX(WORKORDER_ID) FROM KCJ3_ZY_PLAN_ZW WHERE DOWN_FLAG='1'";
                 DataSet set = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sCmdString }, ref sDoError);
                 // The same empty-string test appears twice; one of them is enough to keep an empty
                 // or null MAX from being returned.

@@ -264,7 +264,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             {
                 // MAX already collapses the result to a single row, so the ORDER BY has no effect
                 // on the value returned.
-                string sql = "SELECT MAX(WORKORDER_ID) FROM KCJ3_ZY_PLAN_ZW WHERE DOWN_FLAG='1' ORDER BY WORKORDER_ID";
+                string sql = "SELECT MAX(WORKORDER_ID) FROM KCJ3_ZY_PLAN_ZW WHERE DOWN_FLAG='1'";
 
                 DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",
                    "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref sReturn);

@@ -6,7 +6,9 @@
 // time, name@LINK the local name (the linked tables live in the same database), a FROM sub-query
 // gets the alias PostgreSQL needs, a lone '' is NULL (Oracle keeps no empty text), DECODE is a
 // CASE, NVL is COALESCE (orafce's NVL wants one type), SUBSTR is orafce's (start 0 is 1), TO_DATE
-// is ora_to_date (a date with its time), MINUS is EXCEPT and wmsys.wm_concat is string_agg.
+// is ora_to_date (a date with its time), MINUS is EXCEPT, wmsys.wm_concat is string_agg, and a bare
+// NULL in a UNION branch is numeric where another branch has a number at its place; the columns
+// an UPDATE sets lose their qualifier.
 // db/functions.sql adds the functions and operators the rest needs (TO_CHAR of text, date
 // arithmetic, dbms_lob.substr).
 using System;
@@ -181,6 +183,7 @@ namespace Oracle.DataAccess.Client
         private static List<Node> Level(List<Node> nodes, ref int aliases)
         {
             FixTokens(nodes);
+            if (nodes.Count > 0 && Is(nodes[0], "UPDATE")) UpdateTargets(nodes);
             int q = nodes.FindIndex(n => Is(n, "SELECT") || Is(n, "WITH"));
             if (q < 0)
             {
@@ -242,6 +245,17 @@ namespace Oracle.DataAccess.Client
             }
         }
 
+        /// <summary>UPDATE t a SET a.c = ...: the columns set lose the qualifier (PostgreSQL takes none there).</summary>
+        private static void UpdateTargets(List<Node> nodes)
+        {
+            int set = nodes.FindIndex(n => Is(n, "SET"));
+            if (set < 0) return;
+            int where = nodes.FindIndex(set, n => Is(n, "WHERE"));
+            foreach (List<Node> item in Split(nodes.GetRange(set + 1, (where < 0 ? nodes.Count : where) - set - 1), n => n.Kind == Kind.Comma))
+                if (item.Count > 1 && item[0].Kind == Kind.Word && item[1].Text == "=" && Qualifier(item[0].Text) != null)
+                    item[0].Text = item[0].Text.Substring(item[0].Text.LastIndexOf('.') + 1);
+        }
+
         /// <summary>
         /// DECODE(e, s1, r1, ..., [default]) as a CASE (orafce's DECODE takes one type for e and the
         /// searches and few arguments); a NULL search matches a NULL e, as in Oracle.
@@ -292,21 +306,69 @@ namespace Oracle.DataAccess.Client
                 else cur.Add(n);
             }
             branches.Add(cur);
-            List<Node> result = new List<Node>();
             for (int b = 0; b < branches.Count; b++)
             {
                 string limit;
-                List<Node> branch = Select(branches[b], ref aliases, out limit);
+                branches[b] = Select(branches[b], ref aliases, out limit);
                 if (limit != null)
                 {
-                    branch.Add(Tok("LIMIT"));
-                    branch.Add(Tok(limit));
-                    if (branches.Count > 1) branch = new List<Node> { Wrap(branch) };
+                    branches[b].Add(Tok("LIMIT"));
+                    branches[b].Add(Tok(limit));
+                    if (branches.Count > 1) branches[b] = new List<Node> { Wrap(branches[b]) };
                 }
-                result.AddRange(branch);
+            }
+            if (branches.Count > 1) TypeNulls(branches);
+            List<Node> result = new List<Node>();
+            for (int b = 0; b < branches.Count; b++)
+            {
+                result.AddRange(branches[b]);
                 if (b < ops.Count) result.AddRange(ops[b]);
             }
             return result;
+        }
+
+        private static readonly HashSet<string> NumericFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SUM", "COUNT", "AVG", "ROUND", "TO_NUMBER"
+        };
+
+        /// <summary>
+        /// A bare NULL item of a UNION branch is numeric where another branch has a number at its
+        /// place: PostgreSQL types NULL UNION NULL as text before it meets the number, Oracle types
+        /// the column from all the branches.
+        /// </summary>
+        private static void TypeNulls(List<List<Node>> branches)
+        {
+            List<List<List<Node>>> lists = branches.ConvertAll(SelectList);
+            for (int i = 0; lists.Exists(l => l != null && i < l.Count); i++)
+            {
+                if (!lists.Exists(l => l != null && i < l.Count && IsNumeric(l[i]))) continue;
+                foreach (List<List<Node>> l in lists)
+                    if (l != null && i < l.Count && l[i].Count > 0 && Is(l[i][0], "NULL")
+                        && (l[i].Count == 1 || (l[i].Count == 2 && l[i][1].Kind == Kind.Word) || (l[i].Count == 3 && Is(l[i][1], "AS"))))
+                        l[i][0].Text = "NULL::numeric";
+            }
+        }
+
+        /// <summary>The items of a branch's select list (null for a branch in parentheses).</summary>
+        private static List<List<Node>> SelectList(List<Node> branch)
+        {
+            int sel = branch.FindIndex(n => Is(n, "SELECT"));
+            if (sel < 0) return null;
+            int start = sel + 1 < branch.Count && (Is(branch[sel + 1], "DISTINCT") || Is(branch[sel + 1], "ALL")) ? sel + 2 : sel + 1;
+            int from = branch.FindIndex(start, n => Is(n, "FROM"));
+            return Split(branch.GetRange(start, (from < 0 ? branch.Count : from) - start), n => n.Kind == Kind.Comma);
+        }
+
+        /// <summary>A number literal, arithmetic (* or /), SUM/COUNT/AVG/ROUND/TO_NUMBER, COALESCE of a number.</summary>
+        private static bool IsNumeric(List<Node> item)
+        {
+            if (item.Count == 0) return false;
+            Node first = item[0];
+            if (first.Kind == Kind.Num || item.FindIndex(1, n => n.Kind == Kind.Op && (n.Text == "*" || n.Text == "/")) > 0) return true;
+            if (first.Kind == Kind.Group) return IsNumeric(first.Children);
+            if (first.Kind != Kind.Word || item.Count < 2 || item[1].Kind != Kind.Group) return false;
+            return NumericFunctions.Contains(first.Text) || (Is(first, "COALESCE") && IsNumeric(Split(item[1].Children, n => n.Kind == Kind.Comma)[0]));
         }
 
         /// <summary>One SELECT: ROWNUM, (+) joins and FROM sub-queries without an alias.</summary>

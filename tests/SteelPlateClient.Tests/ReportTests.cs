@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using NPOI.HSSF.UserModel;
+using Server.Tests;
+using Xunit;
+
+namespace SteelPlateClient.Tests
+{
+    /// <summary>TurnoffSendQuery (send statistics) and frmKCJListQuery (stock statistics): query and export.</summary>
+    public class ReportTests
+    {
+        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 5).ToUpper(); }
+
+        [Fact]
+        public void SendQueryShowsTheSentListAndExportsIt()
+        {
+            string u = Unique(), list = "Q" + u + "-00001";
+            Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, LISTNUMBER, SERIALNUMBER, PLANVEHICLEID, PLY, WIDTH, LENGTH, WEIGHT, ADDWEIGHT, PICKSTORAGETIME, ISVALID, DUMMYSENDFLAG, CLEARFLAG, SENDTYPE) VALUES ('"
+                + u + "', '" + list + "', 'H" + u + "', 'P" + u + "', 20, 2000, 8000, 2.5, 2.5, now(), '1', '0', '0', '0')");
+            Form form = Ui.Open("TurnoffSendQuery", "@Query|查询,Export|导出,Close|关闭@TurnoffSendQuery.xml@1");
+            UserControl query = Ui.Get<UserControl>(form, "ucSendQuery1"), stat = Ui.Get<UserControl>(form, "ucSendStat1");
+            Ui.Get<UltraCheckEditor>(query, "Chk_ListCode").Checked = true;
+            Ui.Get<UltraTextEditor>(query, "txt_ListCodingTop").Text = "Q" + u;
+            Ui.Get<UltraCheckEditor>(stat, "Chk_StatListCoding").Checked = true;
+
+            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "Query"));
+
+            UltraGrid grid = Ui.Get<UltraGrid>(form, "Grd_Report");
+            Assert.Empty(dialogs);
+            Assert.Equal(new[] { list }, Ui.Column(grid, "LISTNUMBER"));
+            File.Delete("成品发运.xls");
+            Ui.Click(form, "Export");
+            using (FileStream fs = File.OpenRead("成品发运.xls"))
+                Assert.Equal(1, new HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
+            form.Close();
+        }
+
+        [Fact]
+        public void StockQueryCountsTheStockAndExportsIt()
+        {
+            string u = Unique();
+            Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, THEORYWEIGHT, STORAGESTATUS, ISVALID) VALUES ('H" + u + "1', 'H1-" + u + "', 2.5, '501602', '1'), ('H" + u + "2', 'H1-" + u + "', 1.5, '501602', '1')");
+            Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER) VALUES ('H" + u + "1', 'B" + u + "', 'D" + u + "'), ('H" + u + "2', 'B" + u + "', 'D" + u + "')");
+            Form form = Ui.Open("frmKCJListQuery", "@@KCJListQuery.xml@1");
+            UserControl query = Ui.Get<UserControl>(form, "ctlKCJListQuery1");
+            Ui.Get<UltraCheckEditor>(query, "Chk_Condole").Checked = true;
+            Ui.Get<UltraTextEditor>(query, "Txt_Condole").Text = "D" + u;
+
+            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "tlbtnQuery"));
+
+            UltraGrid grid = Ui.Get<UltraGrid>(form, "Grd_Report");
+            Assert.Empty(dialogs);
+            Assert.Equal(new[] { "2" }, Ui.Column(grid, "QUANTITY"));
+            Assert.Equal(new[] { "4" }, Ui.Column(grid, "THEORYWEIGHT").Select(w => decimal.Parse(w).ToString("0.##")).ToArray());
+            File.Delete("库存查询.xls");
+            Ui.Click(form, "tlbtnExport");
+            using (FileStream fs = File.OpenRead("库存查询.xls"))
+                Assert.Equal(1, new HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
+            form.Close();
+        }
+    }
+}
