@@ -303,6 +303,7 @@ CREATE TABLE kcj_plan (
   transno varchar(200),
   remark varchar(200),
   pactno varchar(200),
+  pactindexdetail varchar(200),
   recoder varchar(200),
   recodertime timestamp(0),
   isvalid varchar(200),

@@ -1,30 +1,20 @@
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    using Core.Mes.ClientFrameWork;
     using Infragistics.Win.UltraWinGrid;
-    using System;
-    using System.ComponentModel;
-    using System.Data;
-    using System.Windows.Forms;
 
     /// <summary>
     /// 仓库选择：lists the stores of KCJ_DEPOTMAGAGER (kept by FrmDepot); the confirmed row's store
     /// code, category and name are left in strckdm, strcklb and stckmc for the caller.
     /// </summary>
-    public class FrmDepotDialog : FrmBase
+    public class FrmDepotDialog : FrmPickDialog
     {
         public string strckdm = "";
         public string strcklb = "";
         public string stckmc = "";
 
-        private IContainer components = null;
-        private Panel panel2;
-        private Button btnQR;
-        private UltraGrid ultraGrid1;
-
         public FrmDepotDialog()
+            : base("FrmDepotDialog", "仓库", new string[] { "DEPOTID", "DEPOTNAME", "DEPOT_LB" }, new string[] { "仓库代码", "仓库名称", "仓库类别" })
         {
-            this.InitializeComponent();
         }
 
         /// <summary>The store table listed.</summary>
@@ -33,82 +23,16 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             get { return "KCJ_DEPOTMAGAGER"; }
         }
 
-        protected override void Dispose(bool disposing)
+        protected override string Sql
         {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
+            get { return "SELECT DEPOTID,DEPOTNAME,DEPOT_LB FROM " + this.DepotTable + " ORDER BY DEPOTID"; }
         }
 
-        private void InitializeComponent()
+        protected override void Choose(UltraGridRow row)
         {
-            UltraGridBand band = new UltraGridBand("Band 0", -1);
-            UltraGridColumn column = new UltraGridColumn("DEPOTID");
-            UltraGridColumn column2 = new UltraGridColumn("DEPOTNAME");
-            UltraGridColumn column3 = new UltraGridColumn("DEPOT_LB");
-            this.ultraGrid1 = new UltraGrid();
-            this.panel2 = new Panel();
-            this.btnQR = new Button();
-            this.ultraGrid1.BeginInit();
-            this.panel2.SuspendLayout();
-            base.SuspendLayout();
-            band.Columns.AddRange(new object[] { column, column2, column3 });
-            column.Header.Caption = "仓库代码";
-            column.Header.VisiblePosition = 0;
-            column2.Header.Caption = "仓库名称";
-            column2.Header.VisiblePosition = 1;
-            column3.Header.Caption = "仓库类别";
-            column3.Header.VisiblePosition = 2;
-            this.ultraGrid1.DisplayLayout.BandsSerializer.Add(band);
-            this.ultraGrid1.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
-            this.ultraGrid1.Dock = DockStyle.Fill;
-            this.ultraGrid1.Name = "ultraGrid1";
-            this.ultraGrid1.TabIndex = 1;
-            this.panel2.Controls.Add(this.btnQR);
-            this.panel2.Dock = DockStyle.Top;
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(430, 0x29);
-            this.panel2.TabIndex = 0;
-            this.btnQR.Location = new System.Drawing.Point(0x13b, 3);
-            this.btnQR.Name = "btnQR";
-            this.btnQR.Size = new System.Drawing.Size(0x4b, 30);
-            this.btnQR.TabIndex = 0;
-            this.btnQR.Text = "确认";
-            this.btnQR.Click += new EventHandler(this.btnQR_Click);
-            base.ClientSize = new System.Drawing.Size(430, 0x106);
-            base.Controls.Add(this.ultraGrid1);
-            base.Controls.Add(this.panel2);
-            base.Name = "FrmDepotDialog";
-            this.Text = "仓库";
-            base.Load += new EventHandler(this.FrmDepotDialog_Load);
-            this.ultraGrid1.EndInit();
-            this.panel2.ResumeLayout(false);
-            base.ResumeLayout(false);
-        }
-
-        private void btnQR_Click(object sender, EventArgs e)
-        {
-            UltraGridRow activeRow = this.ultraGrid1.ActiveRow;
-            if (activeRow != null)
-            {
-                this.strckdm = activeRow.Cells["DEPOTID"].Value.ToString();
-                this.strcklb = activeRow.Cells["DEPOT_LB"].Value.ToString();
-                this.stckmc = activeRow.Cells["DEPOTNAME"].Value.ToString();
-                base.Close();
-            }
-        }
-
-        private void FrmDepotDialog_Load(object sender, EventArgs e)
-        {
-            string err = "";
-            string sql = "SELECT DEPOTID,DEPOTNAME,DEPOT_LB FROM " + this.DepotTable + " ORDER BY DEPOTID";
-            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref err);
-            if (err == "")
-            {
-                this.ultraGrid1.DataSource = set;
-            }
+            this.strckdm = row.Cells["DEPOTID"].Value.ToString();
+            this.strcklb = row.Cells["DEPOT_LB"].Value.ToString();
+            this.stckmc = row.Cells["DEPOTNAME"].Value.ToString();
         }
     }
 }

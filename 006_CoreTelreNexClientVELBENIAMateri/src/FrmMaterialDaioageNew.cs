@@ -1,6 +1,6 @@
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    using Core.Mes.ClientFrameWork;
+    using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
     using System;
     using System.Data;
 
@@ -20,10 +20,8 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             {
                 return;
             }
-            string err = "";
-            string sql = "SELECT MATERIAL_CODE,MATERIAL_LB,MATERIAL_LB_NAME FROM MATERIAL_CODE_MANAGE";
-            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref err);
-            if (err != "")
+            DataSet set = Comm.GetDataSet("SELECT MATERIAL_CODE,MATERIAL_LB,MATERIAL_LB_NAME FROM MATERIAL_CODE_MANAGE");
+            if (set == null)
             {
                 return;
             }

@@ -1,103 +1,30 @@
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    using Core.Mes.ClientFrameWork;
     using Infragistics.Win.UltraWinGrid;
-    using System;
-    using System.ComponentModel;
-    using System.Data;
-    using System.Windows.Forms;
 
     /// <summary>
     /// 物资类别选择：lists the material classes (MATERIA_LBL_CODE_MANAGE, kept by FrmMateriaLB); the
     /// confirmed row's class code and name are left in strwzdm and strwzmc for the caller.
     /// </summary>
-    public class FrmMaterialLBDaioage : FrmBase
+    public class FrmMaterialLBDaioage : FrmPickDialog
     {
         public string strwzdm = "";
         public string strwzmc = "";
 
-        private IContainer components = null;
-        private Panel panel2;
-        private Button btnQR;
-        private UltraGrid ultraGrid1;
-
         public FrmMaterialLBDaioage()
+            : base("FrmMaterialLBDaioage", "物资类别", new string[] { "MATERIAL__LB_CODE", "MATERIAL__LB_NAME" }, new string[] { "物资类别代码", "物资类别名称" })
         {
-            this.InitializeComponent();
         }
 
-        protected override void Dispose(bool disposing)
+        protected override string Sql
         {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
+            get { return "SELECT MATERIAL__LB_CODE,MATERIAL__LB_NAME FROM MATERIA_LBL_CODE_MANAGE ORDER BY MATERIAL__LB_CODE"; }
         }
 
-        private void InitializeComponent()
+        protected override void Choose(UltraGridRow row)
         {
-            UltraGridBand band = new UltraGridBand("Band 0", -1);
-            UltraGridColumn column = new UltraGridColumn("MATERIAL__LB_CODE");
-            UltraGridColumn column2 = new UltraGridColumn("MATERIAL__LB_NAME");
-            this.ultraGrid1 = new UltraGrid();
-            this.panel2 = new Panel();
-            this.btnQR = new Button();
-            this.ultraGrid1.BeginInit();
-            this.panel2.SuspendLayout();
-            base.SuspendLayout();
-            band.Columns.AddRange(new object[] { column, column2 });
-            column.Header.Caption = "物资类别代码";
-            column.Header.VisiblePosition = 0;
-            column2.Header.Caption = "物资类别名称";
-            column2.Header.VisiblePosition = 1;
-            this.ultraGrid1.DisplayLayout.BandsSerializer.Add(band);
-            this.ultraGrid1.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
-            this.ultraGrid1.Dock = DockStyle.Fill;
-            this.ultraGrid1.Name = "ultraGrid1";
-            this.ultraGrid1.TabIndex = 1;
-            this.panel2.Controls.Add(this.btnQR);
-            this.panel2.Dock = DockStyle.Top;
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(430, 0x29);
-            this.panel2.TabIndex = 0;
-            this.btnQR.Location = new System.Drawing.Point(0x13b, 3);
-            this.btnQR.Name = "btnQR";
-            this.btnQR.Size = new System.Drawing.Size(0x4b, 30);
-            this.btnQR.TabIndex = 0;
-            this.btnQR.Text = "确认";
-            this.btnQR.Click += new EventHandler(this.btnQR_Click);
-            base.ClientSize = new System.Drawing.Size(430, 0x106);
-            base.Controls.Add(this.ultraGrid1);
-            base.Controls.Add(this.panel2);
-            base.Name = "FrmMaterialLBDaioage";
-            this.Text = "物资类别";
-            base.Load += new EventHandler(this.FrmMaterialLBDaioage_Load);
-            this.ultraGrid1.EndInit();
-            this.panel2.ResumeLayout(false);
-            base.ResumeLayout(false);
-        }
-
-        private void btnQR_Click(object sender, EventArgs e)
-        {
-            UltraGridRow activeRow = this.ultraGrid1.ActiveRow;
-            if (activeRow != null)
-            {
-                this.strwzdm = activeRow.Cells["MATERIAL__LB_CODE"].Value.ToString();
-                this.strwzmc = activeRow.Cells["MATERIAL__LB_NAME"].Value.ToString();
-                base.Close();
-            }
-        }
-
-        private void FrmMaterialLBDaioage_Load(object sender, EventArgs e)
-        {
-            string err = "";
-            string sql = "SELECT MATERIAL__LB_CODE,MATERIAL__LB_NAME FROM MATERIA_LBL_CODE_MANAGE ORDER BY MATERIAL__LB_CODE";
-            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref err);
-            if (err == "")
-            {
-                this.ultraGrid1.DataSource = set;
-            }
+            this.strwzdm = row.Cells["MATERIAL__LB_CODE"].Value.ToString();
+            this.strwzmc = row.Cells["MATERIAL__LB_NAME"].Value.ToString();
         }
     }
 }

@@ -802,9 +802,11 @@ BEGIN
 END;
 $$ LANGUAGE plpgsql;
 
+-- The slitting screen sends the line (8066, kept as STOCKTYPE) 11th and the kind (8077, the GYLX its
+-- queries read) 12th.
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.zfprocdue_fjadd(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 BEGIN
-  vsuccessflag := kcj_storagemanager_wx.produce_001(vship_invno[1], votherinfo, votherinfo[12], votherinfo[13], NULL, NULL);
+  vsuccessflag := kcj_storagemanager_wx.produce_001(vship_invno[1], votherinfo[1:10] || ARRAY[votherinfo[12]], votherinfo[11], votherinfo[13], NULL, NULL);
 END;
 $$ LANGUAGE plpgsql;
 

@@ -1,12 +1,18 @@
+using System;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using NPOI.HSSF.UserModel;
 using Xunit;
 
 namespace RollClient.Tests
 {
-    /// <summary>Frm_PlanDrawUp: stock coils put into the cutting plan; Frm_ProduceManage: the issued plan's pieces registered as produced.</summary>
+    /// <summary>Frm_PlanDrawUp: stock coils put into the cutting plan, the issued plan exported to Excel and printed; Frm_ProduceManage: the issued plan's pieces registered as produced.</summary>
     public class PlanProduceTests
     {
         [Fact]
@@ -55,6 +61,41 @@ namespace RollClient.Tests
             Assert.Contains("登记成功", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
             Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
             Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "'"));
+            form.Close();
+        }
+        /// <summary>Clicks a tool the designer keeps in the manager but puts on no toolbar (a person adds it by customizing).</summary>
+        private static void Tool(Form form, string key)
+        {
+            UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
+            Ui.Call(form, "ultraToolbarsManager1_ToolClick", tools, new ToolClickEventArgs(tools.Tools[key]));
+        }
+
+        [Fact]
+        public void IssuedPlanIsExportedToExcelAndPrinted()
+        {
+            Rows.Lookups();
+            string key = Rows.Key(), coil = Rows.Issued(key);
+            Form form = Ui.Open("Frm_PlanDrawUp");
+            Ui.Get<UltraCheckEditor>(form, "chk_PactID").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_PlanID").Text = "O" + key;
+            Ui.Click(form, "QUERY_PLAN");
+            UltraGrid issued = Ui.Get<UltraGrid>(form, "gb_PlanState");
+            Assert.Equal(new[] { coil }, Ui.Column(issued, "OLD_SAMPL_NO"));
+
+            issued.Controls.OfType<DataGridView>().First().Rows[0].Selected = true;
+            StringWriter console = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(console);
+            try { Tool(form, "DUCE"); }
+            finally { Console.SetOut(stdout); }
+            string path = console.ToString().Split('\n').First(l => l.StartsWith("Excel: ")).Substring(7).Trim();
+            using (FileStream f = File.OpenRead(path))
+                Assert.Equal(coil, new HSSFWorkbook(f).GetSheetAt(0).GetRow(3).GetCell(0).ToString());
+
+            FrmPrintBase print = null;
+            Ui.Answering(DialogResult.OK, () => Tool(form, "PRINT"), d => print = d as FrmPrintBase);
+            Assert.Equal("PlanQrawUpZW.rpt", print._rtpFileName);
+            Assert.Equal(new object[] { coil }, print._rtpDataSet.Tables[0].Rows.Cast<DataRow>().Select(r => r["OLD_SAMPL_NO"]).Distinct());
             form.Close();
         }
     }

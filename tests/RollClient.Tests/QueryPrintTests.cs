@@ -26,7 +26,7 @@ namespace RollClient.Tests
         public void StockedPieceIsFoundExportedAndPrintedAsAList()
         {
             Rows.Lookups();
-            string key = Rows.Key(), piece = Rows.Moved(key);
+            string key = Rows.Key(), piece = Rows.Stocked(key);
             UltraGrid grid;
             Form form = Queried(key, out grid);
             Assert.Equal(new[] { piece }, Ui.Column(grid, "COIL_NO_ID"));
@@ -38,6 +38,7 @@ namespace RollClient.Tests
 
             FrmPrint print = null;
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "TAIZH"), d => print = d as FrmPrint);
+            Assert.Equal("板材卷板成品堆垛实物反映表", print.UCGridPrint.HeadText);
             Assert.Equal(piece, print.UCGridPrint.PrintTable.Rows[0]["卷板包号"]);
             form.Close();
         }
@@ -47,7 +48,7 @@ namespace RollClient.Tests
         {
             Rows.Lookups();
             string key = Rows.Key();
-            Rows.Moved(key);
+            Rows.Stocked(key);
             UltraGrid grid;
             Form form = Queried(key, out grid);
             UltraTextEditor count = Ui.Get<UltraTextEditor>(form, "txt_Num");

@@ -13,15 +13,17 @@ namespace RollClient.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
         }
 
-        /// <summary>The drop-down lists the screens load: shifts, teams, receivers, order types, process types, lines, the roll area.</summary>
+        /// <summary>The drop-down lists the screens load: shifts, teams, receivers, order types, process types, the cutting and slitting lines, the roll area.</summary>
         public static void Lookups()
         {
             Lookup("SCM_BASE_INFO", "3002", "001", "白班");
             Lookup("SCM_BASE_INFO", "3003", "002", "甲班");
             Lookup("KCJ_BASEDATA", "514004", "514004001", "张三");
             Lookup("KCJ_BASEDATA", "8070", "8070001", "正常订单");
+            Lookup("KCJ_BASEDATA", "8077", "8077001", "卷取");
             Lookup("KCJ_BASEDATA", "8077", "8077002", "开平");
             Lookup("KCJ_BASEDATA", "8055", "8055001", "开平线");
+            Lookup("KCJ_BASEDATA", "8066", "8066001", "卷取线");
             Db.Sql("INSERT INTO KCJ_AREA_ZW (AREACODE, AREATYPE, ISVALID) VALUES ('" + Area + "', '0', '1') ON CONFLICT DO NOTHING");
         }
 
@@ -93,14 +95,6 @@ namespace RollClient.Tests
         {
             string piece = Produced(key);
             Saved("TurnoffManage", "Turn_ADD", L(piece), L("", "A", Stack("1"), "001", "002", "2000", "4", "300", "test", "in"));
-            return piece;
-        }
-
-        /// <summary>A stocked piece moved once to another piece stack, so the stack log has its row (returns the piece).</summary>
-        public static string Moved(string key)
-        {
-            string piece = Stocked(key);
-            Saved("TurnoffMove", "TurnMoveBuress", L(piece), L(Stack("1"), "", "001", "002", "test", "moved"));
             return piece;
         }
 

@@ -1,11 +1,14 @@
+using System;
+using System.Data;
 using System.Windows.Forms;
+using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace RollClient.Tests
 {
-    /// <summary>Frm_TurnoSendCan: stocked pieces put on a send list for a vehicle.</summary>
+    /// <summary>Frm_TurnoSendCan: stocked pieces put on a send list for a vehicle, and the list printed.</summary>
     public class SendTests
     {
         [Fact]
@@ -36,6 +39,26 @@ namespace RollClient.Tests
             Assert.Contains("输入成功！", string.Join(" ", Ui.Answering(DialogResult.OK, () => send.PerformClick())));
             Assert.Contains(piece, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Send"), "COIL_NO_ID"));
             Assert.Equal(1, Rows.Count("KCJ3_TURNOFFSENDLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND LISTNUMBER='DWJB-" + key + "'"));
+            form.Close();
+        }
+
+        [Fact]
+        public void SendListIsPrintedByItsNumber()
+        {
+            Rows.Lookups();
+            string key = Rows.Key(), piece = Rows.Stocked(key), list = "DWJB-" + key;
+            Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
+                piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            Form form = Ui.Open("Frm_TurnoSendCan");
+            Assert.Contains("请您输写要打印的发运明细编号!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"))));
+
+            Ui.Get<UltraCheckEditor>(form, "chk_ListCode").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_ListCode").Text = list;
+            FrmPrintBase print = null;
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"), d => print = d as FrmPrintBase);
+            Assert.Equal("SendCanGZB.rpt", print._rtpFileName);
+            DataRow row = print._rtpDataSet.Tables["DATA"].Rows[0];
+            Assert.Equal(new object[] { list, piece, 0.3m }, new[] { row["LISTNUMBER"], row["COIL_NO_ID"], row["LNZL"] });
             form.Close();
         }
 

@@ -149,7 +149,7 @@ namespace RollManager.Tests
             // a move of the coil, in the stack history with the names of its shift and team
             Db.Sql("INSERT INTO scm_base_info (id_, name_, sort_code) VALUES ('S" + key + "', 'night', '3002'), ('T" + key + "', 'team A', '3003')");
             Saved(Call("StuffMove", "StuffBuress_Move", L(coil), L(Stack(Key()), "", "S" + key, "T" + key, "moved", "test", "")));
-            DataTable moves = Rows(Call("Query_YL", "BuressQuery", coilWhere, "YL"));
+            DataTable moves = Rows(Call("Query_YL", "BuressQuery", coilWhere + " AND A.CLASSORDER='S" + key + "'", "YL"));
             Assert.Equal("night", moves.Rows[0]["CLASSORDER"]);
             Assert.Equal("B" + key, moves.Rows[0]["OLD_BUTTRESS"]);
         }

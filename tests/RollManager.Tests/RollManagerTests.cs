@@ -298,7 +298,7 @@ namespace RollManager.Tests
             Assert.Equal(1, Rows(Call("ProcduceTurnManage", "Plan_FJXF_Qery", where)).Rows.Count);
 
             string piece = "R" + key + "-1-1";
-            Saved(Call("ProcduceTurnManage", "Procduce_FJAdd", L(coil), L(piece, "001", "002", "2000", "1", "300", "test", "3.5", "1250", "", "8077001", "1", "0")));
+            Saved(Call("ProcduceTurnManage", "Procduce_FJAdd", L(coil), L(piece, "001", "002", "2000", "1", "300", "test", "3.5", "1250", "", "8066001", "8077001", "0")));
             Assert.Equal(coil, Rows(Call("ProcduceTurnManage", "Procdute_Query", " AND A.COIL_NO_ID='" + piece + "'")).Rows[0]["OLD_SAMPL_NO"]);
             Saved(Call("ProcduceTurnManage", "ZFPress_Del", L(piece + ";" + coil)));
             Assert.Equal(0, Rows(Call("ProcduceTurnManage", "Procdute_Query", " AND A.COIL_NO_ID='" + piece + "'")).Rows.Count);

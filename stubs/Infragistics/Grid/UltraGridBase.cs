@@ -104,6 +104,7 @@ namespace Infragistics.Win.UltraWinGrid
                 t.RowDeleted -= TableRowChanged;
                 t.TableCleared -= TableCleared;
                 t.ColumnChanged -= TableColumnChanged;
+                t.Columns.CollectionChanged -= BoundSetChanged;
             }
             watched.Clear();
             rowMap.Clear();
@@ -156,6 +157,7 @@ namespace Infragistics.Win.UltraWinGrid
                         table.RowDeleted += TableRowChanged;
                         table.TableCleared += TableCleared;
                         table.ColumnChanged += TableColumnChanged;
+                        table.Columns.CollectionChanged += BoundSetChanged; // columns a Merge adds get their band columns
                     }
                 }
             }
