@@ -842,7 +842,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 arrLit.Add(this.qIncep.Value.ToString());
                 arrLit.Add(this.uCob_LX.Value.ToString());
                 arrLit.Add(ClientCommon._UserInfo.UserName.ToString());
-                DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager", "addDJ", new object[] { arrList, arrLit }, ref strErr);
+                ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager", "addDJ", new object[] { arrList, arrLit }, ref strErr);
                 if (strErr != "")
                 {
                     MessageBox.Show(strErr);

@@ -363,7 +363,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             {
                 if (type == "PLAN")
                 {
-                    where += " AND A.PACTNO LIKE '" + Txt_PactNO.Text.Replace("'", "''") + "%' ";
+                    where += " AND T1.PACTNO LIKE '" + Txt_PactNO.Text.Replace("'", "''") + "%' ";
                 }
                 else
                 {
@@ -374,7 +374,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             {
                 if (type == "PLAN")
                 {
-                    where += " AND A.PACTINDEXDETAIL LIKE '" + Txt_PlanNO.Text.Replace("'", "''") + "%' ";
+                    where += " AND T1.PACTINDEXDETAIL LIKE '" + Txt_PlanNO.Text.Replace("'", "''") + "%' ";
                 }
                 else
                 {
@@ -383,7 +383,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             }
             if (txt_AskPlanID.Enabled && txt_AskPlanID.Text.Length > 0)
             {
-                where += " AND A.ASKPLAN_ID LIKE '" + txt_AskPlanID.Text.Replace("'", "''") + "%' ";
+                where += " AND ASKPLAN_ID LIKE '" + txt_AskPlanID.Text.Replace("'", "''") + "%' ";
             }
             if (type != "PLAN") //板块增加条件
             {
@@ -403,7 +403,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             {
                 if (type == "PLAN")
                 {
-                    where = " AND A.INCEPTDATE BETWEEN TO_DATE('" +
+                    where = " AND T1.INCEPTDATE BETWEEN TO_DATE('" +
                         DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd") +
                         "','YYYY-MM-DD')  AND TO_DATE('" +
                         DateTime.Now.ToString("yyyy-MM-dd") +

@@ -104,17 +104,87 @@ namespace SteelPlateClient.Tests
             form.Close();
         }
 
-        [Fact]
-        public void TurnoffQueryShowsThePlatesOffTheLineOfTheCondole()
+        /// <summary>Puts in one plate off the line on a buttress of the plate area (buttress type '1').</summary>
+        private static string TurnoffPlate(string buttress, string condole)
         {
-            string condole = "T" + Unique(), id = "H" + Unique() + Unique();
+            string id = "H" + Unique() + Unique();
+            Db.Sql("INSERT INTO KCJ_BUTTRESS_ZW (BUTTRESSCODE, AREACODE, BUTTRESSTYPE, ISVALID) VALUES ('" + buttress + "', '对外加工(板材)', '1', '1') ON CONFLICT DO NOTHING");
             Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, PLY, WIDTH, LENGTH, THEORYWEIGHT, STORAGESTATUS, ISVALID, INTIME) VALUES ('" + id + "', '" + id + "', 20, 2000, 8000, 2.5, '501602', '1', now())");
-            Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER, AREA) VALUES ('" + id + "', 'B" + Unique() + "', '" + condole + "', '对外加工(板材)')");
-            Form form = Ui.Open("FrmTurnoffMoveButtress", "@1@MoveButtress");
+            Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER, AREA) VALUES ('" + id + "', '" + buttress + "', '" + condole + "', '对外加工(板材)')");
+            return id;
+        }
+
+        private static UltraGrid TurnoffQuery(Form form, string condole)
+        {
             Ui.Get<UltraCheckEditor>(form, "chk_Condole").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_Condole").Text = condole;
             Ui.Click(form, "QueryButtress");
-            Assert.Equal(new[] { id }, Ui.Column(Ui.Get<UltraGrid>(form, "dg_TurnoffButtress"), "BILLETID"));
+            return Ui.Get<UltraGrid>(form, "dg_TurnoffButtress");
+        }
+
+        [Fact]
+        public void TurnoffQueryShowsThePlatesOffTheLineOfTheCondole()
+        {
+            string condole = "T" + Unique(), id = TurnoffPlate("B" + Unique(), condole);
+            Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
+            Assert.Equal(new[] { id }, Ui.Column(TurnoffQuery(form, condole), "BILLETID"));
+            form.Close();
+        }
+
+        [Fact]
+        public void TurnoffMoveChangesTheButtressTheQueryThenShows()
+        {
+            string condole = "M" + Unique(), newButtress = "N" + Unique(), man = "P" + Unique();
+            string billet = TurnoffPlate("B" + Unique(), condole);
+            TurnoffPlate(newButtress, "X" + Unique());
+            Db.Sql("INSERT INTO KCJ_BASEDATA (ID_, NAME_, SORT_CODE) VALUES ('" + man + "', '" + man + "', '514001')");
+            Db.Sql("INSERT INTO SCM_BASE_INFO (ID_, NAME_, SORT_CODE) VALUES ('C" + man + "', '甲班', '3002'), ('T" + man + "', '一组', '3003')");
+            Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
+            Ui.Select(TurnoffQuery(form, condole), 0);
+            Ui.Get<UltraCombo>(form, "cmb_NewButtress").Value = newButtress;
+            Ui.Get<UltraCombo>(form, "txt_HandleMan").Value = man;
+            Ui.Get<UltraCombo>(form, "cmb_BC").Value = "C" + man;
+            Ui.Get<UltraCombo>(form, "cmb_BZ").Value = "T" + man;
+
+            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
+
+            Assert.Contains(dialogs, d => d.Contains("调整提交成功"));
+            Assert.Equal(newButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_TURNOFFBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
+            Assert.Equal(new object[] { newButtress, man, "C" + man, "tester" }, Db.Sql("SELECT NOW_BUTTRESS, HANDLEMAN, CLASSORDER, CREATOR FROM KCJ_TURNOFFMOVEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0].ItemArray);
+            Assert.Equal(new[] { newButtress }, Ui.Column(TurnoffQuery(form, condole), "BUTTRESS"));
+            form.Close();
+        }
+
+        [Fact]
+        public void TurnoffMoveWithoutTheShiftSaysSoAndSendsNothing()
+        {
+            string condole = "E" + Unique(), billet = TurnoffPlate("B" + Unique(), condole);
+            Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
+            Ui.Select(TurnoffQuery(form, condole), 0);
+            Ui.Get<UltraCombo>(form, "cmb_BC").Value = null;
+
+            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
+
+            Assert.Contains(dialogs, d => d.Contains("请您确认您要转堆的班次"));
+            Assert.Equal(0, Db.Sql("SELECT * FROM KCJ_TURNOFFMOVEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void TurnoffPrintLaysOutTheChosenColumnsOfTheGrid()
+        {
+            string condole = "R" + Unique(), billet = TurnoffPlate("B" + Unique(), condole);
+            Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
+            TurnoffQuery(form, condole);
+            Core.Client.WinCommon.UCGridPrint print = null;
+
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "Print"), f => print = Ui.Get<Core.Client.WinCommon.UCGridPrint>(f, "ucGridPrint1"));
+
+            Assert.Equal("板材加工成品堆垛实物反映表", print.HeadText);
+            DataTable printed = print.PrintTable;
+            string[] chosen = { "计划号", "合同号", "块序号", "牌号", "规格", "重量", "判定性能", "备注" };
+            Assert.Equal(chosen.OrderBy(c => c), printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName).OrderBy(c => c));
+            Assert.Equal(billet, printed.Rows.Cast<DataRow>().Single()["块序号"]);
             form.Close();
         }
     }

@@ -79,6 +79,62 @@ namespace SteelPlateClient.Tests
             form.Close();
         }
 
+        /// <summary>A send list row of the plan, as the send job leaves it.</summary>
+        private static void SentPlate(string u)
+        {
+            Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, LISTNUMBER, SERIALNUMBER, PLANVEHICLEID, TRAINWAGON, PICKSTORAGEMAN, PICKSTORAGETIME, ISVALID) VALUES ('S" + u + "', 'FN4-" + u + "', 'H" + u + "', 'P" + u + "', '鲁A" + u + "', '发运员', now(), '1')");
+        }
+
+        [Fact]
+        public void DoubleClickingAPlanLoadsItsSendListOrStartsANewOne()
+        {
+            string sent = Unique(), fresh = Unique();
+            PlanAndPlate(sent);
+            PlanAndPlate(fresh);
+            SentPlate(sent);
+            Form form = Ui.Open("FrmTurnoffSendList", Key);
+            Ui.Click(form, "AskQuery");
+            UltraGrid plans = Ui.Get<UltraGrid>(form, "Grd_HCSendPlan");
+
+            Ui.DoubleClick(plans, Array.IndexOf(Ui.Column(plans, "ASKPLAN_ID"), "P" + sent));
+
+            Assert.Equal("P" + sent, Ui.Get<UltraTextEditor>(form, "Txt_AskPlan").Text);
+            Assert.Equal("鲁A" + sent, Ui.Get<UltraTextEditor>(form, "Txt_VecihleNO").Text);
+            Assert.Equal(sent, Ui.Get<UltraTextEditor>(form, "Txt_ListCoding").Text);
+            Assert.Equal(new[] { "H" + sent }, Ui.Column(Ui.Get<UltraGrid>(form, "Grd_Send"), "SERIALNUMBER"));
+
+            Ui.DoubleClick(plans, Array.IndexOf(Ui.Column(plans, "ASKPLAN_ID"), "P" + fresh));
+
+            Assert.Equal("P" + fresh, Ui.Get<UltraTextEditor>(form, "Txt_AskPlan").Text);
+            Assert.Equal("C" + fresh, Ui.Get<UltraTextEditor>(form, "Txt_SendPactNO").Text);
+            Assert.Equal("", Ui.Get<UltraTextEditor>(form, "Txt_VecihleNO").Text);
+            Assert.Equal(0, Ui.Get<UltraGrid>(form, "Grd_Send").Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void PlanAndSendQueriesFilterOnTheContractAndThePlan()
+        {
+            string u = Unique(), other = Unique();
+            PlanAndPlate(u);
+            PlanAndPlate(other);
+            SentPlate(u);
+            Form form = Ui.Open("FrmTurnoffSendList", Key);
+            Ui.Get<UltraCheckEditor>(form, "Chk_PactNO").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "Txt_PactNO").Text = "C" + u;
+            Ui.Click(form, "AskQuery");
+            Assert.Equal(new[] { "P" + u }, Ui.Column(Ui.Get<UltraGrid>(form, "Grd_HCSendPlan"), "ASKPLAN_ID"));
+
+            Ui.Get<UltraCheckEditor>(form, "Chk_PactNO").Checked = false;
+            Ui.Get<UltraCheckEditor>(form, "Chk_AskPlanID").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_AskPlanID").Text = "P" + u;
+            Ui.Click(form, "AskQuery");
+            Assert.Equal(new[] { "P" + u }, Ui.Column(Ui.Get<UltraGrid>(form, "Grd_HCSendPlan"), "ASKPLAN_ID"));
+            Ui.Click(form, "SendQuery");
+            Assert.Equal(new[] { "H" + u }, Ui.Column(Ui.Get<UltraGrid>(form, "Grd_Send"), "SERIALNUMBER"));
+            form.Close();
+        }
+
         [Fact]
         public void SendWithAShortListNumberSaysSoAndSendsNothing()
         {

@@ -54,8 +54,17 @@ namespace SteelPlateClient.Tests
         {
             DataGridView view = grid.Controls.OfType<DataGridView>().First();
             view.ClearSelection();
+            view.CurrentCell = null; // the view may have made the row current on its own, which activates nothing
             view.CurrentCell = view.Rows[index].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             view.Rows[index].Selected = true;
+            Application.DoEvents();
+        }
+
+        /// <summary>Double-clicks the grid's row as a person does.</summary>
+        public static void DoubleClick(Infragistics.Win.UltraWinGrid.UltraGrid grid, int index)
+        {
+            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, index) });
             Application.DoEvents();
         }
 

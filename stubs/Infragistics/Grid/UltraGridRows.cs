@@ -30,7 +30,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand Band { get; }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
-        public virtual ChildBandsCollection ChildBands { get { return childBands ?? (childBands = new ChildBandsCollection(this)); } }
+        public virtual ChildBandsCollection ChildBands { get { return Band.ChildBandList.Count == 0 ? null : childBands ?? (childBands = new ChildBandsCollection(this)); } }
 
         public Appearance Appearance
         {
