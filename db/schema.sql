@@ -980,63 +980,6 @@ CREATE TABLE tba01_ord_comm (
 
 -- 011: the stores KCJ_STORAGEMANAGER_K and the distribution centre (KCP) screens read, the mills' lists
 -- of plates off the line and their judgements.
-CREATE TABLE kcp_storagelist (
-  billetid varchar(200),
-  productline varchar(200),
-  rollnumber varchar(200),
-  motherboardnumber varchar(200),
-  stoveno varchar(200),
-  planno varchar(200),
-  orderno varchar(200),
-  yplanno varchar(200),
-  yorderno varchar(200),
-  ply numeric,
-  width numeric,
-  length numeric,
-  theoryweight numeric,
-  facequality varchar(200),
-  bugreason varchar(200),
-  determinantcardnumber varchar(200),
-  cliptypeprocess varchar(200),
-  determinantresult varchar(200),
-  determinantreason varchar(200),
-  degradereason varchar(200),
-  judgeeasoncode varchar(200),
-  attestationresult varchar(200),
-  attestationorgan varchar(200),
-  detectmarbookin varchar(200),
-  insteel varchar(200),
-  rule varchar(200),
-  sourceid varchar(200),
-  planvehicleid varchar(200),
-  orderbuyer varchar(200),
-  business_category varchar(200),
-  product_name varchar(200),
-  storagestatus varchar(200),
-  isvalid varchar(200),
-  intime timestamp(0),
-  ptime timestamp(0),
-  condolenumber varchar(200),
-  checkoperator varchar(200),
-  in_man varchar(200),
-  inclassorder varchar(200),
-  inclassteam varchar(200),
-  remark varchar(200),
-  creator varchar(200),
-  tmcp varchar(200),
-  heatroll varchar(200),
-  isheatroll varchar(200),
-  heatdeal varchar(200),
-  controlroll varchar(200),
-  standroll varchar(200),
-  standrollerroll varchar(200),
-  iscastprocess varchar(200),
-  isprintprocess varchar(200),
-  millingprocess varchar(200),
-  inspectionid varchar(200),
-  outtime timestamp(0),
-  PRIMARY KEY (billetid)
-);
 CREATE TABLE kcj_storagelist (
   billetid varchar(200),
   productline varchar(200),
@@ -1094,6 +1037,8 @@ CREATE TABLE kcj_storagelist (
   outtime timestamp(0),
   PRIMARY KEY (billetid)
 );
+-- the distribution centre's store has the same layout
+CREATE TABLE kcp_storagelist (LIKE kcj_storagelist INCLUDING ALL);
 CREATE TABLE kcj_turnofflist (
   billetid varchar(200),
   productline varchar(200),
