@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using NPOI.SS.UserModel;
 using Server.Tests;
@@ -43,10 +44,10 @@ namespace MaterialClient.Tests
             }
             Ui.Get<UltraTextEditor>(form, "txt_ylbz").Text = "班组" + key;
             Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "4";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Ui.Get<UltraCheckEditor>(form, "Chk_WZDM").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
-            Ui.Click(form, "Query");
+            Ui.Press(form, "Query");
             return code;
         }
 
@@ -75,7 +76,7 @@ namespace MaterialClient.Tests
             Form form = Ui.Open(className, className);
             string category, code = Picked(form, out category);
             DateTime since = DateTime.Now.AddSeconds(-1);
-            Ui.Click(form, "ExportLL");
+            Ui.Press(form, "ExportLL");
             ISheet sheet = SheetRows.Written("LLD", since);
             Assert.Equal("领料班组：班组" + code.Substring(1), SheetRows.Cell(sheet, 2, 1));
             Assert.Equal(Ui.Column(form, "gd_CK", "PICKING_NO")[0], SheetRows.Cell(sheet, 5, 1));
@@ -88,14 +89,14 @@ namespace MaterialClient.Tests
         public void ChangeWithoutNumberOrFromAStoreWithoutPickingIsRefused()
         {
             Form form = Ui.Open("AccpetSheetNew", "AccpetSheetNew");
-            Assert.Contains("领料单号不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
+            Assert.Contains("领料单号不能为空", Assert.Single(Ui.Press(form, "UPDATE").Split('\n')));
             Ui.Get<UltraComboEditor>(form, "txt_CKMC").Text = "4#";
-            Assert.Contains("没有对应领料仓库", Ui.Click(form, "Add"));
+            Assert.Contains("没有对应领料仓库", Ui.Press(form, "Add"));
             form.Close();
 
             form = Ui.Open("MidAccpetSheetNew", "MidAccpetSheetNew");
             Ui.Get<UltraComboEditor>(form, "txt_CKMC").Text = "中间库";
-            Assert.Contains("请选择实物库库位进行领料", Ui.Click(form, "Add"));
+            Assert.Contains("请选择实物库库位进行领料", Ui.Press(form, "Add"));
             form.Close();
         }
     }

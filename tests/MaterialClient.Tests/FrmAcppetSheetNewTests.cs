@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
@@ -28,10 +29,10 @@ namespace MaterialClient.Tests
             Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "10";
             Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "2";
             Ui.Get<UltraTextEditor>(form, "txt_Moneny").Text = "20";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Ui.Get<UltraCheckEditor>(form, "Chk_WZDM").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
-            Ui.Click(form, "Query");
+            Ui.Press(form, "Query");
             return code;
         }
 
@@ -59,10 +60,10 @@ namespace MaterialClient.Tests
             string real = SheetRows.Depot("KCJ_DEPOTMAGAGER1", key + "R", "3#");
             Form form = Ui.Open(className, className);
             string code = Accepted(form, key);
-            Assert.Contains("转入的不是实物库", Ui.Click(form, "ZK"));
+            Assert.Contains("转入的不是实物库", Ui.Press(form, "ZK"));
 
             SheetRows.Lookup(form, "Cmb_CKDM", "DEPOTID", "D" + key + "R");
-            Assert.Contains("新增成功", Ui.Click(form, "ZK"));
+            Assert.Contains("新增成功", Ui.Press(form, "ZK"));
             Assert.Equal(new[] { "3#" }, Ui.Column(form, "gd_CK", "STORE_NAME"));
             Assert.Equal(0m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, temp));
             Assert.Equal(10m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, real));
@@ -75,7 +76,7 @@ namespace MaterialClient.Tests
         public void ChangeWithoutSheetNumberIsRefused(string className)
         {
             Form form = Ui.Open(className, className);
-            Assert.Contains("验收单号不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
+            Assert.Contains("验收单号不能为空", Assert.Single(Ui.Press(form, "UPDATE").Split('\n')));
             form.Close();
         }
     }

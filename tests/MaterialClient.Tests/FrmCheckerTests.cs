@@ -1,5 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using NPOI.HSSF.UserModel;
 using Server.Tests;
@@ -10,15 +11,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmChecker (审核人): add, change and delete a checker, found in the screen's query; export.</summary>
     public class FrmCheckerTests
     {
-        private static Form Queried(string checker)
-        {
-            Form form = Ui.Open("FrmChecker", "FrmChecker");
-            Ui.Get<UltraCheckEditor>(form, "Chk_CKDM").Checked = true;
-            Ui.Get<UltraTextEditor>(form, "txt_gfdm").Text = checker;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         private static string Checker()
         {
             string checker = "C" + Ui.Unique();
@@ -30,10 +22,10 @@ namespace MaterialClient.Tests
         public void AddedCheckerIsFoundInTheQuery()
         {
             string checker = "C" + Ui.Unique();
-            Form form = Queried(checker);
+            Form form = Ui.Queried("FrmChecker", "Chk_CKDM", "txt_gfdm", checker);
             Ui.Get<UltraTextEditor>(form, "txt_DM").Text = checker;
             Ui.Get<UltraTextEditor>(form, "txt_Remark").Text = "new";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "new" }, Ui.Column(form, "gd_CK", "REMARK"));
             form.Close();
         }
@@ -41,9 +33,9 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedRemarkIsFoundInTheQuery()
         {
-            Form form = Queried(Checker());
+            Form form = Ui.Queried("FrmChecker", "Chk_CKDM", "txt_gfdm", Checker());
             Ui.Get<UltraTextEditor>(form, "txt_Remark").Text = "changed";
-            Assert.Contains("新增成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "changed" }, Ui.Column(form, "gd_CK", "REMARK"));
             form.Close();
         }
@@ -52,8 +44,8 @@ namespace MaterialClient.Tests
         public void DeletedCheckerLeavesTheQuery()
         {
             string checker = Checker();
-            Form form = Queried(checker);
-            Assert.Contains("新增成功", Ui.Click(form, "Del"));
+            Form form = Ui.Queried("FrmChecker", "Chk_CKDM", "txt_gfdm", checker);
+            Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_CK", "CHECKER"));
             Assert.Empty(Db.Sql("SELECT 1 FROM KCJ_CHECKER WHERE CHECKER='" + checker + "'").Rows);
             form.Close();
@@ -64,8 +56,8 @@ namespace MaterialClient.Tests
         {
             string checker = Checker();
             string path = Path.Combine(Path.GetTempPath(), checker + ".xls");
-            Form form = Queried(checker);
-            Ui.Click(form, "Export", DialogResult.OK, dialog => Ui.ChooseFile(dialog, path));
+            Form form = Ui.Queried("FrmChecker", "Chk_CKDM", "txt_gfdm", checker);
+            Ui.Press(form, "Export", DialogResult.OK, dialog => Ui.ChooseFile(dialog, path));
             using (FileStream f = File.OpenRead(path))
                 Assert.Equal(checker, new HSSFWorkbook(f).GetSheetAt(0).GetRow(1).GetCell(0).StringCellValue);
             form.Close();

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
 using Xunit;
@@ -8,15 +9,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmDepot and FrmDepotNew (仓库管理): add, change and delete a depot, found in the screen's query.</summary>
     public class FrmDepotTests
     {
-        private static Form Queried(string className, string check, string box, string value)
-        {
-            Form form = Ui.Open(className, className);
-            Ui.Get<UltraCheckEditor>(form, check).Checked = true;
-            Ui.Get<UltraTextEditor>(form, box).Text = value;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         private static string Depot()
         {
             string id = "D" + Ui.Unique();
@@ -37,9 +29,9 @@ namespace MaterialClient.Tests
         public void AddedDepotIsFoundInTheQuery(string className)
         {
             string name = "N" + Ui.Unique();
-            Form form = Queried(className, "Chk_CKmc", "txt_gfmc", name);
+            Form form = Ui.Queried(className, "Chk_CKmc", "txt_gfmc", name);
             Fill(form, name);
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "是" }, Ui.Column(form, "gd_CK", "ISVALID"));
             Assert.Equal(new[] { "A" }, Ui.Column(form, "gd_CK", "DEPOT_LB"));
             form.Close();
@@ -48,9 +40,9 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedNameIsFoundInTheQuery()
         {
-            Form form = Queried("FrmDepot", "Chk_CKDM", "txt_gfdm", Depot());
+            Form form = Ui.Queried("FrmDepot", "Chk_CKDM", "txt_gfdm", Depot());
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "changed";
-            Assert.Contains("新增成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "changed" }, Ui.Column(form, "gd_CK", "DEPOTNAME"));
             form.Close();
         }
@@ -59,8 +51,8 @@ namespace MaterialClient.Tests
         public void DeletedDepotLeavesTheQuery()
         {
             string id = Depot();
-            Form form = Queried("FrmDepot", "Chk_CKDM", "txt_gfdm", id);
-            Assert.Contains("新增成功", Ui.Click(form, "Del"));
+            Form form = Ui.Queried("FrmDepot", "Chk_CKDM", "txt_gfdm", id);
+            Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_CK", "DEPOTID"));
             Assert.Empty(Db.Sql("SELECT 1 FROM KCJ_DEPOTMAGAGER WHERE DEPOTID='" + id + "'").Rows);
             form.Close();
@@ -72,7 +64,7 @@ namespace MaterialClient.Tests
             string name = "N" + Ui.Unique();
             Form form = Ui.Open("FrmDepot", "FrmDepot");
             Fill(form, name);
-            string shown = Ui.Click(form, "UPDATE");
+            string shown = Ui.Press(form, "UPDATE");
             Assert.Contains("仓库代码不能为空", Assert.Single(shown.Split('\n')));
             form.Close();
         }

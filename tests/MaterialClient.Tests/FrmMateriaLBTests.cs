@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
 using Xunit;
@@ -8,15 +9,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmMateriaLB (物资类别): add, change and delete a material class, found in the screen's query.</summary>
     public class FrmMateriaLBTests
     {
-        private static Form Queried(string code)
-        {
-            Form form = Ui.Open("FrmMateriaLB", "FrmMateriaLB");
-            Ui.Get<UltraCheckEditor>(form, "Chk_CKDM").Checked = true;
-            Ui.Get<UltraTextEditor>(form, "txt_gfdm").Text = code;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         public static string Class(string name)
         {
             string code = "L" + Ui.Unique();
@@ -28,10 +20,10 @@ namespace MaterialClient.Tests
         public void AddedClassIsFoundInTheQuery()
         {
             string code = "L" + Ui.Unique();
-            Form form = Queried(code);
+            Form form = Ui.Queried("FrmMateriaLB", "Chk_CKDM", "txt_gfdm", code);
             Ui.Get<UltraTextEditor>(form, "txt_DM").Text = code;
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "钢丸";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "钢丸" }, Ui.Column(form, "gd_CK", "MATERIAL__LB_NAME"));
             form.Close();
         }
@@ -39,9 +31,9 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedNameIsFoundInTheQuery()
         {
-            Form form = Queried(Class("old"));
+            Form form = Ui.Queried("FrmMateriaLB", "Chk_CKDM", "txt_gfdm", Class("old"));
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "changed";
-            Assert.Contains("新增成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "changed" }, Ui.Column(form, "gd_CK", "MATERIAL__LB_NAME"));
             form.Close();
         }
@@ -50,8 +42,8 @@ namespace MaterialClient.Tests
         public void DeletedClassLeavesTheQuery()
         {
             string code = Class("old");
-            Form form = Queried(code);
-            Assert.Contains("新增成功", Ui.Click(form, "Del"));
+            Form form = Ui.Queried("FrmMateriaLB", "Chk_CKDM", "txt_gfdm", code);
+            Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_CK", "MATERIAL__LB_CODE"));
             Assert.Empty(Db.Sql("SELECT 1 FROM MATERIA_LBL_CODE_MANAGE WHERE MATERIAL__LB_CODE='" + code + "'").Rows);
             form.Close();
@@ -62,7 +54,7 @@ namespace MaterialClient.Tests
         {
             Form form = Ui.Open("FrmMateriaLB", "FrmMateriaLB");
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "changed";
-            Assert.Contains("物资类别代码不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
+            Assert.Contains("物资类别代码不能为空", Assert.Single(Ui.Press(form, "UPDATE").Split('\n')));
             form.Close();
         }
     }

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Server.Tests;
@@ -10,15 +11,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmMeterialCoce and FrmMeterialCoceNew (物资代码管理): add, change and delete a material code, found in the screen's query.</summary>
     public class FrmMeterialCoceTests
     {
-        private static Form Queried(string className, string check, string box, string value)
-        {
-            Form form = Ui.Open(className, className);
-            Ui.Get<UltraCheckEditor>(form, check).Checked = true;
-            Ui.Get<UltraTextEditor>(form, box).Text = value;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         public static string Material(string name)
         {
             string code = "M" + Ui.Unique();
@@ -31,11 +23,11 @@ namespace MaterialClient.Tests
         public void AddedMaterialIsFoundInTheQuery()
         {
             string name = "W" + Ui.Unique();
-            Form form = Queried("FrmMeterialCoce", "Chk_Wzmc", "txt_wzmc", name);
+            Form form = Ui.Queried("FrmMeterialCoce", "Chk_Wzmc", "txt_wzmc", name);
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = name;
             Ui.Get<UltraTextEditor>(form, "txt_GG").Text = "M12";
             Ui.Get<UltraComboEditor>(form, "Cmb_LB").Value = "3";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "M12" }, Ui.Column(form, "gd_WZ", "SPEC"));
             Assert.Equal(new[] { "3" }, Ui.Column(form, "gd_WZ", "MATERIAL_LB"));
             form.Close();
@@ -44,9 +36,9 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedSpecIsFoundInTheQuery()
         {
-            Form form = Queried("FrmMeterialCoce", "Chk_Wzdm", "txt_wzdm", Material("old"));
+            Form form = Ui.Queried("FrmMeterialCoce", "Chk_Wzdm", "txt_wzdm", Material("old"));
             Ui.Get<UltraTextEditor>(form, "txt_GG").Text = "M16";
-            Assert.Contains("修改成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("修改成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "M16" }, Ui.Column(form, "gd_WZ", "SPEC"));
             form.Close();
         }
@@ -55,8 +47,8 @@ namespace MaterialClient.Tests
         public void DeletedMaterialLeavesTheQuery()
         {
             string code = Material("old");
-            Form form = Queried("FrmMeterialCoce", "Chk_Wzdm", "txt_wzdm", code);
-            Assert.Contains("删除成功", Ui.Click(form, "Del"));
+            Form form = Ui.Queried("FrmMeterialCoce", "Chk_Wzdm", "txt_wzdm", code);
+            Assert.Contains("删除成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_WZ", "MATERIAL_CODE"));
             Assert.Empty(Db.Sql("SELECT 1 FROM MATERIAL_CODE_MANAGE WHERE MATERIAL_CODE='" + code + "'").Rows);
             form.Close();
@@ -68,8 +60,8 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmMeterialCoce", "FrmMeterialCoce");
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "x";
             Ui.Get<UltraComboEditor>(form, "Cmb_LB").Value = "3";
-            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
-            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Click(form, "Del").Split('\n')));
+            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Press(form, "UPDATE").Split('\n')));
+            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Press(form, "Del").Split('\n')));
             form.Close();
         }
 
@@ -77,7 +69,7 @@ namespace MaterialClient.Tests
         public void MaterialAddedWithAClassPickedInItsDialogIsFoundInTheQuery()
         {
             string name = "W" + Ui.Unique(), lb = FrmMateriaLBTests.Class("刀片");
-            Form form = Queried("FrmMeterialCoceNew", "Chk_Wzmc", "txt_wzmc", name);
+            Form form = Ui.Queried("FrmMeterialCoceNew", "Chk_Wzmc", "txt_wzmc", name);
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = name;
             Button pick = Ui.Get<UltraCombo>(form, "ultraCombo1").Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First();
             Ui.Press(pick.PerformClick, DialogResult.OK, dialog =>
@@ -86,7 +78,7 @@ namespace MaterialClient.Tests
                 Ui.Get<Button>(dialog, "btnQR").PerformClick();
             });
             Assert.Equal("刀片", Ui.Get<UltraTextEditor>(form, "ultraTextEditor42").Text);
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { lb }, Ui.Column(form, "gd_WZ", "MATERIAL_LB"));
             form.Close();
         }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Server.Tests;
@@ -15,7 +16,7 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmPlanApproval", key);
             Ui.Get<UltraCheckEditor>(form, "Chk_WZName").Checked = true;
             Ui.Get<UltraCombo>(form, "Cmb_Name").Value = code;
-            Ui.Click(form, "Query");
+            Ui.Press(form, "Query");
             return form;
         }
 
@@ -28,13 +29,13 @@ namespace MaterialClient.Tests
 
             Form director = Queried("FrmPlanApproval@1", code);
             Assert.Equal(new[] { id }, Ui.Column(director, "gd_PlanSP", "DECLARE_ID"));
-            Assert.Contains("操作成功", Ui.Click(director, "Add", DialogResult.Yes));
+            Assert.Contains("操作成功", Ui.Press(director, "Add", DialogResult.Yes));
             Assert.Empty(Ui.Column(director, "gd_PlanSP", "DECLARE_ID"));
             director.Close();
 
             Form manager = Queried("FrmPlanApproval@2", code);
             Assert.Equal(new[] { id }, Ui.Column(manager, "gd_PlanSP", "DECLARE_ID"));
-            Assert.Contains("操作成功", Ui.Click(manager, "Add", DialogResult.Yes));
+            Assert.Contains("操作成功", Ui.Press(manager, "Add", DialogResult.Yes));
             manager.Close();
             DataRow plan = Db.Sql("SELECT ZRSP, JLSP, ISSP FROM KCJ_PLANDELCAR WHERE DECLARE_ID='" + id + "'").Rows[0];
             Assert.Equal(new object[] { "1", "1", "1" }, plan.ItemArray);
@@ -44,7 +45,7 @@ namespace MaterialClient.Tests
         public void DeclaringAgainWithoutDeclarationIdIsRefusedAndSendsNothing()
         {
             Form form = Ui.Open("FrmPlanApproval", "FrmPlanApproval@1");
-            Assert.Contains("申报ID不能为空", Assert.Single(Ui.Click(form, "UPDATE", DialogResult.Yes).Split('\n')));
+            Assert.Contains("申报ID不能为空", Assert.Single(Ui.Press(form, "UPDATE", DialogResult.Yes).Split('\n')));
             form.Close();
         }
     }

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Server.Tests;
@@ -21,7 +22,7 @@ namespace MaterialClient.Tests
             Ui.Get<UltraComboEditor>(form, "cmb_JZ").Value = "0";
             Ui.Get<UltraComboEditor>(form, "Cmb_qx").Value = "0";
             Ui.Get<UltraTextEditor>(form, "txt_sbdw").Text = "设备科";
-            Assert.Contains("操作成功", Ui.Click(form, "Add", DialogResult.Yes));
+            Assert.Contains("操作成功", Ui.Press(form, "Add", DialogResult.Yes));
             Assert.Contains(code, Ui.Column(form, "gd_PlanSP", "METARILCODE"));
             DataRow plan = Db.Sql("SELECT DECLARE_NUM, SPEC, ISSP, ZRSP FROM KCJ_PLANDELCAR WHERE METARILCODE='" + code + "'").Rows[0];
             Assert.Equal(new object[] { 5m, "20x30", "0", "0" }, plan.ItemArray);
@@ -34,7 +35,7 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmPlanDeclar", "FrmPlanDeclar");
             Ui.Get<UltraComboEditor>(form, "cmb_JZ").Value = "0";
             Ui.Get<UltraComboEditor>(form, "Cmb_qx").Value = "0";
-            Assert.Contains("申报ID不能为空", Assert.Single(Ui.Click(form, "UPDATE", DialogResult.Yes).Split('\n')));
+            Assert.Contains("申报ID不能为空", Assert.Single(Ui.Press(form, "UPDATE", DialogResult.Yes).Split('\n')));
             form.Close();
         }
     }

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
 using Xunit;
@@ -8,15 +9,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmProcure (采购方式): add, change and delete a procurement entry, found in the screen's query.</summary>
     public class FrmProcureTests
     {
-        private static Form Queried(string procurement)
-        {
-            Form form = Ui.Open("FrmProcure", "FrmProcure");
-            Ui.Get<UltraCheckEditor>(form, "Chk_CKDM").Checked = true;
-            Ui.Get<UltraTextEditor>(form, "txt_gfdm").Text = procurement;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         private static string Procurement()
         {
             string procurement = "P" + Ui.Unique();
@@ -28,10 +20,10 @@ namespace MaterialClient.Tests
         public void AddedProcurementIsFoundInTheQuery()
         {
             string procurement = "P" + Ui.Unique();
-            Form form = Queried(procurement);
+            Form form = Ui.Queried("FrmProcure", "Chk_CKDM", "txt_gfdm", procurement);
             Ui.Get<UltraTextEditor>(form, "txt_DM").Text = procurement;
             Ui.Get<UltraTextEditor>(form, "txt_Remark").Text = "new";
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "new" }, Ui.Column(form, "gd_CK", "REMARK"));
             form.Close();
         }
@@ -39,9 +31,9 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedRemarkIsFoundInTheQuery()
         {
-            Form form = Queried(Procurement());
+            Form form = Ui.Queried("FrmProcure", "Chk_CKDM", "txt_gfdm", Procurement());
             Ui.Get<UltraTextEditor>(form, "txt_Remark").Text = "changed";
-            Assert.Contains("新增成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "changed" }, Ui.Column(form, "gd_CK", "REMARK"));
             form.Close();
         }
@@ -50,8 +42,8 @@ namespace MaterialClient.Tests
         public void DeletedProcurementLeavesTheQuery()
         {
             string procurement = Procurement();
-            Form form = Queried(procurement);
-            Assert.Contains("新增成功", Ui.Click(form, "Del"));
+            Form form = Ui.Queried("FrmProcure", "Chk_CKDM", "txt_gfdm", procurement);
+            Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_CK", "PROCUREMENT"));
             Assert.Empty(Db.Sql("SELECT 1 FROM KCJ_PROCUREMENT WHERE PROCUREMENT='" + procurement + "'").Rows);
             form.Close();

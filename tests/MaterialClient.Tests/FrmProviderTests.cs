@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
 using Xunit;
@@ -8,15 +9,6 @@ namespace MaterialClient.Tests
     /// <summary>FrmProvider (供方管理): add, change and delete a provider, found in the screen's query.</summary>
     public class FrmProviderTests
     {
-        private static Form Queried(string check, string box, string value)
-        {
-            Form form = Ui.Open("FrmProvider", "FrmProvider");
-            Ui.Get<UltraCheckEditor>(form, check).Checked = true;
-            Ui.Get<UltraTextEditor>(form, box).Text = value;
-            Ui.Click(form, "Query");
-            return form;
-        }
-
         private static string Provider()
         {
             string code = "P" + Ui.Unique();
@@ -29,12 +21,12 @@ namespace MaterialClient.Tests
         public void AddedProviderIsFoundInTheQuery()
         {
             string name = "G" + Ui.Unique();
-            Form form = Queried("Chk_GFmc", "txt_gfmc", name);
+            Form form = Ui.Queried("FrmProvider", "Chk_GFmc", "txt_gfmc", name);
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = name;
             Ui.Get<UltraTextEditor>(form, "txt_DH").Text = "0571-1234";
             foreach (string combo in new[] { "cmb_DKZW", "cmb_GFLB", "cmb_GFPJ", "cmb_WZFL", "cmb_GFDJ", "cmb_JGLY" })
                 Ui.Get<UltraComboEditor>(form, combo).SelectedIndex = 1;
-            Assert.Contains("新增成功", Ui.Click(form, "Add"));
+            Assert.Contains("新增成功", Ui.Press(form, "Add"));
             Assert.Equal(new[] { "0571-1234" }, Ui.Column(form, "gd_GF", "PHONE"));
             Assert.Equal(new[] { "是" }, Ui.Column(form, "gd_GF", "ISDK"));
             form.Close();
@@ -43,10 +35,10 @@ namespace MaterialClient.Tests
         [Fact]
         public void ChangedPhoneIsFoundInTheQuery()
         {
-            Form form = Queried("Chk_GYdm", "txt_gfdm", Provider());
+            Form form = Ui.Queried("FrmProvider", "Chk_GYdm", "txt_gfdm", Provider());
             Ui.Get<UltraTextEditor>(form, "txt_DH").Text = "456";
             Ui.Get<UltraComboEditor>(form, "cmb_GFPJ").SelectedIndex = 1; // the query doesn't bring the rating back: a person picks it
-            Assert.Contains("新增成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "456" }, Ui.Column(form, "gd_GF", "PHONE"));
             form.Close();
         }
@@ -55,9 +47,9 @@ namespace MaterialClient.Tests
         public void DeletedProviderLeavesTheQuery()
         {
             string code = Provider();
-            Form form = Queried("Chk_GYdm", "txt_gfdm", code);
+            Form form = Ui.Queried("FrmProvider", "Chk_GYdm", "txt_gfdm", code);
             Ui.Get<UltraComboEditor>(form, "cmb_GFPJ").SelectedIndex = 1;
-            Assert.Contains("新增成功", Ui.Click(form, "Del"));
+            Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_GF", "PROVIDER_CODE"));
             Assert.Empty(Db.Sql("SELECT 1 FROM PROVIDER_MANAGER WHERE PROVIDER_CODE='" + code + "'").Rows);
             form.Close();
@@ -68,7 +60,7 @@ namespace MaterialClient.Tests
         {
             Form form = Ui.Open("FrmProvider", "FrmProvider");
             Ui.Get<UltraTextEditor>(form, "txt_MC").Text = "x";
-            Assert.Contains("供方代码不能为空", Assert.Single(Ui.Click(form, "UPDATE").Split('\n')));
+            Assert.Contains("供方代码不能为空", Assert.Single(Ui.Press(form, "UPDATE").Split('\n')));
             form.Close();
         }
     }

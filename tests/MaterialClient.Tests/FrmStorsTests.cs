@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
@@ -27,7 +28,7 @@ namespace MaterialClient.Tests
         {
             Ui.Get<UltraCheckEditor>(form, "Chk_wzdm").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
-            Ui.Click(form, "Query");
+            Ui.Press(form, "Query");
         }
 
         [Theory]
@@ -47,7 +48,7 @@ namespace MaterialClient.Tests
             Ui.Get<UltraCombo>(form, "cmb_GF").Value = "供方" + key;
             Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "2";
             Ui.Get<UltraTextEditor>(form, "txt_CSZ").Text = "5";
-            Assert.Contains("操作成功", Ui.Click(form, "Add"));
+            Assert.Contains("操作成功", Ui.Press(form, "Add"));
             Query(form, code);
             string[] expected = className == "FrmMidStorsNew" ? new[] { category } : new[] { category, "K" + key + "X" };
             Assert.Equal(expected, Ui.Column(form, "gd_Stock", "STOCK_CODE"));
@@ -67,10 +68,10 @@ namespace MaterialClient.Tests
             SheetRows.Stock(table, code, "K" + key, "2#", 7);
             Form form = Ui.Open(className, className);
             Ui.Get<UltraTextEditor>(form, "txt_CSZ").Text = "5";
-            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Click(form, "Add").Split('\n')));
+            Assert.Contains("物资代码不能为空", Assert.Single(Ui.Press(form, "Add").Split('\n')));
 
             Query(form, code);
-            Assert.Contains("库存已存在", Ui.Click(form, "Add"));
+            Assert.Contains("库存已存在", Ui.Press(form, "Add"));
             Assert.Equal(7m, SheetRows.OnHand(table, code, "K" + key));
             form.Close();
         }
@@ -83,11 +84,11 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmStorsNew", "FrmStorsNew");
             Query(form, code);
             Ui.Get<UltraTextEditor>(form, "txt_CSZ").Text = "8";
-            Assert.Contains("操作成功", Ui.Click(form, "UPDATE"));
+            Assert.Contains("操作成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "8" }, Ui.Column(form, "gd_Stock", "STOCK_INITIAL"));
 
             Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "3";
-            Assert.Contains("调整单价成功", Ui.Click(form, "EDIT1"));
+            Assert.Contains("调整单价成功", Ui.Press(form, "EDIT1"));
             Assert.Equal(new[] { "3" }, Ui.Column(form, "gd_Stock", "PRICE"));
             Assert.Equal(new[] { "24" }, Ui.Column(form, "gd_Stock", "TOTAL_PRICE"));
             form.Close();
@@ -101,11 +102,11 @@ namespace MaterialClient.Tests
             SheetRows.Stock("KCJ_STORESMAGNAGER", code, "K" + key + "B", "3#", 4);
             Form form = Ui.Open("FrmStors", "FrmStors");
             Query(form, code);
-            Assert.Contains("操作成功", Ui.Click(form, "Del"));
+            Assert.Contains("操作成功", Ui.Press(form, "Del"));
             Assert.Equal(new[] { "K" + key + "B" }, Ui.Column(form, "gd_Stock", "STOCK_CODE"));
 
             string path = Path.Combine(Path.GetTempPath(), code + ".xls");
-            Ui.Click(form, "Export", DialogResult.OK, dialog => Ui.ChooseFile(dialog, path));
+            Ui.Press(form, "Export", DialogResult.OK, dialog => Ui.ChooseFile(dialog, path));
             using (FileStream f = File.OpenRead(path))
                 Assert.Contains("K" + key + "B", new HSSFWorkbook(f).GetSheetAt(0).GetRow(1).Cells.Select(c => c.ToString()));
             form.Close();

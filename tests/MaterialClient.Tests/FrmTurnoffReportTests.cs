@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using NPOI.SS.UserModel;
 using Server.Tests;
@@ -36,7 +37,7 @@ namespace MaterialClient.Tests
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
             Ui.Get<UltraCheckEditor>(form, "SFC_MX").Checked = detail;
             Ui.Get<UltraCheckEditor>(form, "SFC_HZ").Checked = summary;
-            return Ui.Click(form, "Query");
+            return Ui.Press(form, "Query");
         }
 
         [Fact]
@@ -49,12 +50,12 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmTurnoffReport", "FrmTurnoffReport");
             Ui.Get<UltraCheckEditor>(form, "chk_Time").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
-            Ui.Click(form, "Query");
+            Ui.Press(form, "Query");
             Assert.Equal(new[] { "12" }, Ui.Column(form, "gd_TurnReport", "STOCK_INITIAL"));
             Assert.Equal(new[] { "9" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
 
             DateTime since = DateTime.Now.AddSeconds(-1);
-            Ui.Click(form, "Export");
+            Ui.Press(form, "Export");
             ISheet sheet = SheetRows.Written("Book*", since);
             Assert.Equal("物资代码", SheetRows.Cell(sheet, 3, 1));
             Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
@@ -72,7 +73,7 @@ namespace MaterialClient.Tests
             Assert.Equal(new[] { "5" }, Ui.Column(form, "gd_TurnReport", "QCSL"));
             Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QMSL"));
             DateTime since = DateTime.Now.AddSeconds(-1);
-            Ui.Click(form, "Export");
+            Ui.Press(form, "Export");
             Assert.Contains(code, SheetRows.Cell(SheetRows.Written("Book*", since), 4, 1));
 
             Query(form, code, false, true);
@@ -92,7 +93,7 @@ namespace MaterialClient.Tests
             Assert.Contains("收发存不能同时查询汇总和明细", Query(form, code, true, true));
             Assert.Empty(Ui.Column(form, "gd_TurnReport", "MATERIALCODE"));
             Ui.Get<UltraCheckEditor>(form, "chk_Time").Checked = false;
-            Assert.Contains("请选择条件进行查询!!!!", Ui.Click(form, "Query"));
+            Assert.Contains("请选择条件进行查询!!!!", Ui.Press(form, "Query"));
             Assert.Empty(Ui.Column(form, "gd_TurnReport", "MATERIALCODE"));
             form.Close();
         }
@@ -102,7 +103,7 @@ namespace MaterialClient.Tests
         {
             string key = Ui.Unique(), code = Ledger(key);
             Form form = Ui.Open("FrmTurnoffReportSFC", "FrmTurnoffReportSFC");
-            Assert.Contains("月末结转成功", Ui.Click(form, "YMJZ"));
+            Assert.Contains("月末结转成功", Ui.Press(form, "YMJZ"));
             DateTime next = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1);
             Query(form, code, false, true, next);
             Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QCSL"));

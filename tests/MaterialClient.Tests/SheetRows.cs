@@ -1,8 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -56,13 +56,13 @@ namespace MaterialClient.Tests
         /// </summary>
         public static string Lookup(Form form, string combo, string key, string value)
         {
-            Button button = All(Ui.Get<Control>(form, combo)).OfType<Button>().First();
+            Button button = Ui.All(Ui.Get<Control>(form, combo)).OfType<Button>().First();
             return Ui.Press(button.PerformClick, DialogResult.OK, dialog =>
             {
-                UltraGrid grid = All(dialog).OfType<UltraGrid>().First();
+                UltraGrid grid = Ui.All(dialog).OfType<UltraGrid>().First();
                 Ui.Pick(grid, key, value);
-                All(grid).OfType<DataGridView>().First().ClearSelection();
-                All(dialog).OfType<Button>().First(b => b.Text == "确认").PerformClick();
+                Ui.All(grid).OfType<DataGridView>().First().ClearSelection();
+                Ui.All(dialog).OfType<Button>().First(b => b.Text == "确认").PerformClick();
             });
         }
 
@@ -78,15 +78,6 @@ namespace MaterialClient.Tests
         public static string Cell(ISheet sheet, int row, int column)
         {
             return sheet.GetRow(row - 1).GetCell(column - 1).ToString();
-        }
-
-        private static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                yield return child;
-                foreach (Control d in All(child)) yield return d;
-            }
         }
     }
 }

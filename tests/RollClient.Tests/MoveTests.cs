@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -26,7 +27,7 @@ namespace RollClient.Tests
         public void CoilMovesToTheNewStack()
         {
             Rows.Lookups();
-            string coil = Rows.Received(Rows.Key()), target = Rows.Stack("0");
+            string coil = Rows.Received(Ui.Unique(10)), target = Rows.Stack("0");
             Form form = Ui.Open("Frm_StuffMove");
             Ui.Get<UltraCheckEditor>(form, "chk_ON").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_ON").Text = coil;
@@ -49,7 +50,7 @@ namespace RollClient.Tests
         public void PieceMovesToTheNewStack()
         {
             Rows.Lookups();
-            string piece = Rows.Stocked(Rows.Key()), target = Rows.Stack("1");
+            string piece = Rows.Stocked(Ui.Unique(10)), target = Rows.Stack("1");
             Form form = Ui.Open("Frm_TurnoffMove");
             Ui.Get<UltraCheckEditor>(form, "chk_GangP").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_GangP").Text = piece.Substring(0, piece.Length - 2);

@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -19,7 +20,7 @@ namespace RollClient.Tests
         public void StockCoilIsPutIntoThePlan()
         {
             Rows.Lookups();
-            string coil = Rows.Received(Rows.Key());
+            string coil = Rows.Received(Ui.Unique(10));
             Form form = Ui.Open("Frm_PlanDrawUp");
             Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
@@ -43,7 +44,7 @@ namespace RollClient.Tests
         public void IssuedPieceIsRegisteredAsProduced()
         {
             Rows.Lookups();
-            string key = Rows.Key(), coil = Rows.Issued(key), piece = "R" + key + "-1";
+            string key = Ui.Unique(10), coil = Rows.Issued(key), piece = "R" + key + "-1";
             Form form = Ui.Open("Frm_ProduceManage");
             Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
@@ -74,7 +75,7 @@ namespace RollClient.Tests
         public void IssuedPlanIsExportedToExcelAndPrinted()
         {
             Rows.Lookups();
-            string key = Rows.Key(), coil = Rows.Issued(key);
+            string key = Ui.Unique(10), coil = Rows.Issued(key);
             Form form = Ui.Open("Frm_PlanDrawUp");
             Ui.Get<UltraCheckEditor>(form, "chk_PactID").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_PlanID").Text = "O" + key;

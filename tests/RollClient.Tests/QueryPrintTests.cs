@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Core.TelreNex.Client.VELBENIA.RollManager;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -26,7 +27,7 @@ namespace RollClient.Tests
         public void StockedPieceIsFoundExportedAndPrintedAsAList()
         {
             Rows.Lookups();
-            string key = Rows.Key(), piece = Rows.Stocked(key);
+            string key = Ui.Unique(10), piece = Rows.Stocked(key);
             UltraGrid grid;
             Form form = Queried(key, out grid);
             Assert.Equal(new[] { piece }, Ui.Column(grid, "COIL_NO_ID"));
@@ -47,7 +48,7 @@ namespace RollClient.Tests
         public void LabelIsPrintedForTheSelectedPiece()
         {
             Rows.Lookups();
-            string key = Rows.Key();
+            string key = Ui.Unique(10);
             Rows.Stocked(key);
             UltraGrid grid;
             Form form = Queried(key, out grid);

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
@@ -33,7 +34,7 @@ namespace RollClient.Tests
         [Fact]
         public void CardedCoilIsReceivedOntoTheStack()
         {
-            string key = Rows.Key(), stack = Rows.Stack("0"), coil = Rows.Card(key);
+            string key = Ui.Unique(10), stack = Rows.Stack("0"), coil = Rows.Card(key);
             Form form = Prepared(key, stack);
             Assert.Equal(new[] { coil }, Ui.Column(Ui.Get<UltraGrid>(form, "ultraGrid1"), "OLD_SAMPL_NO"));
 
@@ -46,7 +47,7 @@ namespace RollClient.Tests
         [Fact]
         public void ReceiptWithoutReceiverOrStackIsRefusedAndSendsNothing()
         {
-            string key = Rows.Key(), stack = Rows.Stack("0"), coil = Rows.Card(key);
+            string key = Ui.Unique(10), stack = Rows.Stack("0"), coil = Rows.Card(key);
             Form form = Prepared(key, stack);
             Ui.Get<UltraCombo>(form, "cmb_InMan").Value = "";
             Assert.Contains("责任人不能为空!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "RECEIVE_IN"))));
@@ -60,7 +61,7 @@ namespace RollClient.Tests
         [Fact]
         public void CoilOfAnImportedSheetIsListedForReceipt()
         {
-            string key = Rows.Key(), coil = "R" + key + "I";
+            string key = Ui.Unique(10), coil = "R" + key + "I";
             string path = Path.Combine(Path.GetTempPath(), "yl" + key + ".xls");
             HSSFWorkbook book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet("原料");

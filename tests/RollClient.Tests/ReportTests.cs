@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Core.TelreNex.Client.VELBENIA.RollManager;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -23,7 +24,7 @@ namespace RollClient.Tests
         public void StockCoilIsFoundExportedAndPrintedAsAList()
         {
             Rows.Lookups();
-            string key = Rows.Key(), coil = Rows.Received(key);
+            string key = Ui.Unique(10), coil = Rows.Received(key);
             Form form = Ui.Open("YLButtressQuery");
             Ui.Get<UltraCheckEditor>(form, "chk_GangJuan").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_GangJuan").Text = coil;
@@ -45,7 +46,7 @@ namespace RollClient.Tests
         public void OrderProgressIsQueriedAndExported()
         {
             Rows.Lookups();
-            string key = Rows.Key();
+            string key = Ui.Unique(10);
             Rows.Received(key);
             Db.Sql("INSERT INTO TBA01_ORD_LINE (ORD_NO, ORD_SEQ, SPEC_STL_GRD, ORD_WGT) VALUES ('O" + key + "', '01', 'Q235B', 50000)");
             Db.Sql("INSERT INTO TBA01_ORD_COMM (ORD_NO) VALUES ('O" + key + "')");

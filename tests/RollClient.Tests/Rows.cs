@@ -1,4 +1,5 @@
 using System;
+using Client.Tests;
 using Server.Tests;
 
 namespace RollClient.Tests
@@ -7,11 +8,6 @@ namespace RollClient.Tests
     public static class Rows
     {
         public const string Area = "对外加工(卷板)";
-
-        public static string Key()
-        {
-            return Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
-        }
 
         /// <summary>The drop-down lists the screens load: shifts, teams, receivers, order types, process types, the cutting and slitting lines, the roll area.</summary>
         public static void Lookups()
@@ -35,7 +31,7 @@ namespace RollClient.Tests
         /// <summary>A valid stack of the roll area: type 0 holds coils, type 1 finished pieces.</summary>
         public static string Stack(string type)
         {
-            string b = "B" + Key();
+            string b = "B" + Ui.Unique(10);
             Db.Sql("INSERT INTO KCJ_BUTTRESS_ZW (BUTTRESSCODE, AREACODE, BUTTRESSTYPE, ISVALID) VALUES ('" + b + "', '" + Area + "', '" + type + "', '1')");
             return b;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Client.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -15,7 +16,7 @@ namespace RollClient.Tests
         public void StockedPieceIsPutOnTheSendList()
         {
             Rows.Lookups();
-            string key = Rows.Key(), piece = Rows.Stocked(key);
+            string key = Ui.Unique(10), piece = Rows.Stocked(key);
             Form form = Ui.Open("Frm_TurnoSendCan");
             UltraTextEditor end = Ui.Get<UltraTextEditor>(form, "txt_Coid_End");
             Ui.Get<UltraTextEditor>(form, "txt_Coil_ID").Text = "R" + key;
@@ -46,7 +47,7 @@ namespace RollClient.Tests
         public void SendListIsPrintedByItsNumber()
         {
             Rows.Lookups();
-            string key = Rows.Key(), piece = Rows.Stocked(key), list = "DWJB-" + key;
+            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = "DWJB-" + key;
             Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
                 piece, "0", "", "", "", "", "", "", "test", "NZ1"));
             Form form = Ui.Open("Frm_TurnoSendCan");
@@ -66,7 +67,7 @@ namespace RollClient.Tests
         public void SendWithoutVehicleIsRefusedAndSendsNothing()
         {
             Rows.Lookups();
-            string key = Rows.Key(), piece = Rows.Stocked(key);
+            string key = Ui.Unique(10), piece = Rows.Stocked(key);
             Form form = Ui.Open("Frm_TurnoSendCan");
             Ui.Get<UltraTextEditor>(form, "txt_Coil_ID").Text = "R" + key;
             Ui.Call(form, "Txt_AskPlan_KeyDown", Ui.Get<UltraTextEditor>(form, "txt_Coid_End"), new KeyEventArgs(Keys.Return));

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -22,7 +23,7 @@ namespace RollClient.Tests
         public void StockCoilIsPlannedForSlittingIssuedAndPrinted()
         {
             Rows.Lookups();
-            string key = Rows.Key(), coil = Rows.Received(key);
+            string key = Ui.Unique(10), coil = Rows.Received(key);
             Form form = Ui.Open("Frm_PlanTurnDrawUp");
             Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
@@ -59,7 +60,7 @@ namespace RollClient.Tests
         public void IssuedSlittingPlanIsProduced()
         {
             Rows.Lookups();
-            string key = "1-" + Rows.Key(), coil = Rows.Received(key), piece = coil + "-1";
+            string key = "1-" + Ui.Unique(10), coil = Rows.Received(key), piece = coil + "-1";
             Rows.Saved("PlanTurnManage", "Plan_FJADD", Rows.L(coil), Rows.L("", "", "test", "8077001"));
             Rows.Saved("PlanDrawUp", "Plan_Set_FJXF", Rows.L(coil), Rows.L("W" + key, "001", "002", DateTime.Today.ToString(), "test", "2000", "1250"));
             Form form = Ui.Open("Frm_ProduceTurnManage");

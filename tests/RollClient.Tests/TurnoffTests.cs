@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -31,7 +32,7 @@ namespace RollClient.Tests
         [Fact]
         public void ProducedPieceIsStockedAndTheStockingCancelled()
         {
-            string key = Rows.Key(), piece = Rows.Produced(key), stack = Rows.Stack("1");
+            string key = Ui.Unique(10), piece = Rows.Produced(key), stack = Rows.Stack("1");
             Form form = Prepared(key, stack);
             Assert.Contains(piece, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
 
@@ -52,7 +53,7 @@ namespace RollClient.Tests
         [Fact]
         public void StockingWithoutStackIsRefusedAndSendsNothing()
         {
-            string key = Rows.Key(), piece = Rows.Produced(key);
+            string key = Ui.Unique(10), piece = Rows.Produced(key);
             Form form = Prepared(key, "");
             Ui.Click(form, "ADD");
             Assert.Equal("堆位不能为空！", Ui.Get<UltraTextEditor>(form, "txt_TiShi").Text);

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -13,7 +14,7 @@ namespace RollClient.Tests
         public void StockedPieceIsUnpackedAndRecorded()
         {
             Rows.Lookups();
-            string piece = Rows.Stocked(Rows.Key()), part = piece + "B";
+            string piece = Rows.Stocked(Ui.Unique(10)), part = piece + "B";
             Form form = Ui.Open("FrmJBCB");
             Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = piece;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
@@ -17,14 +18,12 @@ namespace SteelPlateClient.Tests
         /// <summary>Puts in one plate in stock on a buttress of the plate area, with the lookups the screen loads.</summary>
         private static string Plate(string buttress, string condole)
         {
-            string id = "H" + Guid.NewGuid().ToString("N").Substring(0, 9).ToUpper();
+            string id = "H" + Ui.Unique(9);
             Db.Sql("INSERT INTO KCJ_BUTTRESS_ZW (BUTTRESSCODE, AREACODE, BUTTRESSTYPE, ISVALID) VALUES ('" + buttress + "', '对外加工(板材)', '0', '1') ON CONFLICT DO NOTHING");
             Db.Sql("INSERT INTO KCJ_STORAGELIST_ZW (BILLETID, ROLLNUMBER, PLY, WIDTH, LENGTH, THEORYWEIGHT, STORAGESTATUS, ISVALID, INTIME) VALUES ('" + id + "', '" + id + "', 20, 2000, 8000, 2.5, '501002', '1', now())");
             Db.Sql("INSERT INTO KCJ_STORAGEBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER, AREA) VALUES ('" + id + "', '" + buttress + "', '" + condole + "', '对外加工(板材)')");
             return id;
         }
-
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper(); }
 
         private static UltraGrid Query(Form form, string condole)
         {
@@ -37,8 +36,8 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void QueryShowsThePlatesOfTheCondole()
         {
-            string condole = "Q" + Unique();
-            string billet = Plate("B" + Unique(), condole);
+            string condole = "Q" + Ui.Unique(6);
+            string billet = Plate("B" + Ui.Unique(6), condole);
             Form form = Ui.Open("FrmMoveButtress", Key);
             UltraGrid grid = Query(form, condole);
             Assert.Equal(new[] { billet }, Ui.Column(grid, "BILLETID"));
@@ -48,9 +47,9 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void MoveChangesTheButtressTheQueryThenShows()
         {
-            string condole = "M" + Unique(), oldButtress = "B" + Unique(), newButtress = "N" + Unique(), man = "P" + Unique();
+            string condole = "M" + Ui.Unique(6), oldButtress = "B" + Ui.Unique(6), newButtress = "N" + Ui.Unique(6), man = "P" + Ui.Unique(6);
             string billet = Plate(oldButtress, condole);
-            Plate(newButtress, "X" + Unique());
+            Plate(newButtress, "X" + Ui.Unique(6));
             Db.Sql("INSERT INTO KCJ_BASEDATA_ZW (ID_, NAME_, SORT_CODE) VALUES ('" + man + "', '" + man + "', '514001')");
             Db.Sql("INSERT INTO SCM_BASE_INFO (ID_, NAME_, SORT_CODE) VALUES ('C" + man + "', '甲班', '3002'), ('T" + man + "', '一组', '3003')");
             Form form = Ui.Open("FrmMoveButtress", Key);
@@ -72,13 +71,13 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void ExportWritesTheGridAndPrintShowsIt()
         {
-            string condole = "X" + Unique();
-            string billet = Plate("B" + Unique(), condole);
+            string condole = "X" + Ui.Unique(6);
+            string billet = Plate("B" + Ui.Unique(6), condole);
             Form form = Ui.Open("FrmMoveButtress", Key);
             Query(form, condole);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), condole + ".xls");
 
-            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ExportButtressInfo"), Ui.ChooseFile(file));
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ExportButtressInfo"), d => Ui.ChooseFile(d, file));
             DataTable printed = null;
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "Print"), f => printed = Ui.Get<Core.Client.WinCommon.UCGridPrint>(f, "ucGridPrint1").PrintTable);
 
@@ -91,7 +90,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void MoveWithoutTheShiftSaysSoAndSendsNothing()
         {
-            string condole = "E" + Unique(), oldButtress = "B" + Unique();
+            string condole = "E" + Ui.Unique(6), oldButtress = "B" + Ui.Unique(6);
             string billet = Plate(oldButtress, condole);
             Form form = Ui.Open("FrmMoveButtress", Key);
             Query(form, condole);
@@ -107,7 +106,7 @@ namespace SteelPlateClient.Tests
         /// <summary>Puts in one plate off the line on a buttress of the plate area (buttress type '1').</summary>
         private static string TurnoffPlate(string buttress, string condole)
         {
-            string id = "H" + Unique() + Unique();
+            string id = "H" + Ui.Unique(6) + Ui.Unique(6);
             Db.Sql("INSERT INTO KCJ_BUTTRESS_ZW (BUTTRESSCODE, AREACODE, BUTTRESSTYPE, ISVALID) VALUES ('" + buttress + "', '对外加工(板材)', '1', '1') ON CONFLICT DO NOTHING");
             Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, PLY, WIDTH, LENGTH, THEORYWEIGHT, STORAGESTATUS, ISVALID, INTIME) VALUES ('" + id + "', '" + id + "', 20, 2000, 8000, 2.5, '501602', '1', now())");
             Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER, AREA) VALUES ('" + id + "', '" + buttress + "', '" + condole + "', '对外加工(板材)')");
@@ -125,7 +124,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void TurnoffQueryShowsThePlatesOffTheLineOfTheCondole()
         {
-            string condole = "T" + Unique(), id = TurnoffPlate("B" + Unique(), condole);
+            string condole = "T" + Ui.Unique(6), id = TurnoffPlate("B" + Ui.Unique(6), condole);
             Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
             Assert.Equal(new[] { id }, Ui.Column(TurnoffQuery(form, condole), "BILLETID"));
             form.Close();
@@ -134,9 +133,9 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void TurnoffMoveChangesTheButtressTheQueryThenShows()
         {
-            string condole = "M" + Unique(), newButtress = "N" + Unique(), man = "P" + Unique();
-            string billet = TurnoffPlate("B" + Unique(), condole);
-            TurnoffPlate(newButtress, "X" + Unique());
+            string condole = "M" + Ui.Unique(6), newButtress = "N" + Ui.Unique(6), man = "P" + Ui.Unique(6);
+            string billet = TurnoffPlate("B" + Ui.Unique(6), condole);
+            TurnoffPlate(newButtress, "X" + Ui.Unique(6));
             Db.Sql("INSERT INTO KCJ_BASEDATA (ID_, NAME_, SORT_CODE) VALUES ('" + man + "', '" + man + "', '514001')");
             Db.Sql("INSERT INTO SCM_BASE_INFO (ID_, NAME_, SORT_CODE) VALUES ('C" + man + "', '甲班', '3002'), ('T" + man + "', '一组', '3003')");
             Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
@@ -158,7 +157,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void TurnoffMoveWithoutTheShiftSaysSoAndSendsNothing()
         {
-            string condole = "E" + Unique(), billet = TurnoffPlate("B" + Unique(), condole);
+            string condole = "E" + Ui.Unique(6), billet = TurnoffPlate("B" + Ui.Unique(6), condole);
             Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
             Ui.Select(TurnoffQuery(form, condole), 0);
             Ui.Get<UltraCombo>(form, "cmb_BC").Value = null;
@@ -173,7 +172,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void TurnoffPrintLaysOutTheChosenColumnsOfTheGrid()
         {
-            string condole = "R" + Unique(), billet = TurnoffPlate("B" + Unique(), condole);
+            string condole = "R" + Ui.Unique(6), billet = TurnoffPlate("B" + Ui.Unique(6), condole);
             Form form = Ui.Open("FrmTurnoffMoveButtress", Key);
             TurnoffQuery(form, condole);
             Core.Client.WinCommon.UCGridPrint print = null;

@@ -1,5 +1,5 @@
-using System;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Server.Tests;
@@ -10,7 +10,6 @@ namespace SteelPlateClient.Tests
     /// <summary>FrmOrdernoAcliat: orders of plates in stock get a contract kind, buyer and consignee (KCJ_PACTNOLX_ZW).</summary>
     public class OrderAllocationTests
     {
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
 
         /// <summary>A plate in stock of the order, the order's contract line and a contract kind; gives the order.</summary>
         private static string Order(string u)
@@ -33,7 +32,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void QueryShowsTheOrdersOfTheContract()
         {
-            string u = Unique(), order = Order(u);
+            string u = Ui.Unique(), order = Order(u);
             Form form = Ui.Open("FrmOrdernoAcliat", "FrmOrdernoAcliat");
             UltraGrid grid = Query(form, u);
             Assert.Equal(new[] { order }, Ui.Column(grid, "ORDERNO"));
@@ -44,7 +43,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void AllocatingGivesTheChosenOrderItsKind()
         {
-            string u = Unique(), order = Order(u);
+            string u = Ui.Unique(), order = Order(u);
             Form form = Ui.Open("FrmOrdernoAcliat", "FrmOrdernoAcliat");
             UltraGrid grid = Query(form, u);
             Ui.Select(grid, 0);
@@ -61,7 +60,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void QueryWithoutConditionOrAllocationWithoutKindSaysSoAndSendsNothing()
         {
-            string u = Unique(), order = Order(u);
+            string u = Ui.Unique(), order = Order(u);
             Form form = Ui.Open("FrmOrdernoAcliat", "FrmOrdernoAcliat");
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "Confirm"));
             Assert.Contains(dialogs, d => d.Contains("请选择任意条件进行查询"));

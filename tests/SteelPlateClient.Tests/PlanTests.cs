@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Server.Tests;
@@ -19,8 +20,6 @@ namespace SteelPlateClient.Tests
         public PlanTests() { Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN"); }
 
         public void Dispose() { Thread.CurrentThread.CurrentCulture = culture; }
-
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
 
         /// <summary>A buyer and a consignee the screen's drop-downs load.</summary>
         private static void Customers(string u)
@@ -51,7 +50,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void QueryShowsThePlansOfTheBuyer()
         {
-            string u = Unique(), other = Unique();
+            string u = Ui.Unique(), other = Ui.Unique();
             Customers(u);
             Customers(other);
             Plan("Q" + u, u, "C" + u);
@@ -64,7 +63,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void MakingAPlanStoresItAndTheQueryShowsIt()
         {
-            string u = Unique();
+            string u = Ui.Unique();
             Customers(u);
             Form form = Ui.Open("FrmPlan", "FrmPlan");
             Ui.Get<UltraComboEditor>(form, "qBuyer").Value = "B" + u;
@@ -84,7 +83,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void CancellingTheChosenPlanEndsIt()
         {
-            string u = Unique();
+            string u = Ui.Unique();
             Customers(u);
             Plan("D" + u, u, "C" + u);
             Form form = Ui.Open("FrmPlan", "FrmPlan");
@@ -102,7 +101,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void AllocationQueryShowsTheOrdersAndFillsThePlan()
         {
-            string u = Unique();
+            string u = Ui.Unique();
             Customers(u);
             Db.Sql("INSERT INTO KCJ_PACTNOLX_ZW (ORDERNO, PACTNO, PACTNOLX, BUYERCODE, INCEPECODE, PRODUCT_LX, RECODER, RECODERTIME, ISVALID) VALUES ('C" + u + "001', 'C" + u + "', 'K', 'B" + u + "', 'I" + u + "', '0', 'tester', now(), '1')");
             Form form = Ui.Open("FrmPlan", "FrmPlan");
@@ -123,7 +122,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void PlanWithoutWeightOrCancelOfASentPlanChangesNothing()
         {
-            string u = Unique();
+            string u = Ui.Unique();
             Customers(u);
             Plan("S" + u, u, "C" + u);
             Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, SERIALNUMBER, PLANVEHICLEID, ISVALID) VALUES ('S" + u + "', 'H" + u + "', 'S" + u + "', '1')");

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
@@ -14,8 +15,6 @@ namespace SteelPlateClient.Tests
     public class ReceiveStuffTests
     {
         private const string Key = "@1";
-
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
 
         /// <summary>A plate in transit on a send list, a buttress and the people, shifts and teams the screen offers.</summary>
         private static string InTransit(string sendList, string u)
@@ -39,7 +38,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void ReceiveStoresTheTickedPlatesAndCancelTakesThemBack()
         {
-            string u = Unique(), sendList = "S" + u;
+            string u = Ui.Unique(), sendList = "S" + u;
             string billet = InTransit(sendList, u);
             Form form = Ui.Open("Frm_ReceiveStuff", Key);
             UltraGrid source = ShowSendList(form, sendList);
@@ -70,7 +69,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void ReceiveWithoutTheButtressSaysSoAndStoresNothing()
         {
-            string u = Unique(), sendList = "S" + u;
+            string u = Ui.Unique(), sendList = "S" + u;
             string billet = InTransit(sendList, u);
             Form form = Ui.Open("Frm_ReceiveStuff", Key);
             UltraGrid source = ShowSendList(form, sendList);
@@ -93,7 +92,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void ImportLoadsTheSheetAsPlatesToReceiveAndExportWritesTheReceived()
         {
-            string u = Unique(), billet = "H" + u;
+            string u = Ui.Unique(), billet = "H" + u;
             string file = Path.Combine(Path.GetTempPath(), "import" + u + ".xls");
             HSSFWorkbook book = new HSSFWorkbook();
             var sheet = book.CreateSheet("Sheet1");
@@ -104,7 +103,7 @@ namespace SteelPlateClient.Tests
             using (FileStream fs = File.Create(file)) book.Write(fs);
             Form form = Ui.Open("Frm_ReceiveStuff", Key);
 
-            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ImportYL"), Ui.ChooseFile(file));
+            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "ImportYL"), d => Ui.ChooseFile(d, file));
 
             Assert.Contains(dialogs, d => d.Contains("导入数据成功"));
             Assert.Contains(billet, Ui.Column(Ui.Get<UltraGrid>(form, "gd_Source"), "BILLETID"));

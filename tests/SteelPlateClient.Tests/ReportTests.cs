@@ -1,8 +1,8 @@
-using System;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using NPOI.HSSF.UserModel;
@@ -14,12 +14,11 @@ namespace SteelPlateClient.Tests
     /// <summary>TurnoffSendQuery (send statistics) and frmKCJListQuery (stock statistics): query and export.</summary>
     public class ReportTests
     {
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 5).ToUpper(); }
 
         [Fact]
         public void SendQueryShowsTheSentListAndExportsIt()
         {
-            string u = Unique(), list = "Q" + u + "-00001";
+            string u = Ui.Unique(5), list = "Q" + u + "-00001";
             Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, LISTNUMBER, SERIALNUMBER, PLANVEHICLEID, PLY, WIDTH, LENGTH, WEIGHT, ADDWEIGHT, PICKSTORAGETIME, ISVALID, DUMMYSENDFLAG, CLEARFLAG, SENDTYPE) VALUES ('"
                 + u + "', '" + list + "', 'H" + u + "', 'P" + u + "', 20, 2000, 8000, 2.5, 2.5, now(), '1', '0', '0', '0')");
             Form form = Ui.Open("TurnoffSendQuery", "@Query|查询,Export|导出,Close|关闭@TurnoffSendQuery.xml@1");
@@ -43,7 +42,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void StockQueryCountsTheStockAndExportsIt()
         {
-            string u = Unique();
+            string u = Ui.Unique(5);
             Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, THEORYWEIGHT, STORAGESTATUS, ISVALID) VALUES ('H" + u + "1', 'H1-" + u + "', 2.5, '501602', '1'), ('H" + u + "2', 'H1-" + u + "', 1.5, '501602', '1')");
             Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER) VALUES ('H" + u + "1', 'B" + u + "', 'D" + u + "'), ('H" + u + "2', 'B" + u + "', 'D" + u + "')");
             Form form = Ui.Open("frmKCJListQuery", "@@KCJListQuery.xml@1");

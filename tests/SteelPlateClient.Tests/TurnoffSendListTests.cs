@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using Client.Tests;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -15,8 +16,6 @@ namespace SteelPlateClient.Tests
     public class TurnoffSendListTests
     {
         private const string Key = "@AskQuery|排车查询,SendQuery|发运查询,Delete|撤销发运,Print|打印,Export|导出,Close|关闭@TurnoffSendList.xml@1@QK";
-
-        private static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper(); }
 
         /// <summary>A shipping plan and a plate off the line on a buttress, with the shifts and teams.</summary>
         private static string PlanAndPlate(string u)
@@ -45,7 +44,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void PlanQuerySendQueryExportPrintAndDelete()
         {
-            string u = Unique(), billet = PlanAndPlate(u), list = "FN4-" + u;
+            string u = Ui.Unique(), billet = PlanAndPlate(u), list = "FN4-" + u;
             Form form = Ui.Open("FrmTurnoffSendList", Key);
             Ui.Click(form, "AskQuery");
             Assert.Contains("P" + u, Ui.Column(Ui.Get<UltraGrid>(form, "Grd_HCSendPlan"), "ASKPLAN_ID"));
@@ -88,7 +87,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void DoubleClickingAPlanLoadsItsSendListOrStartsANewOne()
         {
-            string sent = Unique(), fresh = Unique();
+            string sent = Ui.Unique(), fresh = Ui.Unique();
             PlanAndPlate(sent);
             PlanAndPlate(fresh);
             SentPlate(sent);
@@ -115,7 +114,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void PlanAndSendQueriesFilterOnTheContractAndThePlan()
         {
-            string u = Unique(), other = Unique();
+            string u = Ui.Unique(), other = Ui.Unique();
             PlanAndPlate(u);
             PlanAndPlate(other);
             SentPlate(u);
@@ -138,7 +137,7 @@ namespace SteelPlateClient.Tests
         [Fact]
         public void SendWithAShortListNumberSaysSoAndSendsNothing()
         {
-            string u = Unique(), billet = PlanAndPlate(u);
+            string u = Ui.Unique(), billet = PlanAndPlate(u);
             Form form = Ui.Open("FrmTurnoffSendList", Key);
             Header(form, u, "12");
             UltraTextEditor billetBox = Ui.Get<UltraTextEditor>(form, "Txt_Billet");
