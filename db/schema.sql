@@ -230,22 +230,7 @@ CREATE TABLE kcj_storagemovebuttresslist_zw (
   roleid varchar(200),
   creattime timestamp(0)
 );
-CREATE TABLE kcj_turnoffmovebuttresslist_zw (
-  billetid varchar(200),
-  old_buttress varchar(200),
-  old_condolenumber varchar(200),
-  now_buttress varchar(200),
-  now_condolenumber varchar(200),
-  handleman varchar(200),
-  classorder varchar(200),
-  classteam varchar(200),
-  handlemode varchar(200),
-  remark varchar(200),
-  adjusttime timestamp(0),
-  creator varchar(200),
-  roleid varchar(200),
-  creattime timestamp(0)
-);
+CREATE TABLE kcj_turnoffmovebuttresslist_zw (LIKE kcj_storagemovebuttresslist_zw INCLUDING ALL);
 CREATE TABLE kcj_turnoffsendlist_zw (
   id varchar(200),
   listnumber varchar(200),
@@ -451,108 +436,8 @@ CREATE TABLE kch_turnoffsendlist (
   isvalid varchar(200),
   creattime timestamp(0)
 );
-CREATE TABLE kcz_turnoffsendlist (
-  id varchar(200),
-  listnumber varchar(200),
-  serialnumber varchar(200),
-  planvehicleid varchar(200),
-  trainwagon varchar(200),
-  certificateno varchar(200),
-  pactno varchar(200),
-  orderformnumber varchar(200),
-  rollno varchar(200),
-  planno varchar(200),
-  steeltype varchar(200),
-  stoveno varchar(200),
-  ply numeric,
-  width numeric,
-  length numeric,
-  weight numeric,
-  addweight numeric,
-  acreage numeric,
-  determinantresult varchar(200),
-  facequality varchar(200),
-  cliptypeprocess varchar(200),
-  role varchar(200),
-  use varchar(200),
-  standardno varchar(200),
-  orderbuyer varchar(200),
-  buttress varchar(200),
-  condolenumber varchar(200),
-  classorder varchar(200),
-  classteam varchar(200),
-  pickstorageman varchar(200),
-  pickstoragetime timestamp(0),
-  remark varchar(200),
-  sendtype varchar(200),
-  dummysendflag varchar(200),
-  business_category varchar(200),
-  inspectionid varchar(200),
-  cutside varchar(200),
-  detectmar varchar(200),
-  standroll varchar(200),
-  controlroll varchar(200),
-  heatroll varchar(200),
-  isheat varchar(200),
-  quench varchar(200),
-  tmcp varchar(200),
-  iscastprocess varchar(200),
-  isprintprocess varchar(200),
-  millingprocess varchar(200),
-  isvalid varchar(200),
-  creattime timestamp(0)
-);
-CREATE TABLE kcx_turnoffsendlist (
-  id varchar(200),
-  listnumber varchar(200),
-  serialnumber varchar(200),
-  planvehicleid varchar(200),
-  trainwagon varchar(200),
-  certificateno varchar(200),
-  pactno varchar(200),
-  orderformnumber varchar(200),
-  rollno varchar(200),
-  planno varchar(200),
-  steeltype varchar(200),
-  stoveno varchar(200),
-  ply numeric,
-  width numeric,
-  length numeric,
-  weight numeric,
-  addweight numeric,
-  acreage numeric,
-  determinantresult varchar(200),
-  facequality varchar(200),
-  cliptypeprocess varchar(200),
-  role varchar(200),
-  use varchar(200),
-  standardno varchar(200),
-  orderbuyer varchar(200),
-  buttress varchar(200),
-  condolenumber varchar(200),
-  classorder varchar(200),
-  classteam varchar(200),
-  pickstorageman varchar(200),
-  pickstoragetime timestamp(0),
-  remark varchar(200),
-  sendtype varchar(200),
-  dummysendflag varchar(200),
-  business_category varchar(200),
-  inspectionid varchar(200),
-  cutside varchar(200),
-  detectmar varchar(200),
-  standroll varchar(200),
-  controlroll varchar(200),
-  heatroll varchar(200),
-  isheat varchar(200),
-  quench varchar(200),
-  tmcp varchar(200),
-  iscastprocess varchar(200),
-  isprintprocess varchar(200),
-  millingprocess varchar(200),
-  isvalid varchar(200),
-  creattime timestamp(0)
-);
+CREATE TABLE kcz_turnoffsendlist (LIKE kch_turnoffsendlist INCLUDING ALL);
+CREATE TABLE kcx_turnoffsendlist (LIKE kch_turnoffsendlist INCLUDING ALL);
 CREATE TABLE kch_steel_chage (
   billetid varchar(200),
   orderno varchar(200),
@@ -1572,32 +1457,7 @@ CREATE TABLE material_code_manage (
   time_ timestamp(0),
   sort_code varchar(20)
 );
-CREATE TABLE material_code_manage1 (
-  material_code varchar(30) PRIMARY KEY,
-  material_name varchar(200),
-  spec varchar(200),
-  material varchar(100),
-  substance varchar(100),
-  units varchar(20),
-  material_lb varchar(50),
-  material_lb_name varchar(100),
-  plan_price numeric,
-  estimate_price numeric,
-  ceiling_price numeric,
-  manufacring_cycle varchar(50),
-  islkc varchar(1),
-  isfsfl varchar(1),
-  isfcwz varchar(1),
-  isbkwz varchar(1),
-  isaz varchar(1),
-  isxh varchar(1),
-  iszbwz varchar(1),
-  ishx varchar(1),
-  remark varchar(200),
-  recoder varchar(50),
-  time_ timestamp(0),
-  sort_code varchar(20)
-);
+CREATE TABLE material_code_manage1 (LIKE material_code_manage INCLUDING ALL);
 CREATE TABLE sheet_manager (
   sheet_no varchar(30) PRIMARY KEY,
   accpect_date varchar(8),
@@ -1625,33 +1485,7 @@ CREATE TABLE sheet_manager (
   tax varchar(20),
   isvalid varchar(1)
 );
-CREATE TABLE sheet_manager1 (
-  sheet_no varchar(30) PRIMARY KEY,
-  accpect_date varchar(8),
-  store_code varchar(20),
-  category varchar(50),
-  store_name varchar(100),
-  materials_code varchar(30),
-  materials_name varchar(200),
-  spect varchar(200),
-  unit varchar(20),
-  materials varchar(100),
-  pactno_no varchar(50),
-  numbers numeric,
-  price numeric,
-  monmer numeric,
-  provider_code varchar(20),
-  provider varchar(200),
-  remark varchar(200),
-  input_recoder varchar(50),
-  input_date timestamp(0),
-  weight varchar(50),
-  materials_lb_code varchar(50),
-  materials_lb_name varchar(100),
-  unit_price numeric,
-  tax varchar(20),
-  isvalid varchar(1)
-);
+CREATE TABLE sheet_manager1 (LIKE sheet_manager INCLUDING ALL);
 CREATE TABLE picking_manager (
   picking_no varchar(30) PRIMARY KEY,
   issue_date varchar(8),
@@ -1683,37 +1517,7 @@ CREATE TABLE picking_manager (
   invoice_no varchar(50),
   isvalid varchar(1)
 );
-CREATE TABLE picking_manager1 (
-  picking_no varchar(30) PRIMARY KEY,
-  issue_date varchar(8),
-  storage_code varchar(20),
-  storage_style varchar(50),
-  issue_store varchar(100),
-  picking_name varchar(100),
-  material_code varchar(30),
-  material_name varchar(200),
-  spet varchar(200),
-  unit varchar(20),
-  material varchar(100),
-  weight varchar(50),
-  scheduler varchar(50),
-  please_num numeric,
-  real_num numeric,
-  price numeric,
-  monery numeric,
-  filling_date varchar(8),
-  picking_recoder varchar(50),
-  gf_code varchar(20),
-  gf_name varchar(200),
-  remark varchar(200),
-  recoder varchar(50),
-  input_date timestamp(0),
-  material_lb varchar(50),
-  material_lb_name varchar(100),
-  use_to varchar(200),
-  invoice_no varchar(50),
-  isvalid varchar(1)
-);
+CREATE TABLE picking_manager1 (LIKE picking_manager INCLUDING ALL);
 -- Stock: one row per material and store (stock_code = the store's DEPOT_LB, stock_name its DEPOTNAME);
 -- price is the average price of what is on hand (total_price / stock_initial), current_price the last receipt's.
 CREATE TABLE kcj_storesmagnager (
@@ -1737,27 +1541,7 @@ CREATE TABLE kcj_storesmagnager (
   stock_time timestamp(0),
   PRIMARY KEY (materialcode, stock_code)
 );
-CREATE TABLE kcj_storesmagnager1 (
-  materialcode varchar(30),
-  stock_code varchar(50),
-  stock_name varchar(100),
-  material_name varchar(200),
-  spec varchar(200),
-  units varchar(20),
-  material_lb varchar(50),
-  material_lb_name varchar(100),
-  plan_price numeric,
-  price numeric,
-  current_price numeric,
-  total_price numeric,
-  provider varchar(200),
-  stock_initial numeric,
-  is_zerostock varchar(1),
-  remark varchar(200),
-  recoder varchar(50),
-  stock_time timestamp(0),
-  PRIMARY KEY (materialcode, stock_code)
-);
+CREATE TABLE kcj_storesmagnager1 (LIKE kcj_storesmagnager INCLUDING ALL);
 CREATE TABLE kcj_plandelcar (
   declare_id varchar(30) PRIMARY KEY,
   declare_lx varchar(20),
