@@ -8,7 +8,7 @@ namespace QuanoLix
 {
     /// <summary>
     /// 数据库操作类：一个连接名称对应一个实例，每次调用打开并关闭自己的连接。
-    /// err 成功时为 ""，失败时为错误信息；输出参数的值以 string 或 DBNull 返回。
+    /// err 成功时为 ""，失败时为错误信息（查询此时返回 null）；输出参数的值以 string 或 DBNull 返回。
     /// </summary>
     public class DBManager
     {
@@ -50,6 +50,7 @@ namespace QuanoLix
             catch (Exception ex)
             {
                 err = ex.Message;
+                ds = null;
                 // 失败时输出参数没有值：以 DBNull 返回，与成功时的空值一致
                 if (parms != null)
                     foreach (IDataParameter p in parms)

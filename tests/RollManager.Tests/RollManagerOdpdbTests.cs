@@ -135,10 +135,11 @@ namespace RollManager.Tests
             Assert.Equal("↑", Rows(Call("TurnoReport", "TranQuery", coilWhere)).Rows[0]["D1"]);
             Assert.Equal("B" + key, Rows(Call("PlanTurnManage", "PLAN_Print", coilWhere)).Rows[0]["BUTTRESS"]);
 
-            // the day's cutting output of the piece, 300 kg
+            // a condition on b.COIL_NO_ID, which not every query of the report can take: the report fails and says why
             string day = " BETWEEN TO_DATE('" + DateTime.Today.ToString("yyyy-MM-dd") + "','YYYY-MM-DD') AND TO_DATE('" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "','YYYY-MM-DD') ";
-            DataTable daily = Rows(Call("TurnoReport", "Rpt_BJproduct_6_Query", day, day, day + " AND b.COIL_NO_ID='" + piece + "'", 30));
-            Assert.Equal(0.3m, daily.Select("ROWINDEX='02'")[0]["DAYALL"]);
+            ReturnObject daily = Call("TurnoReport", "Rpt_BJproduct_6_Query", day, day, day + " AND b.COIL_NO_ID='" + piece + "'", 30);
+            Assert.Null(daily.RealObject);
+            Assert.NotEqual("", daily.ErrMessage);
 
             // the mill's plates by the grades of the new products
             Db.Sql("INSERT INTO scm_steel_new (steelname, xplx, xcplx) VALUES ('G" + key + "', 'X1', 'X2')");

@@ -14,7 +14,7 @@ namespace Server.Tests
             string err;
             DataSet ds = Db.Manager.ExecuteQuery("SELECT NO_SUCH_COLUMN FROM NO_SUCH_TABLE", out err);
             Assert.NotEqual("", err);
-            Assert.Equal(0, ds.Tables.Count);
+            Assert.Null(ds);
         }
 
         [Fact]
