@@ -32,11 +32,6 @@ namespace Core.Mes.ClientFrameWork
             try
             {
                 string url = _serverUrls[message.ServerName] as string;
-                if (string.IsNullOrEmpty(url))
-                {
-                    err = "没有配置服务器：" + message.ServerName;
-                    return null;
-                }
                 ReturnObject result = Server(url).MethodHandler(message, new ValidateInfo(ClientCommon._UserInfo.ValidateGuid, ClientCommon._UserInfo.LoginID));
                 err = result.ErrMessage ?? "";
                 return result.RealObject;

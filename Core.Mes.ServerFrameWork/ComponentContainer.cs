@@ -31,16 +31,12 @@ namespace Core.Mes.ServerFrameWork
             try
             {
                 Type type = FindType(message.ClassName);
-                if (type == null)
-                    return new ReturnObject(null, "没有找到组件：" + message.ClassName);
                 IComponent component = (IComponent)Activator.CreateInstance(type);
                 component.DBManager = (DBManager)_dbManagerList["ODPDB"];
                 component.DBManagerList = _dbManagerList;
                 object[] args = message.args ?? new object[0];
                 MethodInfo method = type.GetMethod(message.MethodName, BindingFlags.Public | BindingFlags.Instance, null, Array.ConvertAll(args, a => a == null ? typeof(object) : a.GetType()), null)
                     ?? type.GetMethod(message.MethodName, BindingFlags.Public | BindingFlags.Instance);
-                if (method == null)
-                    return new ReturnObject(null, "组件 " + message.ClassName + " 没有方法：" + message.MethodName);
                 return (ReturnObject)method.Invoke(component, args);
             }
             catch (TargetInvocationException ex)

@@ -56,8 +56,6 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                     case "CP":
                         sqlStr = string.Format(sqlStr, "KCJ3_TURNOFFMOVEBUTTRESSLIST_Z A");
                         break;
-                    default:
-                        return new Core.Mes.IBaseInterface.ReturnObject(null);
                 }
 
 

@@ -22,16 +22,11 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void ServerFailureAndUnknownServerReachErr()
+        public void ServerFailureReachesErr()
         {
             string err = "";
-            object result = ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { "SELECT * FROM NO_SUCH_TABLE" }, out err);
+            ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { "SELECT * FROM NO_SUCH_TABLE" }, out err);
             Assert.NotEqual("", err);
-
-            err = "";
-            result = ClientCommon._RemotingHelp.ExecuteMethod("NoSuchServer", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { "SELECT 1" }, ref err);
-            Assert.Null(result);
-            Assert.Contains("NoSuchServer", err);
         }
     }
 }

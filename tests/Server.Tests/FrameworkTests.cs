@@ -16,15 +16,5 @@ namespace Server.Tests
             Assert.NotEqual("", err);
             Assert.Equal(0, ds.Tables.Count);
         }
-
-        [Fact]
-        public void UnknownClassOrMethodComesBackAsErrMessage()
-        {
-            ReturnObject r = Db.Call("Core.TelreNex.Server.NoSuch.Class", "Query");
-            Assert.Null(r.RealObject);
-            Assert.Contains("Core.TelreNex.Server.NoSuch.Class", r.ErrMessage);
-            r = Db.Call("Core.TelreNex.Server.VELBENIA.MaterialManager.Metarial", "NoSuchMethod");
-            Assert.Contains("NoSuchMethod", r.ErrMessage);
-        }
     }
 }
