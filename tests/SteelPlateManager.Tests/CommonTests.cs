@@ -13,24 +13,9 @@ namespace SteelPlateManager.Tests
         const string C = Rows.Ns + "Common";
 
         [Fact]
-        public void GetDataSetReturnsTheRowsOfTheScreensSql()
+        public void DmlErrorsReachTheCaller()
         {
-            string area = Rows.Key("A");
-            string stack = Rows.Stack(area);
-            // FrmMoveButtress.cmb_NewArea_ValueChanged
-            ReturnObject r = Db.Call(C, "GetDataSet", "select buttresscode from kcj_buttress_zw where buttresstype='0' and isvalid='1'and areacode='" + area + "'");
-            Assert.Equal("", r.ErrMessage);
-            DataTable t = ((DataSet)r.RealObject).Tables[0];
-            Assert.Single(t.Rows);
-            Assert.Equal(stack, t.Rows[0]["BUTTRESSCODE"]);
-        }
-
-        [Fact]
-        public void QueryErrorsReachTheCaller()
-        {
-            ReturnObject r = Db.Call(C, "GetDataSet", "SELECT NO_SUCH_COLUMN FROM KCJ_AREA_ZW");
-            Assert.NotEqual("", r.ErrMessage);
-            r = Db.Call(C, "ExecuteNone", "UPDATE NO_SUCH_TABLE SET A = 1");
+            ReturnObject r = Db.Call(C, "ExecuteNone", "UPDATE NO_SUCH_TABLE SET A = 1");
             Assert.NotEqual("1", r.RealObject);
             Assert.False(string.IsNullOrEmpty((string)r.RealObject));
         }

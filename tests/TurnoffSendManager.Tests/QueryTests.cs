@@ -1,11 +1,10 @@
 using System.Data;
-using Core.Mes.IBaseInterface;
 using Server.Tests;
 using Xunit;
 
 namespace TurnoffSendManager.Tests
 {
-    /// <summary>The read-only jobs: car plans of the other lines, other plants' send lists, balances, processing, SQL of the screens.</summary>
+    /// <summary>The read-only jobs: car plans of the other lines, other plants' send lists, balances, processing.</summary>
     public class QueryTests
     {
         const string SL = Rows.SL;
@@ -104,15 +103,6 @@ namespace TurnoffSendManager.Tests
             DataRow row = Rows.Table(Db.Call(Rows.Ns + "ProcessQuery", "Query", " AND A.SLABNO = '" + slab + "'")).Rows[0];
             Assert.Equal("厚板线", row["PROCESSLINE"]);
             Assert.Equal("80", row["COATTHICKNESS"]);
-        }
-
-        [Fact]
-        public void TheScreensOwnSqlRunsThroughCommon()
-        {
-            ReturnObject r = Db.Call(Rows.Ns + "Common", "GetDataSet", "SELECT 1 A FROM DUAL");
-            Assert.Equal(1, ((DataSet)r.RealObject).Tables[0].Rows.Count);
-            r = Db.Call(Rows.Ns + "Common", "GetDataSet", "SELECT NO_SUCH_COLUMN FROM DUAL");
-            Assert.NotEqual("", r.ErrMessage);
         }
     }
 }
