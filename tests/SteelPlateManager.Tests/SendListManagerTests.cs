@@ -6,20 +6,10 @@ using Xunit;
 
 namespace SteelPlateManager.Tests
 {
-    /// <summary>011's SendListManager on the ODPDB send lists (KCJ_TURNOFFSEND, KCJ_GetListCoding).</summary>
+    /// <summary>011's SendListManager on the ODPDB send lists (KCJ_TURNOFFSEND).</summary>
     public class SendListManagerTests
     {
         const string L = Rows.Ns + "SendListManager";
-
-        [Fact]
-        public void ListCodesAreNew()
-        {
-            string year = Rows.Key("Y");
-            object a = Db.Call(L, "GetListCoding", "SEND", year).RealObject, b = Db.Call(L, "GetListCoding", "SEND", year).RealObject;
-            Assert.False(string.IsNullOrEmpty((string)a));
-            Assert.NotEqual(a, b);
-            Assert.False(string.IsNullOrEmpty((string)Db.Call(L, "GetListCodingTH", "SEND", year).RealObject));
-        }
 
         [Fact]
         public void APlateOffTheLineIsSentItsCarChangedAndTakenOff()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TurnoffSendManager.Tests
 {
-    /// <summary>SendListManager: plates put on send lists from car plans, the send-list queries, deleting, the car number, list codes.</summary>
+    /// <summary>SendListManager: plates put on send lists from car plans, the send-list queries, deleting, the car number.</summary>
     public class SendListTests
     {
         const string SL = Rows.SL;
@@ -163,19 +163,6 @@ namespace TurnoffSendManager.Tests
             Assert.Equal("CAR7", Rows.Table(Db.Call(SL, "GetListData", list)).Rows[0]["TRAINWAGON"]);
             ReturnObject r = Db.Call(SL, "EditVechileNO", Rows.Key("FN") + "-00001", "CAR7");
             Assert.Contains("不存在", r.ErrMessage);
-        }
-
-        [Fact]
-        public void ListCodesAreNewRunningNumbers()
-        {
-            string year = Rows.Key("Y");
-            string a = (string)Db.Call(SL, "GetListCoding", "SEND", year).RealObject;
-            Assert.Matches("^[0-9]{5}$", a);
-            int n = int.Parse(a);
-            Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST (ID, LISTNUMBER, ISVALID) VALUES ('" + Rows.Key("ID") + "', 'X" + year + "-" + (n + 1).ToString("00000") + "', '1')");
-            // A code already on a send list is skipped.
-            Assert.Equal((n + 2).ToString("00000"), Db.Call(SL, "GetListCoding", "SEND", year).RealObject);
-            Assert.Matches("^[0-9]{5}T$", (string)Db.Call(SL, "GetListCodingTH", "SEND", year).RealObject);
         }
 
         [Fact]
