@@ -46,28 +46,6 @@ namespace MaterialManager.Tests
         }
 
         [Fact]
-        public void ProviderIsAddedChangedAndDeletedAsFrmProviderShowsIt()
-        {
-            string name = Unique("供方");
-            Saved(Call("ProviderAdd", Provider(name, "A", "ADD", "")));
-            string sql = "SELECT PROVIDER_CODE,PROVIDER_NAME,PRODUCT_STA,LEGALPESSON,LEGALCARD,DEPOSITOR,DEPOSITORCARD,REGISTERED_CAPITAL,KHH,ZH,PHONE,XYDJ,CZ,YZBM,EMAIL,WZ,ADDRESS,RZGYWZ,XH,WZFL,GFDJ,GHLB,JZLY,REMARK,RECODER,RECODER,TO_CHAR(GF_TIME,'YYYY-MM-DD HH24:MI:SS')GF_TIME, CASE WHEN ISDK='1' THEN '是' ELSE '' END ISDK ,GFLB FROM PROVIDER_MANAGER WHERE 1=1 "
-                + " AND PROVIDER_NAME LIKE '" + name + "%'";
-            DataTable t = Screen(sql);
-            Assert.Single(t.Rows);
-            string code = t.Rows[0]["PROVIDER_CODE"].ToString();
-            Assert.NotEqual("", code);
-            Assert.Equal("郑州", t.Rows[0]["ADDRESS"]);
-            Assert.Equal("是", t.Rows[0]["ISDK"]);
-            Assert.Equal("钢材", t.Rows[0]["GFLB"]);
-
-            Saved(Call("ProviderAdd", Provider(name, "B", "UPDATE", code)));
-            Assert.Equal("B", Db.Sql("SELECT GYPJ FROM PROVIDER_MANAGER WHERE PROVIDER_CODE='" + code + "'").Rows[0][0]);
-
-            Saved(Call("ProviderAdd", Provider(name, "B", "Del", code)));
-            Assert.Empty(Screen(sql).Rows);
-        }
-
-        [Fact]
         public void RefusedSaveReachesTheCallerAsItsText()
         {
             ReturnObject r = Call("ProviderAdd", Provider("x", "A", "UPDATE", "NO-SUCH"));

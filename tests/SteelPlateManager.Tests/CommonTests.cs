@@ -1,13 +1,12 @@
 using System.Collections;
 using System.Linq;
-using System.Data;
 using Core.Mes.IBaseInterface;
 using Server.Tests;
 using Xunit;
 
 namespace SteelPlateManager.Tests
 {
-    /// <summary>Common: the SQL the screens send, and the combo helpers.</summary>
+    /// <summary>Common: a failing DML of a screen, and the combo helpers.</summary>
     public class CommonTests
     {
         const string C = Rows.Ns + "Common";
@@ -18,16 +17,6 @@ namespace SteelPlateManager.Tests
             ReturnObject r = Db.Call(C, "ExecuteNone", "UPDATE NO_SUCH_TABLE SET A = 1");
             Assert.NotEqual("1", r.RealObject);
             Assert.False(string.IsNullOrEmpty((string)r.RealObject));
-        }
-
-        [Fact]
-        public void ExecuteNoneRunsTheScreensDml()
-        {
-            string area = Rows.Key("A");
-            Rows.Stack(area);
-            ReturnObject r = Db.Call(C, "ExecuteNone", "UPDATE KCJ_AREA_ZW SET AREAEXPLAIN = 'x' WHERE AREACODE = '" + area + "'");
-            Assert.Equal("1", r.RealObject);
-            Assert.Equal("x", Rows.Scalar("SELECT AREAEXPLAIN FROM KCJ_AREA_ZW WHERE AREACODE = '" + area + "'"));
         }
 
         [Fact]

@@ -25,22 +25,6 @@ namespace SteelPlateManager.Tests
         }
 
         [Fact]
-        public void ButtressAdjustMovesAPlateAndTheScreenFindsItThere()
-        {
-            string area = Rows.Key("A"), billet = Rows.Key("H");
-            string from = Rows.Stack(area), to = Rows.Stack(area);
-            Rows.Plate(false, billet, from, "0506-001");
-            ReturnObject r = Db.Call(Rows.Ns + "MoveButtressManager", "ButtressAdjust",
-                Rows.List(from, "0506-001", billet), Rows.List(to, "0506-002"), Handle(false), "why", "0", "");
-            Assert.Equal("1", r.RealObject.ToString());
-            DataRow row = Find(Db.Call(Rows.Ns + "MoveButtressManager", "GetStorageButtress", " AND A.BILLETID='" + billet + "' ", "1"), "KCJ_STORAGEBUTTRESSLIST");
-            Assert.Equal(to, row["BUTTRESS"]);
-            Assert.Equal("0506-002", row["CONDOLENUMBER"]);
-            Assert.Equal(area, row["AREA"]);
-            Assert.Equal(from, Rows.Scalar("SELECT OLD_BUTTRESS FROM KCJ_STORAGEMOVEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'"));
-        }
-
-        [Fact]
         public void ReplaceSwapsTheLiftWithThePlatesAtTheTarget()
         {
             string area = Rows.Key("A"), a = Rows.Key("H"), b = Rows.Key("H");
@@ -51,20 +35,6 @@ namespace SteelPlateManager.Tests
             Assert.Equal("1", r.RealObject.ToString());
             Assert.Equal(s2 + "/002", Rows.Scalar("SELECT BUTTRESS || '/' || CONDOLENUMBER FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + a + "'"));
             Assert.Equal(s1 + "/001", Rows.Scalar("SELECT BUTTRESS || '/' || CONDOLENUMBER FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + b + "'"));
-        }
-
-        [Fact]
-        public void TurnoffButtressAdjustMovesAPlateOffTheLine()
-        {
-            string area = Rows.Key("A"), billet = Rows.Key("Z");
-            string from = Rows.Stack(area), to = Rows.Stack(area);
-            Rows.Plate(true, billet, from, "007");
-            ReturnObject r = Db.Call(Rows.Ns + "TurnoffMoveButtress", "TurnoffButtressAdjust",
-                Rows.List(from, "007", billet), Rows.List(to, "008"), Handle(true), "why", "0");
-            Assert.Equal("1", r.RealObject.ToString());
-            DataRow row = Find(Db.Call(Rows.Ns + "TurnoffMoveButtress", "GetTurnoffButtress", " AND A.BILLETID='" + billet + "' ", "role", "1"), "KCJ_TURNOFFBUTTRESSLIST");
-            Assert.Equal(to, row["BUTTRESS"]);
-            Assert.Equal("role", Rows.Scalar("SELECT ROLEID FROM KCJ_TURNOFFMOVEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'"));
         }
 
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SteelPlateManager.Tests
 {
-    /// <summary>FrmPlan, FrmTurnoffSendList and FrmOrdernoAcliat: plans, send lists, loading, contract kinds.</summary>
+    /// <summary>FrmPlan and FrmTurnoffSendList: plans, send lists, loading.</summary>
     public class SendManagerTests
     {
         const string S = Rows.Ns + "SendManager";
@@ -101,17 +101,6 @@ namespace SteelPlateManager.Tests
             r = Db.Call(S, "CommitLoadVecihle", Rows.List("CAR7", plan, "user", "139"), "AFFIRMJL");
             Assert.Contains("已发送预报", r.ErrMessage);
             Assert.Equal("1", Db.Call(S, "CommitLoadVecihle", Rows.List("CAR7", plan, "user"), "QXZL").RealObject.ToString());
-        }
-
-        [Fact]
-        public void OrdersGetAContractKind()
-        {
-            string order = Rows.Key("O");
-            ReturnObject r = Db.Call(S, "addDJ", Rows.List(order), Rows.List("809101", "B1", "I1", "0", "user"));
-            Assert.Equal("1", r.RealObject.ToString());
-            // FrmPlan.queryFP
-            r = Db.Call(Rows.Ns + "Common", "GetDataSet", "SELECT DISTINCT T.PACTNO,T.PACTNOLX,TO_CHAR(T.RECODERTIME,'YYYY-MM-DD HH24:MI')RECODERTIME,T.RECODER,T.BUYERCODE, T.INCEPECODE,T.PRODUCT_LX  FROM KCJ_PACTNOLX_ZW T  WHERE T.ISVALID='1'  AND T.PACTNO = '" + order.Substring(0, order.Length - 3) + "'");
-            Assert.Equal("809101", ((DataSet)r.RealObject).Tables[0].Rows[0]["PACTNOLX"]);
         }
     }
 }

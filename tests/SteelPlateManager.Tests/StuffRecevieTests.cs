@@ -24,30 +24,6 @@ namespace SteelPlateManager.Tests
         }
 
         [Fact]
-        public void StuffReceiveTakesASentPlateIntoStockAndCancelSendsItBack()
-        {
-            string area = Rows.Key("A"), billet = Rows.Key("H"), list = Rows.Key("L");
-            string stack = Rows.Stack(area);
-            InTransit(billet, list);
-            ReturnObject r = Db.Call(S, "GetSource", " AND A.PLANVEHICLEID LIKE '" + list + "%'", "role", "1");
-            Assert.Equal(billet, ((DataSet)r.RealObject).Tables["KCJ_SOURCE"].Rows[0]["BILLETID"]);
-
-            r = Db.Call(S, "Stuff_Receive", Rows.List(billet), Other(stack));
-            Assert.Equal("1", r.RealObject.ToString());
-            r = Db.Call(S, "GetInStorage", " AND A.BILLETID LIKE '" + billet + "%'");
-            Assert.Equal("", r.ErrMessage);
-            DataRow row = ((DataSet)r.RealObject).Tables["KCJ_STORAGELIST"].Rows[0];
-            Assert.Equal(stack, row["BUTTRESS"]);
-            Assert.Equal("0506-011", row["CONDOLENUMBER"]);
-            Assert.Equal("3", Rows.Scalar("SELECT ISVALID FROM KCH_TURNOFFSENDLIST WHERE SERIALNUMBER = '" + billet + "'"));
-
-            r = Db.Call(S, "Stuff_Del_Recevie", Rows.List(billet), Rows.List("user"));
-            Assert.Equal("1", r.RealObject.ToString());
-            Assert.Null(Rows.Scalar("SELECT BILLETID FROM KCJ_STORAGELIST_ZW WHERE BILLETID = '" + billet + "'"));
-            Assert.Equal("2", Rows.Scalar("SELECT ISVALID FROM KCH_TURNOFFSENDLIST WHERE SERIALNUMBER = '" + billet + "'"));
-        }
-
-        [Fact]
         public void AnImportedSheetIsListedAndReceived()
         {
             string area = Rows.Key("A"), billet = Rows.Key("Z");

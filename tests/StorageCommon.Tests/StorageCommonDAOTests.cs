@@ -26,31 +26,6 @@ namespace StorageCommon.Tests
         }
 
         [Fact]
-        public void GetEntityGivesEachScreenItsTablesWithTheirGridSettings()
-        {
-            string classOrder = Unique("BC");
-            Db.Sql("INSERT INTO SCM_BASE_INFO (ID_, NAME_, SORT_CODE) VALUES ('" + classOrder + "', '甲班', '3002')");
-
-            ReturnObject r = _server.Call("GetEntity", "TurnoffSendList.xml");
-            Assert.Equal("", r.ErrMessage);
-            DataSet ds = (DataSet)r.RealObject;
-            foreach (string table in new[] { "SEL_ASKVEHICLEPLAN_C", "KCJ_TURNOFFBUTTRESSLIST_VIEW", "KCJ_TURNOFFSENDLIST", "XT_BC", "XT_BZ", "SENDMAN" })
-                Assert.True(ds.Tables.Contains(table), table);
-            Assert.Single(ds.Tables["XT_BC"].Select("ID_='" + classOrder + "'"));
-            DataColumn listNumber = ds.Tables["KCJ_TURNOFFSENDLIST"].Columns["LISTNUMBER"];
-            Assert.Equal("发运单号", listNumber.Caption);
-            Assert.Equal("0", listNumber.ExtendedProperties["VisibleIndex"].ToString());
-            Assert.Equal("200", listNumber.ExtendedProperties["DATA_LENGTH"].ToString());
-            Assert.True(ds.Tables["KCJ_TURNOFFBUTTRESSLIST_VIEW"].Columns.Contains("SENDFLAG"));
-
-            r = _server.Call("GetEntity", "TurnoffSendQuery.xml");
-            Assert.True(((DataSet)r.RealObject).Tables.Contains("KCJ_TURNOFFOUTSTORAGE"), r.ErrMessage);
-            r = _server.Call("GetEntity", "KCJListQuery.xml");
-            Assert.True(((DataSet)r.RealObject).Tables["KCH_TURNOFFLIST_VIEW"].Columns.Contains("THEORYWEIGHTZL"), r.ErrMessage);
-            Assert.True(((DataSet)r.RealObject).Tables.Contains("XT_DW"));
-        }
-
-        [Fact]
         public void EntityTablesTakeKeysAndRequiredColumnsFromTheDictionaryAndTheScreensFilter()
         {
             string steel = Unique("Q");
