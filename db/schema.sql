@@ -664,7 +664,7 @@ CREATE TABLE kcj3_zy_taskdetail_zw (
   zslab_ply numeric,
   zslab_width numeric,
   zslab_length numeric,
-  zslab_num numeric,
+  zslab_num varchar(200),
   zslab_weight numeric,
   xjjl_weight numeric,
   stoveno varchar(200),

@@ -787,7 +787,7 @@ BEGIN
         zslab_weight, xjjl_weight, stoveno, bahct_number, serial_number, tot_dec_grd, sx_biaozhun, crk_cd1, crk_cd5, zlzs_no, rem, devlmt_dtime,
         ship_invno, trans_car_no, gylx, workorder_id, stocktype, buttress, turnoffcollect_log, isfjh, pclassorder, pclassteam, scid, pctime, createtime, creator)
       SELECT vinfo[1], p.old_sampl_no, p.slab_no, p.ord_no, p.ord_seq, p.stl_grd, nullif(vinfo[8], '')::numeric, nullif(vinfo[9], '')::numeric,
-        nullif(vinfo[4], '')::numeric, nullif(vinfo[5], '')::numeric, nullif(vinfo[6], '')::numeric, coalesce(nullif(vxjjl, '')::numeric, nullif(vinfo[6], '')::numeric),
+        nullif(vinfo[4], '')::numeric, vinfo[5], nullif(vinfo[6], '')::numeric, coalesce(nullif(vxjjl, '')::numeric, nullif(vinfo[6], '')::numeric),
         p.stoveno, p.bahct_number, p.serial_number, p.tot_dec_grd, p.sx_biaozhun, p.crk_cd1, p.crk_cd5, p.zlzs_no, vinfo[10], p.devlmt_dtime,
         p.ship_invno, p.trans_car_no, coalesce(vinfo[11], p.gylx), p.workorder_id, coalesce(vstocktype, p.stocktype), vbuttress, '0', coalesce(vfjh, '0'),
         vinfo[2], vinfo[3], coalesce(max(scid), 0) + 1, localtimestamp(0), localtimestamp(0), vinfo[7]
@@ -954,7 +954,7 @@ BEGIN
           ship_invno, trans_car_no, ord_use_cd, gylx, stcoktype, determinantresult, gzqx, pctime, inclassorder, inclassteam, storagestatus, isvalid, createtime, creator)
         VALUES (k, t.old_sampl_no, t.slab_no, coalesce(votherinfo[11], t.ord_no), coalesce(votherinfo[13], t.ord_seq), t.stl_grd, t.zslab_ply,
           coalesce(nullif(votherinfo[12], '')::numeric, t.zslab_width), coalesce(nullif(votherinfo[6], '')::numeric, t.zslab_length),
-          coalesce(nullif(nullif(votherinfo[7], ''), '0')::numeric, t.zslab_num), coalesce(nullif(nullif(votherinfo[8], ''), '0')::numeric, t.zslab_weight),
+          coalesce(nullif(nullif(votherinfo[7], ''), '0'), t.zslab_num)::numeric, coalesce(nullif(nullif(votherinfo[8], ''), '0')::numeric, t.zslab_weight),
           t.xjjl_weight, t.stoveno, t.bahct_number, t.serial_number, coalesce(votherinfo[2], t.tot_dec_grd), t.sx_biaozhun, t.crk_cd1, t.crk_cd5, t.zlzs_no,
           coalesce(votherinfo[10], t.rem), t.devlmt_dtime, t.ship_invno, t.trans_car_no, t.ord_use_cd, t.gylx, t.stocktype, votherinfo[2], votherinfo[1],
           localtimestamp(0), votherinfo[4], votherinfo[5], '501602', '1', localtimestamp(0), votherinfo[9]);

@@ -51,8 +51,11 @@ namespace RollClient.Tests
             Ui.Click(form, "QUERY_PLAN");
             UltraGrid plan = Ui.Get<UltraGrid>(form, "gb_PlanState");
             Assert.Equal(new[] { coil }, Ui.Column(plan, "OLD_SAMPL_NO"));
+            Ui.Select(plan, 0);
             UltraGridRow line = plan.Rows[0].ChildBands[0].Rows[0];
-            line.Cells["CHK"].Value = true;
+            DataGridViewCell box = Ui.All(plan).OfType<DataGridView>().Last().Rows[0].Cells["CHK"]; // the lines' view: a person ticks the box
+            Assert.False(box.ReadOnly);
+            box.Value = true;
             line.Cells["COIL_NO_ID"].Value = piece;
             line.Update();
             Ui.Get<UltraCombo>(form, "cmb_ClassOredre").Value = "001";
@@ -61,7 +64,7 @@ namespace RollClient.Tests
 
             Assert.Contains("登记成功", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
             Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
-            Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "'"));
+            Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "' AND ZSLAB_NUM='全开'"));
             form.Close();
         }
         /// <summary>Clicks a tool the designer keeps in the manager but puts on no toolbar (a person adds it by customizing).</summary>

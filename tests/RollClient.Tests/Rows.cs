@@ -73,7 +73,7 @@ namespace RollClient.Tests
         {
             string coil = Received(key);
             Saved("PlanDrawUp", "Plan_Set", L(coil), L("up", "test", "8077002"));
-            Saved("PlanDrawUp", "Plan_Set_ZD", L(coil), L("W" + key, "001", "002", DateTime.Today.ToString(), "2000", "1250", "3.5", "4", "CAR1", "", "first", "test"));
+            Saved("PlanDrawUp", "Plan_Set_ZD", L(coil), L("W" + key, "001", "002", DateTime.Today.ToString(), "2000", "1250", "3.5", "全开", "CAR1", "", "first", "test"));
             Saved("PlanDrawUp", "Plan_Set_XF", L("W" + key), L("test"));
             return coil;
         }

@@ -298,7 +298,7 @@ namespace Infragistics.Win.UltraWinGrid
             bool noUpdate = Band.Effective(o => o.AllowUpdate, DefaultableBoolean.Default) == DefaultableBoolean.False;
             foreach (UltraGridColumn c in Band.OrderedColumns())
             {
-                // Columns with no data behind them (designer leftovers, header-only captions) stay out.
+                // Columns an earlier table brought, which the bound one lacks, stay out.
                 if (Band.Table != null && c.DataColumn == null && !c.Unbound) continue;
                 if (c.RowLayoutColumnInfo.LabelPosition == LabelPosition.LabelOnly) continue;
                 DataGridViewColumn dc;

@@ -148,8 +148,11 @@ namespace Infragistics.Win.UltraWinGrid
                     band.Relation = order[i].Value;
                     band.Key = band.Relation == null ? table.TableName : band.Relation.RelationName;
                     if (parents[i] >= 0) { band.ParentBand = bands[parents[i]]; bands[parents[i]].ChildBandList.Add(band); }
+                    // A designer column the table lacks stays as an unbound column (shown, editable, its value kept per row).
+                    foreach (UltraGridColumn c in band.Columns.List)
+                        if (c.DataColumn == null && !c.FromTable && !table.ChildRelations.Contains(c.Key)) c.Unbound = true;
                     foreach (DataColumn dc in table.Columns)
-                        if (band.Columns.Find(dc.ColumnName) == null) band.Columns.AddColumn(new UltraGridColumn(dc.ColumnName));
+                        if (band.Columns.Find(dc.ColumnName) == null) band.Columns.AddColumn(new UltraGridColumn(dc.ColumnName) { FromTable = true });
                     if (!watched.Contains(table))
                     {
                         watched.Add(table);

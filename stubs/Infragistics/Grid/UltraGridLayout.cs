@@ -414,6 +414,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal bool VisiblePositionSet { get; set; }
         internal bool Unbound { get; set; }
+        internal bool FromTable { get; set; }
         internal ColumnFilter ColumnFilter { get; }
 
         internal DataColumn DataColumn
