@@ -542,8 +542,9 @@ END;
 $$ LANGUAGE plpgsql;
 
 -- Puts coils in stock on the plan (both plan screens): the plan row copies the coil; vOtherInfo
--- is {trend, user, process} (ship plan) or {'', note, user, process} (slitting plan).
-CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_insert_001(vcoils text[], vqushi text, vuser text, vgylx text) RETURNS void AS $$
+-- is {trend, user, process} (ship plan) or {'', note, user, process} (slitting plan). STOCKTYPE is
+-- the coil's order type, or '1' on a slitting plan (its print reads those rows).
+CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_insert_001(vcoils text[], vqushi text, vuser text, vgylx text, vstocktype text DEFAULT NULL) RETURNS void AS $$
 DECLARE
   c text; s kcj3_stufflist_zw%ROWTYPE;
 BEGIN
@@ -560,7 +561,7 @@ BEGIN
         devlmt_dtime, ship_invno, trans_car_no, stocktype, gylx, qushi, scid, plan_flag, down_flag, affirlog, createtime, creator)
       SELECT s.old_sampl_no, s.slab_no, s.ord_no, s.ord_seq, s.stl_grd, s.coil_india, s.coil_outdia, s.coil_thk, s.coil_wth, s.coil_len, s.stoveno,
         s.bahct_number, s.serial_number, s.cal_wgt, s.act_wgt, s.tot_dec_grd, s.sx_biaozhun, s.crk_cd1, s.crk_cd2, s.crk_cd3, s.crk_cd4, s.crk_cd5, s.zlzs_no, s.rem,
-        s.devlmt_dtime, s.ship_invno, s.trans_car_no, s.ordtype, vgylx, vqushi, coalesce(max(scid), 0) + 1, '0', '0', '0', localtimestamp(0), vuser
+        s.devlmt_dtime, s.ship_invno, s.trans_car_no, coalesce(vstocktype, s.ordtype), vgylx, vqushi, coalesce(max(scid), 0) + 1, '0', '0', '0', localtimestamp(0), vuser
       FROM kcj3_zy_plan_zw;
     UPDATE kcj3_stufflist_zw SET isplan = '1' WHERE old_sampl_no = c;
   END LOOP;
@@ -577,7 +578,7 @@ $$ LANGUAGE plpgsql;
 
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_fjqd(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 BEGIN
-  PERFORM kcj_storagemanager_wx.plan_insert_001(vship_invno, votherinfo[2], votherinfo[3], votherinfo[4]);
+  PERFORM kcj_storagemanager_wx.plan_insert_001(vship_invno, votherinfo[2], votherinfo[3], votherinfo[4], '1');
 EXCEPTION WHEN raise_exception THEN
   vsuccessflag := SQLERRM;
 END;

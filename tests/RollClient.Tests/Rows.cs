@@ -64,7 +64,7 @@ namespace RollClient.Tests
         public static string Received(string key)
         {
             string coil = Card(key);
-            Saved("StuffReceiveManage", "StuffAddTran", L(coil), L("Zhang", "001", "002", Stack("0"), "test", "1", "", ""));
+            Saved("StuffReceiveManage", "StuffAddTran", L(coil), L("Zhang", "001", "002", Stack("0"), "test", "8070001", "", ""));
             return coil;
         }
 
