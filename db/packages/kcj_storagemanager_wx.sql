@@ -1097,22 +1097,25 @@ BEGIN
 END;
 $$ LANGUAGE plpgsql;
 
--- Loading of the coils of an ask plan: vLoadInfo {vehicle, ask plan, coil, station, user};
+-- Loading of the coils of an ask plan: vLoadInfo {vehicle, ask plan, coil, station, user}
+-- (Frm_StuffReceive), or {vehicle, ask plan, user} (Frm_TurnoSendCan: all the plan's lines);
 -- AFFIRMJL and AFFIRMJLQR confirm it (sent list line '2'), QXZL cancels the confirmation.
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.loadvecihle_jb(vloadinfo text[], vtype text, OUT vsuccessflag text) AS $$
+DECLARE
+  coil text := CASE WHEN array_length(vloadinfo, 1) > 3 THEN vloadinfo[3] END;
 BEGIN
   IF vtype IN ('AFFIRMJL', 'AFFIRMJLQR') THEN
     UPDATE kcj3_turnoffsendlist_zw SET isvalid = '2', trans_car_no = coalesce(vloadinfo[1], trans_car_no)
-      WHERE planvehicleid = vloadinfo[2] AND vloadinfo[3] IN (coil_no_id, old_sampl_no) AND isvalid <> '0';
+      WHERE planvehicleid = vloadinfo[2] AND (coil IS NULL OR coil IN (coil_no_id, old_sampl_no)) AND isvalid <> '0';
   ELSIF vtype = 'QXZL' THEN
     UPDATE kcj3_turnoffsendlist_zw SET isvalid = '1'
-      WHERE (vloadinfo[2] IS NULL OR planvehicleid = vloadinfo[2]) AND vloadinfo[3] IN (coil_no_id, old_sampl_no) AND isvalid = '2';
+      WHERE (vloadinfo[2] IS NULL OR planvehicleid = vloadinfo[2]) AND (coil IS NULL OR coil IN (coil_no_id, old_sampl_no)) AND isvalid = '2';
   ELSE
     vsuccessflag := '未知的操作' || coalesce(vtype, '');
     RETURN;
   END IF;
   IF NOT FOUND THEN
-    vsuccessflag := '发运计划' || coalesce(vloadinfo[2], '') || '没有卷' || coalesce(vloadinfo[3], '');
+    vsuccessflag := '发运计划' || coalesce(vloadinfo[2], '') || '没有卷' || coalesce(coil, '');
   END IF;
 END;
 $$ LANGUAGE plpgsql;

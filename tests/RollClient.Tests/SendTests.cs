@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RollClient.Tests
 {
-    /// <summary>Frm_TurnoSendCan: stocked pieces put on a send list for a vehicle, and the list printed.</summary>
+    /// <summary>Frm_TurnoSendCan: stocked pieces put on a send list for a vehicle, the list printed, its ask plan forecast.</summary>
     public class SendTests
     {
         [Fact]
@@ -60,6 +60,24 @@ namespace RollClient.Tests
             Assert.Equal("SendCanGZB.rpt", print._rtpFileName);
             DataRow row = print._rtpDataSet.Tables["DATA"].Rows[0];
             Assert.Equal(new object[] { list, piece, 0.3m }, new[] { row["LISTNUMBER"], row["COIL_NO_ID"], row["LNZL"] });
+            form.Close();
+        }
+
+        [Fact]
+        public void AskPlansLinesAreForecastAndTheForecastCancelled()
+        {
+            Rows.Lookups();
+            string key = Ui.Unique(10), plan = "P" + key, sent = "KCJ3_TURNOFFSENDLIST_ZW WHERE PLANVEHICLEID='" + plan + "'";
+            foreach (string piece in new[] { Rows.Stocked(key), Rows.Stocked(Ui.Unique(10)) })
+                Rows.Saved("TurnoffSendCan", "TranSend", Rows.L(plan, "CAR9", "DWJB-" + key, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
+                    piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            Form form = Ui.Open("Frm_TurnoSendCan");
+            Ui.Get<UltraTextEditor>(form, "Txt_VecihleNO").Text = "CAR8";
+            Ui.Get<UltraTextEditor>(form, "Txt_AskPlan").Text = plan;
+            Assert.Contains("预报发送成功！", Ui.Press(form, "AFFIRMJL"));
+            Assert.Equal(2, Rows.Count(sent + " AND ISVALID='2' AND TRANS_CAR_NO='CAR8'"));
+            Assert.Contains("撤销发送成功！", Ui.Press(form, "QXZL"));
+            Assert.Equal(2, Rows.Count(sent + " AND ISVALID='1'"));
             form.Close();
         }
 
