@@ -858,7 +858,9 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 			// 
 			this.txt_WEIGHT.FlatMode = true;
 			this.txt_WEIGHT.Location = new System.Drawing.Point(450, 28);
+			this.txt_WEIGHT.MaskInput = "nnnnn.nnn";
 			this.txt_WEIGHT.Name = "txt_WEIGHT";
+			this.txt_WEIGHT.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txt_WEIGHT.Size = new System.Drawing.Size(100, 21);
 			this.txt_WEIGHT.TabIndex = 11;
 			this.txt_WEIGHT.Enter += new System.EventHandler(this.txt_Scid_Top_Y_Enter);

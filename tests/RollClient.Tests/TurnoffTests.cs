@@ -25,7 +25,7 @@ namespace RollClient.Tests
             Ui.Get<UltraNumericEditor>(form, "txt_Ply").Value = 3.5;
             Ui.Get<UltraNumericEditor>(form, "txt_Length").Value = 2000;
             Ui.Get<UltraNumericEditor>(form, "txt_Num").Value = 4;
-            Ui.Get<UltraNumericEditor>(form, "txt_WEIGHT").Value = 0.3;
+            Ui.Get<UltraNumericEditor>(form, "txt_WEIGHT").Value = 10.2;
             return form;
         }
 
@@ -41,6 +41,7 @@ namespace RollClient.Tests
             UltraGrid stock = Ui.Get<UltraGrid>(form, "gb_Turan");
             Assert.Equal(new[] { piece }, Ui.Column(stock, "COIL_NO_ID"));
             Assert.Equal(new[] { stack }, Ui.Column(stock, "BUTTRESS"));
+            Assert.Equal(1, Rows.Count("KCJ3_TURNOFFLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND ZSLAB_WEIGHT=10.2"));
             Assert.DoesNotContain(piece, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
 
             Ui.Get<UltraCheckEditor>(form, "chk_SelectAll").Checked = true;
