@@ -7,7 +7,6 @@ using Client.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 using NPOI.HSSF.UserModel;
 using Xunit;
 
@@ -67,12 +66,6 @@ namespace RollClient.Tests
             Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "' AND ZSLAB_NUM='全开'"));
             form.Close();
         }
-        /// <summary>Clicks a tool the designer keeps in the manager but puts on no toolbar (a person adds it by customizing).</summary>
-        private static void Tool(Form form, string key)
-        {
-            UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ultraToolbarsManager1");
-            Ui.Call(form, "ultraToolbarsManager1_ToolClick", tools, new ToolClickEventArgs(tools.Tools[key]));
-        }
 
         [Fact]
         public void IssuedPlanIsExportedToExcelAndPrinted()
@@ -90,14 +83,14 @@ namespace RollClient.Tests
             StringWriter console = new StringWriter();
             TextWriter stdout = Console.Out;
             Console.SetOut(console);
-            try { Tool(form, "DUCE"); }
+            try { Ui.Click(form, "DUCE"); }
             finally { Console.SetOut(stdout); }
             string path = console.ToString().Split('\n').First(l => l.StartsWith("Excel: ")).Substring(7).Trim();
             using (FileStream f = File.OpenRead(path))
                 Assert.Equal(coil, new HSSFWorkbook(f).GetSheetAt(0).GetRow(3).GetCell(0).ToString());
 
             FrmPrintBase print = null;
-            Ui.Answering(DialogResult.OK, () => Tool(form, "PRINT"), d => print = d as FrmPrintBase);
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"), d => print = d as FrmPrintBase);
             Assert.Equal("PlanQrawUpZW.rpt", print._rtpFileName);
             Assert.Equal(new object[] { coil }, print._rtpDataSet.Tables[0].Rows.Cast<DataRow>().Select(r => r["OLD_SAMPL_NO"]).Distinct());
             form.Close();
