@@ -262,8 +262,6 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             string sCode = "0001";
             try
             {
-                // MAX already collapses the result to a single row, so the ORDER BY has no effect
-                // on the value returned.
                 string sql = "SELECT MAX(WORKORDER_ID) FROM KCJ3_ZY_PLAN_ZW WHERE DOWN_FLAG='1'";
 
                 DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",

@@ -205,8 +205,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     return;
                 }
 
-                // Deletion goes to a different remote service than confirmation, but it takes the
-                // same list of flagged OLD_SAMPL_NO values.
+                // Deletion takes the same list of flagged OLD_SAMPL_NO values as confirmation.
                 object obj = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.ProduceManage", "Press_QUERENDEL", new object[] { arr }, ref Msg);
 
 
