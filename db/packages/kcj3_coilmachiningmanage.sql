@@ -259,7 +259,9 @@ BEGIN
 END;
 $$ LANGUAGE plpgsql;
 
--- Allocates pieces in stock to another order line (vOrderNo = order number and line) by vName.
+-- Allocates pieces in stock to another order line (vOrderNo = order number and line); each is
+-- logged as the order allocations (订单分配) of KCH_STEEL_CHAGE are: by vName (RECODER), for the
+-- line vPlid (OLD_STEEL, where the distribution centre's own rows carry 'pszx').
 CREATE OR REPLACE FUNCTION kcj3_coilmachiningmanage.allicate(vobilletid text[], vorderno text, vname text, vplid text, OUT vsuccessflag text) AS $$
 DECLARE
   o record; k text;
@@ -274,6 +276,7 @@ BEGIN
       IF NOT FOUND THEN
         RAISE EXCEPTION '编号%不在库', k;
       END IF;
+      INSERT INTO kch_steel_chage (billetid, orderno, recoder, time_, stlye, old_steel) VALUES (k, vorderno, vname, localtimestamp(0), '订单分配', vplid);
     END LOOP;
   EXCEPTION WHEN raise_exception THEN
     vsuccessflag := SQLERRM;

@@ -113,6 +113,7 @@ namespace RollManager.Tests
             Db.Sql("INSERT INTO tba01_ord_line (ord_no, ord_seq) VALUES ('" + order + "', '02')");
             Saved(Call("TurnoffSendCan", "Allicate", L(piece), order + "02", "test", "4001JB1"));
             Assert.Equal(order, Rows(Call("TurnoffSendCan", "Turn_Query", " AND A.COIL_NO_ID='" + piece + "'")).Rows[0]["ORD_NO"]);
+            Assert.Equal(1, Db.Sql("SELECT 1 FROM kch_steel_chage WHERE billetid='" + piece + "' AND recoder='test' AND old_steel='4001JB1' AND stlye='订单分配'").Rows.Count);
             Assert.Contains("订单", Call("TurnoffSendCan", "Allicate", L(piece), "NONE" + key, "test", "4001JB1").ErrMessage);
 
             string list = "DWJB-" + key, plan = "P" + key;
