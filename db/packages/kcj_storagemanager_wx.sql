@@ -542,8 +542,9 @@ END;
 $$ LANGUAGE plpgsql;
 
 -- Puts coils in stock on the plan (both plan screens): the plan row copies the coil; vOtherInfo
--- is {trend, user, process} (ship plan) or {'', note, user, process} (slitting plan).
-CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_insert_001(vcoils text[], vqushi text, vuser text, vgylx text) RETURNS void AS $$
+-- is {trend, user, process} (ship plan) or {'', note, user, process} (slitting plan). STOCKTYPE is
+-- the coil's order type, or '1' on a slitting plan (its print reads those rows).
+CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_insert_001(vcoils text[], vqushi text, vuser text, vgylx text, vstocktype text DEFAULT NULL) RETURNS void AS $$
 DECLARE
   c text; s kcj3_stufflist_zw%ROWTYPE;
 BEGIN
@@ -560,7 +561,7 @@ BEGIN
         devlmt_dtime, ship_invno, trans_car_no, stocktype, gylx, qushi, scid, plan_flag, down_flag, affirlog, createtime, creator)
       SELECT s.old_sampl_no, s.slab_no, s.ord_no, s.ord_seq, s.stl_grd, s.coil_india, s.coil_outdia, s.coil_thk, s.coil_wth, s.coil_len, s.stoveno,
         s.bahct_number, s.serial_number, s.cal_wgt, s.act_wgt, s.tot_dec_grd, s.sx_biaozhun, s.crk_cd1, s.crk_cd2, s.crk_cd3, s.crk_cd4, s.crk_cd5, s.zlzs_no, s.rem,
-        s.devlmt_dtime, s.ship_invno, s.trans_car_no, s.ordtype, vgylx, vqushi, coalesce(max(scid), 0) + 1, '0', '0', '0', localtimestamp(0), vuser
+        s.devlmt_dtime, s.ship_invno, s.trans_car_no, coalesce(vstocktype, s.ordtype), vgylx, vqushi, coalesce(max(scid), 0) + 1, '0', '0', '0', localtimestamp(0), vuser
       FROM kcj3_zy_plan_zw;
     UPDATE kcj3_stufflist_zw SET isplan = '1' WHERE old_sampl_no = c;
   END LOOP;
@@ -577,7 +578,7 @@ $$ LANGUAGE plpgsql;
 
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.plan_fjqd(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 BEGIN
-  PERFORM kcj_storagemanager_wx.plan_insert_001(vship_invno, votherinfo[2], votherinfo[3], votherinfo[4]);
+  PERFORM kcj_storagemanager_wx.plan_insert_001(vship_invno, votherinfo[2], votherinfo[3], votherinfo[4], '1');
 EXCEPTION WHEN raise_exception THEN
   vsuccessflag := SQLERRM;
 END;
@@ -787,7 +788,7 @@ BEGIN
         zslab_weight, xjjl_weight, stoveno, bahct_number, serial_number, tot_dec_grd, sx_biaozhun, crk_cd1, crk_cd5, zlzs_no, rem, devlmt_dtime,
         ship_invno, trans_car_no, gylx, workorder_id, stocktype, buttress, turnoffcollect_log, isfjh, pclassorder, pclassteam, scid, pctime, createtime, creator)
       SELECT vinfo[1], p.old_sampl_no, p.slab_no, p.ord_no, p.ord_seq, p.stl_grd, nullif(vinfo[8], '')::numeric, nullif(vinfo[9], '')::numeric,
-        nullif(vinfo[4], '')::numeric, nullif(vinfo[5], '')::numeric, nullif(vinfo[6], '')::numeric, coalesce(nullif(vxjjl, '')::numeric, nullif(vinfo[6], '')::numeric),
+        nullif(vinfo[4], '')::numeric, vinfo[5], nullif(vinfo[6], '')::numeric, coalesce(nullif(vxjjl, '')::numeric, nullif(vinfo[6], '')::numeric),
         p.stoveno, p.bahct_number, p.serial_number, p.tot_dec_grd, p.sx_biaozhun, p.crk_cd1, p.crk_cd5, p.zlzs_no, vinfo[10], p.devlmt_dtime,
         p.ship_invno, p.trans_car_no, coalesce(vinfo[11], p.gylx), p.workorder_id, coalesce(vstocktype, p.stocktype), vbuttress, '0', coalesce(vfjh, '0'),
         vinfo[2], vinfo[3], coalesce(max(scid), 0) + 1, localtimestamp(0), localtimestamp(0), vinfo[7]
@@ -954,7 +955,7 @@ BEGIN
           ship_invno, trans_car_no, ord_use_cd, gylx, stcoktype, determinantresult, gzqx, pctime, inclassorder, inclassteam, storagestatus, isvalid, createtime, creator)
         VALUES (k, t.old_sampl_no, t.slab_no, coalesce(votherinfo[11], t.ord_no), coalesce(votherinfo[13], t.ord_seq), t.stl_grd, t.zslab_ply,
           coalesce(nullif(votherinfo[12], '')::numeric, t.zslab_width), coalesce(nullif(votherinfo[6], '')::numeric, t.zslab_length),
-          coalesce(nullif(nullif(votherinfo[7], ''), '0')::numeric, t.zslab_num), coalesce(nullif(nullif(votherinfo[8], ''), '0')::numeric, t.zslab_weight),
+          coalesce(nullif(nullif(votherinfo[7], ''), '0'), t.zslab_num)::numeric, coalesce(nullif(nullif(votherinfo[8], ''), '0')::numeric, t.zslab_weight),
           t.xjjl_weight, t.stoveno, t.bahct_number, t.serial_number, coalesce(votherinfo[2], t.tot_dec_grd), t.sx_biaozhun, t.crk_cd1, t.crk_cd5, t.zlzs_no,
           coalesce(votherinfo[10], t.rem), t.devlmt_dtime, t.ship_invno, t.trans_car_no, t.ord_use_cd, t.gylx, t.stocktype, votherinfo[2], votherinfo[1],
           localtimestamp(0), votherinfo[4], votherinfo[5], '501602', '1', localtimestamp(0), votherinfo[9]);
@@ -1096,22 +1097,25 @@ BEGIN
 END;
 $$ LANGUAGE plpgsql;
 
--- Loading of the coils of an ask plan: vLoadInfo {vehicle, ask plan, coil, station, user};
+-- Loading of the coils of an ask plan: vLoadInfo {vehicle, ask plan, coil, station, user}
+-- (Frm_StuffReceive), or {vehicle, ask plan, user} (Frm_TurnoSendCan: all the plan's lines);
 -- AFFIRMJL and AFFIRMJLQR confirm it (sent list line '2'), QXZL cancels the confirmation.
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.loadvecihle_jb(vloadinfo text[], vtype text, OUT vsuccessflag text) AS $$
+DECLARE
+  coil text := CASE WHEN array_length(vloadinfo, 1) > 3 THEN vloadinfo[3] END;
 BEGIN
   IF vtype IN ('AFFIRMJL', 'AFFIRMJLQR') THEN
     UPDATE kcj3_turnoffsendlist_zw SET isvalid = '2', trans_car_no = coalesce(vloadinfo[1], trans_car_no)
-      WHERE planvehicleid = vloadinfo[2] AND vloadinfo[3] IN (coil_no_id, old_sampl_no) AND isvalid <> '0';
+      WHERE planvehicleid = vloadinfo[2] AND (coil IS NULL OR coil IN (coil_no_id, old_sampl_no)) AND isvalid <> '0';
   ELSIF vtype = 'QXZL' THEN
     UPDATE kcj3_turnoffsendlist_zw SET isvalid = '1'
-      WHERE (vloadinfo[2] IS NULL OR planvehicleid = vloadinfo[2]) AND vloadinfo[3] IN (coil_no_id, old_sampl_no) AND isvalid = '2';
+      WHERE (vloadinfo[2] IS NULL OR planvehicleid = vloadinfo[2]) AND (coil IS NULL OR coil IN (coil_no_id, old_sampl_no)) AND isvalid = '2';
   ELSE
     vsuccessflag := '未知的操作' || coalesce(vtype, '');
     RETURN;
   END IF;
   IF NOT FOUND THEN
-    vsuccessflag := '发运计划' || coalesce(vloadinfo[2], '') || '没有卷' || coalesce(vloadinfo[3], '');
+    vsuccessflag := '发运计划' || coalesce(vloadinfo[2], '') || '没有卷' || coalesce(coil, '');
   END IF;
 END;
 $$ LANGUAGE plpgsql;
