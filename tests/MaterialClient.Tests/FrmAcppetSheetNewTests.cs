@@ -1,6 +1,8 @@
 using System.Windows.Forms;
 using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Server.Tests;
 using Xunit;
 
 namespace MaterialClient.Tests
@@ -67,6 +69,27 @@ namespace MaterialClient.Tests
             Assert.Equal(new[] { "3#" }, Ui.Column(form, "gd_CK", "STORE_NAME"));
             Assert.Equal(0m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, temp));
             Assert.Equal(10m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, real));
+            form.Close();
+        }
+
+        [Theory]
+        [InlineData("FrmAcppetSheetNew")]
+        [InlineData("FrmMidAcppetSheetNew")]
+        public void SheetOfPartlyIssuedGoodsIsChangedUnlessTheStockFallsShort(string className)
+        {
+            string key = Ui.Unique(), category = SheetRows.Depot("KCJ_DEPOTMAGAGER1", key, "2#");
+            Form form = Ui.Open(className, className);
+            string code = Accepted(form, key);
+            Db.Sql("UPDATE KCJ_STORESMAGNAGER1 SET STOCK_INITIAL = 6, TOTAL_PRICE = 12 WHERE MATERIALCODE='" + code + "'"); // 4 issued
+            Ui.Select(Ui.Get<UltraGridBase>(form, "gd_CK"), 0);
+            Ui.Get<UltraTextEditor>(form, "txt_Remark").Text = "改";
+            Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
+            Assert.Equal(new[] { "改" }, Ui.Column(form, "gd_CK", "REMARK"));
+
+            Ui.Select(Ui.Get<UltraGridBase>(form, "gd_CK"), 0);
+            Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "3";
+            Assert.Contains("库存不足", Ui.Press(form, "UPDATE"));
+            Assert.Equal(6m, SheetRows.OnHand("KCJ_STORESMAGNAGER1", code, category));
             form.Close();
         }
 
