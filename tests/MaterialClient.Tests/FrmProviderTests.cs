@@ -13,7 +13,7 @@ namespace MaterialClient.Tests
         {
             string code = "P" + Ui.Unique();
             Db.Sql("INSERT INTO PROVIDER_MANAGER (PROVIDER_CODE, PROVIDER_NAME, PHONE, ISDK, GFLB, GYPJ, WZFL, GFDJ, JZLY, GF_TIME) "
-                + "VALUES ('" + code + "', 'old', '123', '0', '0', '0', '0', '0', '0', now())");
+                + "VALUES ('" + code + "', 'old', '123', '0', '0', '2', '0', '0', '0', now())");
             return code;
         }
 
@@ -37,9 +37,9 @@ namespace MaterialClient.Tests
         {
             Form form = Ui.Queried("FrmProvider", "Chk_GYdm", "txt_gfdm", Provider());
             Ui.Get<UltraTextEditor>(form, "txt_DH").Text = "456";
-            Ui.Get<UltraComboEditor>(form, "cmb_GFPJ").SelectedIndex = 1; // the query doesn't bring the rating back: a person picks it
             Assert.Contains("新增成功", Ui.Press(form, "UPDATE"));
             Assert.Equal(new[] { "456" }, Ui.Column(form, "gd_GF", "PHONE"));
+            Assert.Equal(new[] { "2" }, Ui.Column(form, "gd_GF", "GYPJ"));
             form.Close();
         }
 
@@ -48,7 +48,6 @@ namespace MaterialClient.Tests
         {
             string code = Provider();
             Form form = Ui.Queried("FrmProvider", "Chk_GYdm", "txt_gfdm", code);
-            Ui.Get<UltraComboEditor>(form, "cmb_GFPJ").SelectedIndex = 1;
             Assert.Contains("新增成功", Ui.Press(form, "Del"));
             Assert.Empty(Ui.Column(form, "gd_GF", "PROVIDER_CODE"));
             Assert.Empty(Db.Sql("SELECT 1 FROM PROVIDER_MANAGER WHERE PROVIDER_CODE='" + code + "'").Rows);
