@@ -15,7 +15,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         
         #region 供方代码管理
         /// <summary>
-        /// Cmb_PJ filter codes run one above cmb_GFPJ's, because its 0 means all.
+        /// Cmb_PJ filter codes are cmb_GFPJ's; its 全部 ("") sets no condition.
         /// </summary>
         private void InitializeComponent()
         {
@@ -747,19 +747,19 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             this.Cmb_PJ.Appearance = appearance8;
             this.Cmb_PJ.AutoSize = true;
             this.Cmb_PJ.Enabled = false;
-            valueListItem28.DataValue = "0";
+            valueListItem28.DataValue = "";
             valueListItem28.DisplayText = "全部";
-            valueListItem29.DataValue = "1";
+            valueListItem29.DataValue = "0";
             valueListItem29.DisplayText = "合格供方(不受限制)";
-            valueListItem30.DataValue = "2";
+            valueListItem30.DataValue = "1";
             valueListItem30.DisplayText = "临时供方(只允许签一次合同)";
-            valueListItem31.DataValue = "3";
+            valueListItem31.DataValue = "2";
             valueListItem31.DisplayText = "暂停供方(不能签订合同)";
-            valueListItem32.DataValue = "4";
+            valueListItem32.DataValue = "3";
             valueListItem32.DisplayText = "取消供方(不能再次使用)";
-            valueListItem33.DataValue = "5";
+            valueListItem33.DataValue = "4";
             valueListItem33.DisplayText = "准供方";
-            valueListItem34.DataValue = "6";
+            valueListItem34.DataValue = "5";
             valueListItem34.DisplayText = "黑名单";
             this.Cmb_PJ.Items.Add(valueListItem28);
             this.Cmb_PJ.Items.Add(valueListItem29);

@@ -42,7 +42,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				strFilterSQL = strFilterSQL + " AND PROVIDER_NAME LIKE '" + this.txt_gfmc.Text.Trim().ToString() + "%'";
 			}
 
-            if (this.Cmb_PJ.Enabled && this.Cmb_PJ.Text.Trim().Length > 0)
+            if (this.Cmb_PJ.Enabled && Core.TelreNex.Client.VELBENIA.TurnoffSendManager.Comm.ObjToStr(this.Cmb_PJ.Value).Trim().Length > 0)
             {
                 strFilterSQL = strFilterSQL + " AND GYPJ LIKE '" + this.Cmb_PJ.Value.ToString().Trim().ToString() + "%'";
             }

@@ -44,6 +44,22 @@ namespace MaterialClient.Tests
         }
 
         [Fact]
+        public void RatingFilterFindsTheChosenRatingAndAllSetsNoCondition()
+        {
+            string code = Provider();
+            Db.Sql("INSERT INTO PROVIDER_MANAGER (PROVIDER_CODE, PROVIDER_NAME) VALUES ('" + code + "N', 'unrated')");
+            Form form = Ui.Queried("FrmProvider", "Chk_GYdm", "txt_gfdm", code);
+            Ui.Get<UltraCheckEditor>(form, "Chk_GFPJ").Checked = true;
+            Ui.Get<UltraComboEditor>(form, "Cmb_PJ").SelectedIndex = 3; // 暂停供方
+            Ui.Press(form, "Query");
+            Assert.Equal(new[] { code }, Ui.Column(form, "gd_GF", "PROVIDER_CODE"));
+            Ui.Get<UltraComboEditor>(form, "Cmb_PJ").SelectedIndex = 0; // 全部
+            Ui.Press(form, "Query");
+            Assert.Equal(2, Ui.Column(form, "gd_GF", "PROVIDER_CODE").Length);
+            form.Close();
+        }
+
+        [Fact]
         public void DeletedProviderLeavesTheQuery()
         {
             string code = Provider();
