@@ -28,13 +28,13 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         }
 
         /// <summary>
-        /// Values are copied and the form closed only when the active row is not selected.
-        /// Otherwise the click does nothing. ActiveRow must be non-null.
+        /// The active row's values are copied and the form closed; without an active row the
+        /// click does nothing.
         /// </summary>
         private void btnQR_Click(object sender, EventArgs e)
         {
             UltraGridRow activeRow = this.ultraGrid1.ActiveRow;
-            if (!activeRow.Selected)
+            if (activeRow != null)
             {
                 // A DBNull cell becomes "". Outer joins can leave the depot columns empty.
                 this.strwzdm = activeRow.Cells["MATERIAL_CODE"].Value.ToString();

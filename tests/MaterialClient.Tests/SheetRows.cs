@@ -61,7 +61,6 @@ namespace MaterialClient.Tests
             {
                 UltraGrid grid = Ui.All(dialog).OfType<UltraGrid>().First();
                 Ui.Pick(grid, key, value);
-                Ui.All(grid).OfType<DataGridView>().First().ClearSelection();
                 Ui.All(dialog).OfType<Button>().First(b => b.Text == "确认").PerformClick();
             });
         }
