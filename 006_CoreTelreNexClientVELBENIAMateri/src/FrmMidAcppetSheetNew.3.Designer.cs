@@ -15,6 +15,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         #region Windows Form Designer generated code
         private void InitializeComponentPart2()
         {
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_CODE");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_NAME");
@@ -297,6 +298,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             this.Cmd_GFCode.Size = new System.Drawing.Size(130, 21);
             this.Cmd_GFCode.TabIndex = 471;
             this.Cmd_GFCode.ValueMember = "";
+            this.Cmd_GFCode.ButtonsRight.Add(editorButton1);
             this.Cmd_GFCode.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.Cmd_GFCode_EditorButtonClick);
             this.ultraLabel78.BackColor = System.Drawing.Color.Transparent;
             this.ultraLabel78.Location = new System.Drawing.Point(387, 7);

@@ -14,6 +14,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 	{
      private void InitializeComponentPart2()
 		{
+			Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
+			Infragistics.Win.UltraWinEditors.EditorButton editorButton2 = new Infragistics.Win.UltraWinEditors.EditorButton();
+			Infragistics.Win.UltraWinEditors.EditorButton editorButton3 = new Infragistics.Win.UltraWinEditors.EditorButton();
+			Infragistics.Win.UltraWinEditors.EditorButton editorButton4 = new Infragistics.Win.UltraWinEditors.EditorButton();
 			Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand16 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn54 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_CODE");
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn55 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_NAME");
@@ -51,6 +55,8 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 			this.Cmb_CKDM.Size = new System.Drawing.Size(139, 21);
 			this.Cmb_CKDM.TabIndex = 627;
 			this.Cmb_CKDM.ValueMember = "";
+			this.Cmb_CKDM.ButtonsRight.Add(editorButton1);
+			this.Cmb_CKDM.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Cmb_CKDM_KeyDown);
 			this.Cmb_CKDM.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.Cmb_CKDM_EditorButtonClick);
 			this.Cmb_wzdm.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
 			ultraGridColumn54.AllowRowFiltering = Infragistics.Win.DefaultableBoolean.True;
@@ -117,6 +123,8 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 			this.Cmb_wzdm.Size = new System.Drawing.Size(130, 21);
 			this.Cmb_wzdm.TabIndex = 626;
 			this.Cmb_wzdm.ValueMember = "";
+			this.Cmb_wzdm.ButtonsRight.Add(editorButton2);
+			this.Cmb_wzdm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Cmb_wzdm_KeyDown);
 			this.Cmb_wzdm.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.Cmb_wzdm_EditorButtonClick);
 			// 
 			// txt_CKMC
@@ -302,6 +310,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 			this.ultraCombo1.Size = new System.Drawing.Size(130, 21);
 			this.ultraCombo1.TabIndex = 485;
 			this.ultraCombo1.ValueMember = "";
+			this.ultraCombo1.ButtonsRight.Add(editorButton3);
 			this.ultraCombo1.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ultraCombo1_EditorButtonClick);
 			// 
 			// ultraLabel84
@@ -499,6 +508,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 			this.Cmd_GFCode.Size = new System.Drawing.Size(130, 21);
 			this.Cmd_GFCode.TabIndex = 471;
 			this.Cmd_GFCode.ValueMember = "";
+			this.Cmd_GFCode.ButtonsRight.Add(editorButton4);
 			this.Cmd_GFCode.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.Cmd_GFCode_EditorButtonClick);
 			// 
 			// ultraLabel78

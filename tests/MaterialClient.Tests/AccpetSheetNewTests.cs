@@ -18,8 +18,7 @@ namespace MaterialClient.Tests
     {
         /// <summary>
         /// A picking of 4 (of 10 on hand in store 2#) entered and queried; gives the material code.
-        /// AccpetSheetNew's material, store and provider come from its lookup dialogs;
-        /// MidAccpetSheetNew's designer gives those combos no lookup button, so they are typed.
+        /// The material, store and provider come from the lookup dialogs.
         /// </summary>
         private static string Picked(Form form, out string category)
         {
@@ -27,21 +26,9 @@ namespace MaterialClient.Tests
             category = SheetRows.Depot("KCJ_DEPOTMAGAGER", key, "2#");
             SheetRows.Stock("KCJ_STORESMAGNAGER1", code, category, "2#", 10);
             SheetRows.Provider(key);
-            if (form.GetType().Name == "AccpetSheetNew")
-            {
-                SheetRows.Lookup(form, "Cmb_wzdm", "MATERIAL_CODE", code);
-                SheetRows.Lookup(form, "Cmb_CKDM", "DEPOTID", "D" + key);
-                SheetRows.Lookup(form, "Cmd_GFCode", "PROVIDER_CODE", "G" + key);
-            }
-            else
-            {
-                Ui.Get<Control>(form, "Cmb_wzdm").Text = code;
-                Ui.Get<Control>(form, "ultraCombo1").Text = "L" + key;
-                Ui.Get<Control>(form, "ultraTextEditor42").Text = "五金" + key;
-                Ui.Get<Control>(form, "cmb_StorageLB").Text = category;
-                Ui.Get<Control>(form, "txt_CKMC").Text = "2#";
-                Ui.Get<Control>(form, "txt_GYMC").Text = "供方" + key;
-            }
+            SheetRows.Lookup(form, "Cmb_wzdm", "MATERIAL_CODE", code);
+            SheetRows.Lookup(form, "Cmb_CKDM", "DEPOTID", "D" + key);
+            SheetRows.Lookup(form, "Cmd_GFCode", "PROVIDER_CODE", "G" + key);
             Ui.Get<UltraTextEditor>(form, "txt_ylbz").Text = "班组" + key;
             Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "4";
             Assert.Contains("新增成功", Ui.Press(form, "Add"));
@@ -82,6 +69,17 @@ namespace MaterialClient.Tests
             Assert.Equal(Ui.Column(form, "gd_CK", "PICKING_NO")[0], SheetRows.Cell(sheet, 5, 1));
             Assert.Equal("4", SheetRows.Cell(sheet, 5, 7));
             Assert.Equal("备注 ", SheetRows.Cell(sheet, 6, 1));
+            form.Close();
+        }
+
+        [Fact]
+        public void MidSheetsMaterialTypedAndEnteredFillsItsFields()
+        {
+            string key = Ui.Unique(), code = SheetRows.Material(key);
+            Form form = Ui.Open("MidAccpetSheetNew", "MidAccpetSheetNew");
+            Ui.Get<Control>(form, "Cmb_wzdm").Text = code;
+            Ui.Enter(Ui.Get<Control>(form, "Cmb_wzdm"));
+            Assert.Equal("螺栓" + key, Ui.Get<UltraTextEditor>(form, "txt_WZMC").Text);
             form.Close();
         }
 

@@ -14,20 +14,14 @@ namespace MaterialClient.Tests
     /// </summary>
     public class FrmAcppetSheetNewTests
     {
-        /// <summary>
-        /// 10 at 2 accepted into the store of DEPOTID D+key, queried by material code; gives the code.
-        /// FrmMidAcppetSheetNew's designer gives the provider combo no lookup button: it is typed.
-        /// </summary>
+        /// <summary>10 at 2 accepted into the store of DEPOTID D+key, queried by material code; gives the code.</summary>
         private static string Accepted(Form form, string key)
         {
             string code = SheetRows.Material(key);
             SheetRows.Provider(key);
             SheetRows.Lookup(form, "Cmb_wzdm", "MATERIAL_CODE", code);
             SheetRows.Lookup(form, "Cmb_CKDM", "DEPOTID", "D" + key);
-            if (form.GetType().Name == "FrmAcppetSheetNew")
-                SheetRows.Lookup(form, "Cmd_GFCode", "PROVIDER_CODE", "G" + key);
-            else
-                Ui.Get<Control>(form, "txt_GYMC").Text = "供方" + key;
+            SheetRows.Lookup(form, "Cmd_GFCode", "PROVIDER_CODE", "G" + key);
             Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "10";
             Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "2";
             Ui.Get<UltraTextEditor>(form, "txt_Moneny").Text = "20";
