@@ -131,10 +131,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             // Enabled follows Chk_CKLB, so unchecking the box drops the category condition.
             if (this.Cmb_CKLB.Enabled && this.Cmb_CKLB.Text.Trim().Length > 0)
             {
-                // The combo value is the DEPOTID column, not the shown category name. Doubling
+                // STOCK_CODE holds the shown category (DEPOT_LB), not the combo value (DEPOTID). Doubling
                 // single quotes keeps the value inside the SQL literal, and the trailing % makes
                 // this a prefix match.
-                StrCondition += " AND STOCK_CODE LIKE '" + this.Cmb_CKLB.Value.ToString().Trim().Replace("'", "''") + "%'";
+                StrCondition += " AND STOCK_CODE LIKE '" + this.Cmb_CKLB.Text.Trim().Replace("'", "''") + "%'";
             }
 
             // This condition depends on chk_wzdm being enabled and the trimmed text being

@@ -44,15 +44,19 @@ namespace MaterialClient.Tests
         public void StockReportIsQueriedAndWrittenToExcel()
         {
             string key = Ui.Unique(), code = SheetRows.Material(key);
-            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "K" + key, "2#", 7);
-            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "K" + key + "B", "3#", 5);
+            SheetRows.Stock("KCJ_STORESMAGNAGER", code, SheetRows.Depot("KCJ_DEPOTMAGAGER", key, "2#"), "2#", 7);
+            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "B" + key, "3#", 5);
             Db.Sql("INSERT INTO KCJ_PLANDELCAR (DECLARE_ID, METARILCODE, DECLARE_NUM, ZRSP) VALUES ('P" + key + "', '" + code + "', 3, '1')");
             Form form = Ui.Open("FrmTurnoffReport", "FrmTurnoffReport");
             Ui.Get<UltraCheckEditor>(form, "chk_Time").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
             Ui.Press(form, "Query");
             Assert.Equal(new[] { "12" }, Ui.Column(form, "gd_TurnReport", "STOCK_INITIAL"));
-            Assert.Equal(new[] { "9" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
+            Ui.Get<UltraCheckEditor>(form, "Chk_CKLB").Checked = true;
+            Ui.Get<UltraComboEditor>(form, "Cmb_CKLB").Value = "D" + key; // shown as its category K+key
+            Ui.Press(form, "Query");
+            Assert.Equal(new[] { "7" }, Ui.Column(form, "gd_TurnReport", "STOCK_INITIAL"));
+            Assert.Equal(new[] { "4" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
 
             DateTime since = DateTime.Now.AddSeconds(-1);
             Ui.Press(form, "Export");
@@ -60,7 +64,7 @@ namespace MaterialClient.Tests
             Assert.Equal("物资代码", SheetRows.Cell(sheet, 3, 1));
             Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
             Assert.Equal("螺栓" + key, SheetRows.Cell(sheet, 4, 2));
-            Assert.Equal("9", SheetRows.Cell(sheet, 4, 8));
+            Assert.Equal("4", SheetRows.Cell(sheet, 4, 8));
             form.Close();
         }
 
