@@ -287,25 +287,25 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                         r = (Excel.Range)ExcelApp.Cells[i, 2];
                         // These column keys must exist in the grid's bound data, or the cell
                         // lookup throws and the export stops at this row.
-                        r.Value = ((object)(item.Cells["WZMC"].Value)).ToString();
+                        r.Value = ((object)(item.Cells["MATERIALNAME"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 3];
                         r.Value = ((object)(item.Cells["SPEC"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 4];
-                        r.Value = ((object)(item.Cells["IS_ZEROSTOCK"].Value)).ToString();
+                        r.Value = ((object)(item.Cells["QCSL"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 5];
                         r.Value = ((object)(item.Cells["UNITS"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 6];
-                        r.Value = ((object)(item.Cells["STOCK_INITIAL"].Value)).ToString();
+                        r.Value = ((object)(item.Cells["BQSRSL"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 7];
-                        r.Value = ((object)(item.Cells["BQXH"].Value)).ToString();
+                        r.Value = ((object)(item.Cells["BQFCSL"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         r = (Excel.Range)ExcelApp.Cells[i, 8];
-                        r.Value = ((object)(item.Cells["SJKC"].Value)).ToString();
+                        r.Value = ((object)(item.Cells["QMSL"].Value)).ToString();
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         i++;
                         // The font range runs four rows past the current row and out to column 10,

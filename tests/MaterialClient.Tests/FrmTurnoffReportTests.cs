@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
@@ -78,7 +79,9 @@ namespace MaterialClient.Tests
             Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QMSL"));
             DateTime since = DateTime.Now.AddSeconds(-1);
             Ui.Press(form, "Export");
-            Assert.Contains(code, SheetRows.Cell(SheetRows.Written("Book*", since), 4, 1));
+            ISheet sheet = SheetRows.Written("Book*", since);
+            Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
+            Assert.Equal(new[] { "螺栓", "5", "10", "4", "11" }, new[] { 2, 4, 6, 7, 8 }.Select(c => SheetRows.Cell(sheet, 4, c)));
 
             Query(form, code, false, true);
             Assert.Equal(new[] { "C" + key }, Ui.Column(form, "gd_TurnReport", "CATEGORYCODE"));
