@@ -96,8 +96,8 @@ BEGIN
      WHERE sheet_no = vno;
   END IF;
   INSERT INTO kcj_sfcqc (materialcode, materialname, spec, units, category, categorycode, categoryname, record_time,
-    in_stock, in_amount, real_price, operate_no, isvalid)
-  VALUES (v[6], v[7], v[8], v[9], v[4], v[21], v[22], localtimestamp(0), vnum, vmoney, v[13]::numeric, vno, '1');
+    in_stock, in_amount, qc_stock, real_price, operate_no, isvalid)
+  VALUES (v[6], v[7], v[8], v[9], v[4], v[21], v[22], localtimestamp(0), vnum, vmoney, 0, v[13]::numeric, vno, '1');
 END;
 $$ LANGUAGE plpgsql;
 
@@ -206,8 +206,8 @@ BEGIN
   END IF;
   IF vto IS NULL THEN
     INSERT INTO kcj_sfcqc (materialcode, materialname, spec, units, category, categorycode, categoryname, record_time,
-      out_stock, out_amount, real_price, operate_no, isvalid)
-    VALUES (v[7], v[8], v[9], v[10], v[4], v[25], v[26], localtimestamp(0), vnum, vmoney, v[16]::numeric, vno, '1');
+      out_stock, out_amount, qc_stock, real_price, operate_no, isvalid)
+    VALUES (v[7], v[8], v[9], v[10], v[4], v[25], v[26], localtimestamp(0), vnum, vmoney, 0, v[16]::numeric, vno, '1');
   END IF;
 END;
 $$ LANGUAGE plpgsql;

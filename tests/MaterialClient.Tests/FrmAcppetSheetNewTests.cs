@@ -15,7 +15,7 @@ namespace MaterialClient.Tests
     public class FrmAcppetSheetNewTests
     {
         /// <summary>10 at 2 accepted into the store of DEPOTID D+key, queried by material code; gives the code.</summary>
-        private static string Accepted(Form form, string key)
+        internal static string Accepted(Form form, string key)
         {
             string code = SheetRows.Material(key);
             SheetRows.Provider(key);

@@ -105,15 +105,23 @@ namespace MaterialClient.Tests
             form.Close();
         }
 
+        /// <summary>A material without an opening row: 10 accepted at 2 through FrmAcppetSheetNew.</summary>
         [Fact]
-        public void MonthEndCarryForwardIsNextMonthsOpening()
+        public void MonthEndCarryForwardIsNextMonthsOpeningAtTheAveragePrice()
         {
-            string key = Ui.Unique(), code = Ledger(key);
+            string key = Ui.Unique();
+            SheetRows.Depot("KCJ_DEPOTMAGAGER1", key, "2#");
+            Form sheet = Ui.Open("FrmAcppetSheetNew", "FrmAcppetSheetNew");
+            string code = FrmAcppetSheetNewTests.Accepted(sheet, key);
+            sheet.Close();
             Form form = Ui.Open("FrmTurnoffReportSFC", "FrmTurnoffReportSFC");
+            Query(form, code, true, false);
+            Assert.Equal(new[] { "2.0000" }, Ui.Column(form, "gd_TurnReport", "QMPJJ"));
             Assert.Contains("月末结转成功", Ui.Press(form, "YMJZ"));
             DateTime next = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1);
-            Query(form, code, false, true, next);
-            Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QCSL"));
+            Query(form, code, true, false, next);
+            Assert.Equal(new[] { "10" }, Ui.Column(form, "gd_TurnReport", "QCSL"));
+            Assert.Equal(new[] { "2.0000" }, Ui.Column(form, "gd_TurnReport", "QCPJJ"));
             form.Close();
         }
     }
