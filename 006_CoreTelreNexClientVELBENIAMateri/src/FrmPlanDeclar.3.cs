@@ -222,18 +222,18 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     break;
             }
         }
-        /// <summary>
-        /// 回车切换输入焦点
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
+
         private void txt_Spec_Enter(object sender, System.EventArgs e)
         {
             // Entering a field selects its text, so what is typed replaces it (as txt_Spec_KeyDown does on Enter).
             if (sender is Infragistics.Win.UltraWinEditors.TextEditorControlBase)
                 ((Infragistics.Win.UltraWinEditors.TextEditorControlBase)sender).SelectAll();
         }
-
+        /// <summary>
+        /// 回车切换输入焦点
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
         private void txt_Spec_KeyDown(object sender, KeyEventArgs e)
         {
             try
