@@ -1,6 +1,6 @@
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    public partial class FrmMidStorsNew : Core.Mes.ClientFrameWork.FrmBase
+    public partial class FrmMidStorsNew : StockScreen
     {
         #region Windows 窗体设计器生成的代码
 

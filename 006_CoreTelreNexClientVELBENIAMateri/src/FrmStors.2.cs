@@ -17,7 +17,7 @@ using System.Data.SqlClient;
 
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    public partial class FrmStors : FrmBase
+    public partial class FrmStors : StockScreen
     {
 
         #region 工具栏按钮初始化

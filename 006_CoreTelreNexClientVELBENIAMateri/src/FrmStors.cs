@@ -8,7 +8,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
     ///<summary>
     ///库存汇总
     ///</summary>
-    public partial class FrmStors : FrmBase
+    public partial class FrmStors : StockScreen
     {
         private System.Windows.Forms.Panel panel1;
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
@@ -30,13 +30,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         /// </summary>
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
         private System.Windows.Forms.Panel panel2;
-        /// <summary>
-        /// The exporter writes the rows and columns of an UltraGrid, such as gd_Stock, to an Excel
-        /// workbook.
-        /// </summary>
-        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter excelExporter;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_CSZ;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
@@ -71,8 +65,6 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor15;
         private Infragistics.Win.Misc.UltraLabel ultraLabel26;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor16;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_AllowFilter;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_CKLB;
         private Infragistics.Win.Misc.UltraLabel ultraLabel16;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
@@ -141,23 +133,14 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor34;
         private Infragistics.Win.Misc.UltraLabel ultraLabel67;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor35;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cmb_LKC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel71;
         private Infragistics.Win.Misc.UltraLabel ultraLabel75;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Remark;
-        private Infragistics.Win.UltraWinGrid.UltraGrid gd_Stock;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Time;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_EndTime;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_BeginTime;
         private Infragistics.Win.Misc.UltraLabel Lab_To;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel50;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Price;
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_JLDW;
         private Infragistics.Win.Misc.UltraLabel ultraLabel29;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Spec;
         /// <summary>
         /// This editor is public, unlike the other controls, so code outside the form can reach it.
         /// Renaming it or narrowing its access breaks any such caller.
@@ -189,21 +172,6 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.Misc.UltraLabel ultraLabel35;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor43;
         private Infragistics.Win.Misc.UltraLabel ultraLabel68;
-        /// <summary>
-        /// This is an UltraCombo from UltraWinGrid rather than an UltraComboEditor. Its drop-down
-        /// is a grid, so each item can show several columns. cmb_WZ below has the same type, so it
-        /// needs the same kind of data binding and value handling.
-        /// </summary>
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmb_GF;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmb_WZ;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cmb_LB;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor Cmb_CKLB;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wzdm;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_wzdm;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Spet;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Spet;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wz;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_wz;
 
         /// <summary> 
         /// 必需的设计器变量。

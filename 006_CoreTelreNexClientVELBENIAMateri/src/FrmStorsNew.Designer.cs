@@ -10,7 +10,7 @@ using Core.TelreNex.Client.VELBENIA.TurnoffSendManager;
 
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    public partial class FrmStorsNew : FrmBase
+    public partial class FrmStorsNew : StockScreen
     {
         private void InitializeComponent()
         {

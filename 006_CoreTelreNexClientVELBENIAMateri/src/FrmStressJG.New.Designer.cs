@@ -1,6 +1,6 @@
 namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 {
-    public partial class FrmStorsNew : Core.Mes.ClientFrameWork.FrmBase
+    public partial class FrmStorsNew : StockScreen
     {
         /// <summary>
         /// 必需的设计器变量。
@@ -17,9 +17,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.Misc.UltraExpandableGroupBox ultraExpandableGroupBox1;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
         private System.Windows.Forms.Panel panel2;
-        private Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter excelExporter;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_CSZ;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel5;
@@ -54,8 +52,6 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor15;
         private Infragistics.Win.Misc.UltraLabel ultraLabel26;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor16;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_AllowFilter;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_CKLB;
         private Infragistics.Win.Misc.UltraLabel ultraLabel16;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor8;
         private Infragistics.Win.Misc.UltraLabel ultraLabel17;
@@ -124,23 +120,14 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor34;
         private Infragistics.Win.Misc.UltraLabel ultraLabel67;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor35;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cmb_LKC;
         private Infragistics.Win.Misc.UltraLabel ultraLabel71;
         private Infragistics.Win.Misc.UltraLabel ultraLabel75;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Remark;
-        private Infragistics.Win.UltraWinGrid.UltraGrid gd_Stock;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Time;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_EndTime;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor dte_BeginTime;
         private Infragistics.Win.Misc.UltraLabel Lab_To;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel50;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Price;
         private Infragistics.Win.Misc.UltraLabel ultraLabel36;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_JLDW;
         private Infragistics.Win.Misc.UltraLabel ultraLabel29;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Spec;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor17;
         private Infragistics.Win.Misc.UltraLabel ultraLabel7;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor36;
@@ -164,22 +151,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private Infragistics.Win.Misc.UltraLabel ultraLabel35;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor43;
         private Infragistics.Win.Misc.UltraLabel ultraLabel68;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmb_GF;
-        private Infragistics.Win.UltraWinGrid.UltraCombo cmb_WZ;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor cmb_LB;
-        private Infragistics.Win.UltraWinEditors.UltraComboEditor Cmb_CKLB;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wzdm;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor Chk_wzdm;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_Spet;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_Spet;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor txt_wz;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_wz;
-        private Infragistics.Win.UltraWinGrid.UltraCombo ultraCombo1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel80;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor44;
         private Infragistics.Win.Misc.UltraLabel ultraLabel81;
         private Infragistics.Win.Misc.UltraLabel ultraLabel69;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditor45;
 
         public FrmStorsNew()
         {
