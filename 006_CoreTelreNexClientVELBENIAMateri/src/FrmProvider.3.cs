@@ -42,12 +42,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				strFilterSQL = strFilterSQL + " AND PROVIDER_NAME LIKE '" + this.txt_gfmc.Text.Trim().ToString() + "%'";
 			}
 
-            if (this.Cmb_PJ.Enabled && this.Cmb_PJ.Text.Trim().Length > 0)
+            if (this.Cmb_PJ.Enabled && Core.TelreNex.Client.VELBENIA.TurnoffSendManager.Comm.ObjToStr(this.Cmb_PJ.Value).Trim().Length > 0)
             {
                 strFilterSQL = strFilterSQL + " AND GYPJ LIKE '" + this.Cmb_PJ.Value.ToString().Trim().ToString() + "%'";
             }
 			
-			strSQL = "SELECT PROVIDER_CODE,PROVIDER_NAME,PRODUCT_STA,LEGALPESSON,LEGALCARD,DEPOSITOR,DEPOSITORCARD,REGISTERED_CAPITAL,KHH,ZH,PHONE,XYDJ,CZ,YZBM,EMAIL,WZ,ADDRESS,RZGYWZ,XH,WZFL,GFDJ,GHLB,JZLY,REMARK,RECODER,RECODER,TO_CHAR(GF_TIME,'YYYY-MM-DD HH24:MI:SS')GF_TIME, CASE WHEN ISDK='1' THEN '是' ELSE '' END ISDK ,GFLB FROM PROVIDER_MANAGER WHERE 1=1 " + strFilterSQL;
+			strSQL = "SELECT PROVIDER_CODE,PROVIDER_NAME,PRODUCT_STA,LEGALPESSON,LEGALCARD,DEPOSITOR,DEPOSITORCARD,REGISTERED_CAPITAL,KHH,ZH,PHONE,XYDJ,CZ,YZBM,EMAIL,WZ,ADDRESS,RZGYWZ,XH,WZFL,GFDJ,GHLB,JZLY,REMARK,RECODER,GYPJ,TO_CHAR(GF_TIME,'YYYY-MM-DD HH24:MI:SS')GF_TIME, CASE WHEN ISDK='1' THEN '是' ELSE '' END ISDK ,GFLB FROM PROVIDER_MANAGER WHERE 1=1 " + strFilterSQL;
 			
 			DataSet ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common" ,"GetDataSet", new object[] {strSQL}, ref strErr);
 

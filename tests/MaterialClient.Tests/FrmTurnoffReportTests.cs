@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Client.Tests;
 using Infragistics.Win.UltraWinEditors;
@@ -44,15 +45,19 @@ namespace MaterialClient.Tests
         public void StockReportIsQueriedAndWrittenToExcel()
         {
             string key = Ui.Unique(), code = SheetRows.Material(key);
-            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "K" + key, "2#", 7);
-            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "K" + key + "B", "3#", 5);
+            SheetRows.Stock("KCJ_STORESMAGNAGER", code, SheetRows.Depot("KCJ_DEPOTMAGAGER", key, "2#"), "2#", 7);
+            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "B" + key, "3#", 5);
             Db.Sql("INSERT INTO KCJ_PLANDELCAR (DECLARE_ID, METARILCODE, DECLARE_NUM, ZRSP) VALUES ('P" + key + "', '" + code + "', 3, '1')");
             Form form = Ui.Open("FrmTurnoffReport", "FrmTurnoffReport");
             Ui.Get<UltraCheckEditor>(form, "chk_Time").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_wzdm").Text = code;
             Ui.Press(form, "Query");
             Assert.Equal(new[] { "12" }, Ui.Column(form, "gd_TurnReport", "STOCK_INITIAL"));
-            Assert.Equal(new[] { "9" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
+            Ui.Get<UltraCheckEditor>(form, "Chk_CKLB").Checked = true;
+            Ui.Get<UltraComboEditor>(form, "Cmb_CKLB").Value = "D" + key; // shown as its category K+key
+            Ui.Press(form, "Query");
+            Assert.Equal(new[] { "7" }, Ui.Column(form, "gd_TurnReport", "STOCK_INITIAL"));
+            Assert.Equal(new[] { "4" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
 
             DateTime since = DateTime.Now.AddSeconds(-1);
             Ui.Press(form, "Export");
@@ -60,7 +65,7 @@ namespace MaterialClient.Tests
             Assert.Equal("物资代码", SheetRows.Cell(sheet, 3, 1));
             Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
             Assert.Equal("螺栓" + key, SheetRows.Cell(sheet, 4, 2));
-            Assert.Equal("9", SheetRows.Cell(sheet, 4, 8));
+            Assert.Equal("4", SheetRows.Cell(sheet, 4, 8));
             form.Close();
         }
 
@@ -74,7 +79,9 @@ namespace MaterialClient.Tests
             Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QMSL"));
             DateTime since = DateTime.Now.AddSeconds(-1);
             Ui.Press(form, "Export");
-            Assert.Contains(code, SheetRows.Cell(SheetRows.Written("Book*", since), 4, 1));
+            ISheet sheet = SheetRows.Written("Book*", since);
+            Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
+            Assert.Equal(new[] { "螺栓", "5", "10", "4", "11" }, new[] { 2, 4, 6, 7, 8 }.Select(c => SheetRows.Cell(sheet, 4, c)));
 
             Query(form, code, false, true);
             Assert.Equal(new[] { "C" + key }, Ui.Column(form, "gd_TurnReport", "CATEGORYCODE"));
@@ -98,15 +105,23 @@ namespace MaterialClient.Tests
             form.Close();
         }
 
+        /// <summary>A material without an opening row: 10 accepted at 2 through FrmAcppetSheetNew.</summary>
         [Fact]
-        public void MonthEndCarryForwardIsNextMonthsOpening()
+        public void MonthEndCarryForwardIsNextMonthsOpeningAtTheAveragePrice()
         {
-            string key = Ui.Unique(), code = Ledger(key);
+            string key = Ui.Unique();
+            SheetRows.Depot("KCJ_DEPOTMAGAGER1", key, "2#");
+            Form sheet = Ui.Open("FrmAcppetSheetNew", "FrmAcppetSheetNew");
+            string code = FrmAcppetSheetNewTests.Accepted(sheet, key);
+            sheet.Close();
             Form form = Ui.Open("FrmTurnoffReportSFC", "FrmTurnoffReportSFC");
+            Query(form, code, true, false);
+            Assert.Equal(new[] { "2.0000" }, Ui.Column(form, "gd_TurnReport", "QMPJJ"));
             Assert.Contains("月末结转成功", Ui.Press(form, "YMJZ"));
             DateTime next = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1);
-            Query(form, code, false, true, next);
-            Assert.Equal(new[] { "11" }, Ui.Column(form, "gd_TurnReport", "QCSL"));
+            Query(form, code, true, false, next);
+            Assert.Equal(new[] { "10" }, Ui.Column(form, "gd_TurnReport", "QCSL"));
+            Assert.Equal(new[] { "2.0000" }, Ui.Column(form, "gd_TurnReport", "QCPJJ"));
             form.Close();
         }
     }
