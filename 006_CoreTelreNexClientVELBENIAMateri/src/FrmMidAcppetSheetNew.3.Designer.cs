@@ -16,6 +16,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private void InitializeComponentPart2()
         {
             Infragistics.Win.UltraWinEditors.EditorButton editorButton1 = new Infragistics.Win.UltraWinEditors.EditorButton();
+            Infragistics.Win.UltraWinEditors.EditorButton editorButton2 = new Infragistics.Win.UltraWinEditors.EditorButton();
             Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand5 = new Infragistics.Win.UltraWinGrid.UltraGridBand("Band 0", -1);
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn7 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_CODE");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("MATERIAL_NAME");
@@ -194,6 +195,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             this.ultraCombo1.Size = new System.Drawing.Size(130, 21);
             this.ultraCombo1.TabIndex = 477;
             this.ultraCombo1.ValueMember = "";
+            this.ultraCombo1.ButtonsRight.Add(editorButton2);
             this.ultraCombo1.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.ultraCombo1_EditorButtonClick);
             this.ultraLabel80.BackColor = System.Drawing.Color.Transparent;
             this.ultraLabel80.Location = new System.Drawing.Point(588, 36);
