@@ -209,11 +209,11 @@ BEGIN
       INSERT INTO kcj_turnoffsendlist_zw (id, listnumber, serialnumber, planvehicleid, trainwagon, pactno, customer, inceptcorpcode, orderformnumber,
           rollno, planno, steeltype, stoveno, ply, width, length, weight, addweight, determinantresult, facequality, clipTypeprocess, role, orderbuyer,
           buttress, condolenumber, classorder, classteam, pickstorageman, pickstoragetime, remark, processid, upprocess, sendtype, qxfy,
-          dummysendflag, isvalid, creator, creattime)
+          dummysendflag, clearflag, isvalid, creator, creattime)
         VALUES (md5(listno || b || clock_timestamp()::text), listno, b, plan.askplan_id, vsendinfo[2], coalesce(pactno, p.pactno, plan.pactno), customer, plan.inceptcorpcode, p.orderno,
           p.rollnumber, p.planno, p.determinantcardnumber, p.stoveno, p.ply, p.width, p.length, p.theoryweight, p.theoryweight, p.determinantresult, p.facequality, p.cliptypeprocess, p.rule, p.orderbuyer,
           p.buttress, p.lift, vsendinfo[5], vsendinfo[6], vsendinfo[4], to_timestamp(vsendinfo[7], 'YYYY-MM-DD HH24:MI:SS'), vsendinfo[8], vsendinfo[9], upstream, vsendtype, qxfy,
-          '0', '1', maker, localtimestamp(0));
+          '0', '0', '1', maker, localtimestamp(0));
       IF stock THEN
         UPDATE kcj_storagelist_zw SET storagestatus = '501001', outtime = localtimestamp(0) WHERE billetid = b;
       ELSE

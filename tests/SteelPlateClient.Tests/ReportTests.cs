@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -15,12 +17,25 @@ namespace SteelPlateClient.Tests
     public class ReportTests
     {
 
+        /// <summary>Plates off the line on lift D+u, of order O+u, of which the last goes on list list through the send job (下线发运单).</summary>
+        private static void Plates(string u, string list, params string[] billets)
+        {
+            Db.Sql("INSERT INTO KCJ_PLAN (ASKPLAN_ID, PL, PACTNO, INCEPTDATE, ISVALID) VALUES ('P" + u + "', '0', 'C" + u + "', now(), '1')");
+            Db.Sql("INSERT INTO SEL_PACTDETAIL (ORDERNO, PACTNO) VALUES ('O" + u + "', 'C" + u + "')");
+            foreach (string b in billets)
+            {
+                Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, ORDERNO, THEORYWEIGHT, STORAGESTATUS, ISVALID) VALUES ('" + b + "', 'H1-" + u + "', 'O" + u + "', 2.5, '501602', '1')");
+                Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER) VALUES ('" + b + "', 'B" + u + "', 'D" + u + "')");
+            }
+            ArrayList header = new ArrayList { "P" + u, "CAR", list, "leader", "", "", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "", "0", "C" + u, "maker", "1", "0", "CP", "0" };
+            Assert.Equal("1", Db.Call("Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager", "CommitAddSendList", new ArrayList { billets[billets.Length - 1] }, header, "0").RealObject.ToString());
+        }
+
         [Fact]
         public void SendQueryShowsTheSentListAndExportsIt()
         {
             string u = Ui.Unique(5), list = "Q" + u + "-00001";
-            Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, LISTNUMBER, SERIALNUMBER, PLANVEHICLEID, PLY, WIDTH, LENGTH, WEIGHT, ADDWEIGHT, PICKSTORAGETIME, ISVALID, DUMMYSENDFLAG, CLEARFLAG, SENDTYPE) VALUES ('"
-                + u + "', '" + list + "', 'H" + u + "', 'P" + u + "', 20, 2000, 8000, 2.5, 2.5, now(), '1', '0', '0', '0')");
+            Plates(u, list, "H" + u);
             Form form = Ui.Open("TurnoffSendQuery", "@Query|查询,Export|导出,Close|关闭@TurnoffSendQuery.xml@1");
             UserControl query = Ui.Get<UserControl>(form, "ucSendQuery1"), stat = Ui.Get<UserControl>(form, "ucSendStat1");
             Ui.Get<UltraCheckEditor>(query, "Chk_ListCode").Checked = true;
