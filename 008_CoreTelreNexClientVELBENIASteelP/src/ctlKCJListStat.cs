@@ -568,8 +568,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager {
 					}
 
 					if (chk_StatResult.Checked) {
-						m_strGroupby += ",B.DETERMINANTRESULT  ";
-						m_CstrGroupby += ",B.DETERMINANTRESULT  ";
+						m_strGroupby += ",B.DETERMINANTRESULT,A.DETERMINANTREASON,B.JUDGEEASONCODE  ";
+						m_CstrGroupby += ",B.DETERMINANTRESULT,A.DETERMINANTREASON,B.JUDGEEASONCODE  ";
 					}
 					if (chk_PlyStat.Checked) {
 						m_strGroupby += ",B.PLY ";
@@ -608,8 +608,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager {
 						m_CstrGroupby += ",TO_CHAR(A.PTIME,'YYYY-MM-DD'),A.PCLASSTEAM ";
 					}
 					if (chk_StatBilletID.Checked) {
-						m_strGroupby += ",B.WEIGHT ";
-						m_CstrGroupby += ",B.WEIGHT ";
+						m_strGroupby += ",A.BILLETID,B.WEIGHT ";
+						m_CstrGroupby += ",A.BILLETID,B.WEIGHT ";
 					}
 					array.Add(m_strGroupby);
 					array.Add(m_CstrGroupby);

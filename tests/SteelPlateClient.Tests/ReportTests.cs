@@ -55,26 +55,27 @@ namespace SteelPlateClient.Tests
         }
 
         [Fact]
-        public void StockQueryCountsTheStockAndExportsIt()
+        public void StockQueryCountsTheStockAndTheSentAndExportsIt()
         {
-            string u = Ui.Unique(5);
-            Db.Sql("INSERT INTO KCJ_TURNOFFLIST_ZW (BILLETID, ROLLNUMBER, THEORYWEIGHT, STORAGESTATUS, ISVALID) VALUES ('H" + u + "1', 'H1-" + u + "', 2.5, '501602', '1'), ('H" + u + "2', 'H1-" + u + "', 1.5, '501602', '1')");
-            Db.Sql("INSERT INTO KCJ_TURNOFFBUTTRESSLIST_ZW (BILLETID, BUTTRESS, CONDOLENUMBER) VALUES ('H" + u + "1', 'B" + u + "', 'D" + u + "'), ('H" + u + "2', 'B" + u + "', 'D" + u + "')");
+            string u = Ui.Unique(5), list = "K" + u + "-00001";
+            Plates(u, list, "H" + u + "1", "H" + u + "2", "H" + u + "3");
             Form form = Ui.Open("frmKCJListQuery", "@@KCJListQuery.xml@1");
             UserControl query = Ui.Get<UserControl>(form, "ctlKCJListQuery1");
             Ui.Get<UltraCheckEditor>(query, "Chk_Condole").Checked = true;
             Ui.Get<UltraTextEditor>(query, "Txt_Condole").Text = "D" + u;
+            Ui.Get<UltraCheckEditor>(Ui.Get<UserControl>(form, "ctlKCJListStat1"), "chk_StatSend").Checked = true;
 
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "tlbtnQuery"));
 
             UltraGrid grid = Ui.Get<UltraGrid>(form, "Grd_Report");
             Assert.Empty(dialogs);
-            Assert.Equal(new[] { "2" }, Ui.Column(grid, "QUANTITY"));
-            Assert.Equal(new[] { "4" }, Ui.Column(grid, "THEORYWEIGHT").Select(w => decimal.Parse(w).ToString("0.##")).ToArray());
+            Assert.Equal(new[] { "2", "1" }, Ui.Column(grid, "QUANTITY"));
+            Assert.Equal(new[] { "5", "2.5" }, Ui.Column(grid, "THEORYWEIGHT").Select(w => decimal.Parse(w).ToString("0.##")).ToArray());
+            Assert.Equal(new[] { "", list }, Ui.Column(grid, "LISTNUMBER"));
             File.Delete("库存查询.xls");
             Ui.Click(form, "tlbtnExport");
             using (FileStream fs = File.OpenRead("库存查询.xls"))
-                Assert.Equal(1, new HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
+                Assert.Equal(2, new HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
             form.Close();
         }
     }
