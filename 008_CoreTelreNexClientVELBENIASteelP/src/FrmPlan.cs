@@ -122,6 +122,9 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 case "FP":
                     queryFP();
                     break;
+                case "EXPORT":
+                    Comm.ExPortExcel(this.gd_Plan, this.excelExporter);
+                    break;
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Client.Tests;
@@ -48,15 +49,24 @@ namespace SteelPlateClient.Tests
         }
 
         [Fact]
-        public void QueryShowsThePlansOfTheBuyer()
+        public void QueryShowsThePlansOfTheBuyerAndExportWritesThem()
         {
-            string u = Ui.Unique(), other = Ui.Unique();
+            string u = Ui.Unique(), other = Ui.Unique(), file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), u + ".xls");
             Customers(u);
             Customers(other);
             Plan("Q" + u, u, "C" + u);
             Plan("Q" + other, other, "C" + other);
             Form form = Ui.Open("FrmPlan", "FrmPlan");
             Assert.Equal(new[] { "Q" + u }, Ui.Column(QueryBuyer(form, u), "ASKPLAN_ID"));
+
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "EXPORT"), d => Ui.ChooseFile(d, file));
+
+            using (var stream = System.IO.File.OpenRead(file))
+            {
+                var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal(1, sheet.LastRowNum);
+                Assert.Contains("Q" + u, sheet.GetRow(1).Cells.Select(c => c.ToString()));
+            }
             form.Close();
         }
 
