@@ -61,8 +61,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         private UltraTextEditor txt_ListCode;
         private UltraCheckEditor chk_ListCode;
         /// <summary>
-        /// Public string field starting empty, so code that reads it before it is set gets ""
-        /// rather than null.
+        /// 类型:1表示板材发运,2电站发运
         /// </summary>
         public string strlx = "";
         private UltraLabel ultraLabel10;
@@ -76,8 +75,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         private UltraTextEditor Txt_SendPactNO;
         private UltraButton btn_Edit;
         /// <summary>
-        /// Also public and starting empty; it is separate from strlx and only the name separates
-        /// the two.
+        /// 具体类型:从排车入口进来要判断下料类型:YL,QK
         /// </summary>
         public string strlxx = "";
         private UltraButton btn_NSendID;
