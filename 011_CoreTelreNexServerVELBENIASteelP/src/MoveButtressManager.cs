@@ -142,7 +142,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                 p3.Size = HandleInfo.Count;
                 p3.ArrayBindSize = parSize;
                 pout.Size = 400;
-                ((QuanoLix.DBManager)base.DBManagerList["ODPDBZW"]).ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.MoveButtressManager", CommandType.StoredProcedure, new OracleParameter[] { p1, p2, p3, p4, p5, p6, pout }, out strerr);
+                ((QuanoLix.DBManager)base.DBManagerList["ODPDBZW"]).ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.MoveButtressManager", CommandType.StoredProcedure, new OracleParameter[] { p1, p2, p3, p4, p5, pout }, out strerr);
                 if (Common.CheckNullStr(pout.Value).Length > 0 | Common.CheckNullStr(strerr).Length > 0)
                 {
                     return new ReturnObject(null, 1, pout.Value.ToString() + strerr);

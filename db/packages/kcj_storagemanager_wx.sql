@@ -62,7 +62,7 @@ END;
 $$ LANGUAGE plpgsql;
 
 -- 011: stock plates (KCJ_STORAGELIST_ZW) change stack.
-CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.movebuttressmanager(vobuttress text[], vnbutrress text[], vhandleinfo text[], vremark text, vremarktype text, vlx text, OUT vsuccessflag text) AS $$
+CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.movebuttressmanager(vobuttress text[], vnbutrress text[], vhandleinfo text[], vremark text, vremarktype text, OUT vsuccessflag text) AS $$
 BEGIN
   vsuccessflag := kcj_storagemanager_wx.movebuttress_011(false, vobuttress, vnbutrress, vhandleinfo, vremark, vremarktype);
 END;
