@@ -11,16 +11,14 @@ CREATE OR REPLACE FUNCTION kcj_sfcjl.next_no(vprefix text, vlast text, vwidth in
 $$ LANGUAGE sql;
 
 -- Adds vnum (negative: takes off) of a material to a store's stock, with its amount; the stock's
--- price is the average of what is on hand. Taking off more than is on hand is refused, unless
--- vcheck is false (the caller checks the stock after its next step).
+-- price is the average of what is on hand. Taking off more than is on hand is refused.
 CREATE OR REPLACE FUNCTION kcj_sfcjl.stock_change(vcode text, vstock text, vstockname text, vname text, vspec text,
-  vunits text, vlb text, vlbname text, vnum numeric, vamount numeric, vprice numeric, vrecoder text,
-  vcheck boolean DEFAULT true) RETURNS void AS $$
+  vunits text, vlb text, vlbname text, vnum numeric, vamount numeric, vprice numeric, vrecoder text) RETURNS void AS $$
 DECLARE
   r kcj_storesmagnager1%ROWTYPE;
 BEGIN
   SELECT * INTO r FROM kcj_storesmagnager1 WHERE materialcode = vcode AND stock_code = vstock FOR UPDATE;
-  IF vcheck AND coalesce(r.stock_initial, 0) + vnum < 0 THEN
+  IF coalesce(r.stock_initial, 0) + vnum < 0 THEN
     RAISE EXCEPTION '库存不足：物资代码 %，仓库 %', vcode, coalesce(vstockname, vstock);
   END IF;
   IF NOT FOUND THEN
@@ -62,25 +60,25 @@ BEGIN
     IF NOT FOUND THEN
       RAISE EXCEPTION '验收单号不存在：%', coalesce(vno, '');
     END IF;
-    PERFORM kcj_sfcjl.stock_change(old.materials_code, old.category, old.store_name, old.materials_name, old.spect,
-      old.unit, old.materials_lb_code, old.materials_lb_name, -old.numbers, -coalesce(old.monmer, 0), NULL, v[18], vmode = 'DEL');
   ELSE
     RAISE EXCEPTION '操作类型错误：%', coalesce(v[19], '');
   END IF;
   DELETE FROM kcj_sfcqc WHERE operate_no = vno;
+  IF vmode <> 'DEL' THEN
+    IF vnum IS NULL THEN
+      RAISE EXCEPTION '验收数量不能为空';
+    END IF;
+    PERFORM kcj_sfcjl.stock_change(v[6], v[4], v[5], v[7], v[8], v[9], v[21], v[22], vnum, coalesce(vmoney, 0), v[13]::numeric, v[18]);
+  END IF;
+  -- a change takes the old quantity out after the new one is in, so only a real shortfall is refused
+  IF vmode <> 'ADD' THEN
+    PERFORM kcj_sfcjl.stock_change(old.materials_code, old.category, old.store_name, old.materials_name, old.spect,
+      old.unit, old.materials_lb_code, old.materials_lb_name, -old.numbers, -coalesce(old.monmer, 0), NULL, v[18]);
+  END IF;
   IF vmode = 'DEL' THEN
     UPDATE sheet_manager1 SET isvalid = '0', input_recoder = v[18], input_date = localtimestamp(0) WHERE sheet_no = vno;
     RETURN;
-  END IF;
-  IF vnum IS NULL THEN
-    RAISE EXCEPTION '验收数量不能为空';
-  END IF;
-  PERFORM kcj_sfcjl.stock_change(v[6], v[4], v[5], v[7], v[8], v[9], v[21], v[22], vnum, coalesce(vmoney, 0), v[13]::numeric, v[18]);
-  -- a change takes the old quantity out before the new one comes in: only the stock after both is checked
-  IF (SELECT stock_initial FROM kcj_storesmagnager1 WHERE materialcode = old.materials_code AND stock_code = old.category) < 0 THEN
-    RAISE EXCEPTION '库存不足：物资代码 %，仓库 %', old.materials_code, coalesce(old.store_name, old.category);
-  END IF;
-  IF vmode = 'ADD' THEN
+  ELSIF vmode = 'ADD' THEN
     INSERT INTO sheet_manager1 (sheet_no, accpect_date, store_code, category, store_name, materials_code, materials_name,
       spect, unit, materials, pactno_no, numbers, price, monmer, provider_code, provider, remark, input_recoder,
       input_date, weight, materials_lb_code, materials_lb_name, unit_price, tax, isvalid)
