@@ -248,7 +248,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                         r.Merge(0);
                         r.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         ExcelApp.get_Range(ExcelApp.Cells[3, 4], ExcelApp.Cells[3, 4]).ColumnWidth = 12;
-                        r.Value = "是否零库存";
+                        r.Value = "期初结存";
                         r = ExcelApp.get_Range(ExcelApp.Cells[3, 5], ExcelApp.Cells[3, 5]);
                         r.Select();
                         r.MergeCells = true;

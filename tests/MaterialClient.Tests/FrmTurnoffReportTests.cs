@@ -81,6 +81,7 @@ namespace MaterialClient.Tests
             Ui.Press(form, "Export");
             ISheet sheet = SheetRows.Written("Book*", since);
             Assert.Contains(code, SheetRows.Cell(sheet, 4, 1));
+            Assert.Equal("期初结存", SheetRows.Cell(sheet, 3, 4));
             Assert.Equal(new[] { "螺栓", "5", "10", "4", "11" }, new[] { 2, 4, 6, 7, 8 }.Select(c => SheetRows.Cell(sheet, 4, c)));
 
             Query(form, code, false, true);
