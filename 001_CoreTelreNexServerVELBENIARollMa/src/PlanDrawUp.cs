@@ -94,7 +94,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                 string rtnstr = "";
                 string Sql = @"SELECT A.WORKORDER_ID,dbms_lob.substr(wmsys.wm_concat(DISTINCT A.OLD_SAMPL_NO)) OLD_SAMPL_NO,dbms_lob.substr(wmsys.wm_concat(DISTINCT A.SHIP_INVNO)) SHIP_INVNO, 
 dbms_lob.substr(wmsys.wm_concat(DISTINCT A.PLAN_COIL_THK)) PLAN_COIL_THK,dbms_lob.substr(wmsys.wm_concat(DISTINCT A.PLAN_COIL_WTH)) PLAN_COIL_WTH, 
-dbms_lob.substr(wmsys.wm_concat(DISTINCT A.PLAN_COIL_LEN)) PLAN_COIL_LEN,dbms_lob.substr(wmsys.wm_concat(DISTINCT A.STL_GRD)) STL_GRD,SUM(DISTINCT A.ACT_WGT) ACT_WGT, 
+dbms_lob.substr(wmsys.wm_concat(DISTINCT A.PLAN_COIL_LEN)) PLAN_COIL_LEN,dbms_lob.substr(wmsys.wm_concat(DISTINCT A.STL_GRD)) STL_GRD,SUM(A.ACT_WGT) ACT_WGT, 
 CASE WHEN MIN(A.XF_FLAG) = '0' THEN '未下发' WHEN MIN(A.XF_FLAG) = '1' THEN '已下发' END  XF_FLAG 
 FROM kcj3_zy_plan_main A where 1=1 and isvalid <> '0' " + _Where1 + " group by A.WORKORDER_ID ORDER BY A.WORKORDER_ID";
                 DataSet R = DBManager.ExecuteQuery(Sql, out rtnstr);
