@@ -50,7 +50,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                 SqlStr =
                     " SELECT a.OLD_SAMPL_NO,'' COIL_NO_ID,A.ORD_NO,A.STL_GRD,B.COIL_THK,B.COIL_WTH,B.COIL_LEN,"
                     +
-                    "   B.COIL_NUM,round(to_number(B.COIL_THK)*to_number(B.COIL_WTH)*to_number(B.COIL_LEN)*(case when REGEXP_LIKE(B.COIL_NUM, '^[0-9]$') then to_number(B.COIL_NUM) else 0 end)*0.00000000785,3) WEIGHT, "
+                    "   B.COIL_NUM,round(to_number(B.COIL_THK)*to_number(B.COIL_WTH)*to_number(B.COIL_LEN)*(case when REGEXP_LIKE(B.COIL_NUM, '^[0-9]+$') then to_number(B.COIL_NUM) else 0 end)*0.00000000785,3) WEIGHT, "
                     + " B.WORKORDER_ID,B.DETAIL_TIME,'' BC,'' BZ " +
                     " FROM kcj3_zy_plan_main a,KCJ3_ZY_PLAN_DETAIL b " +
                     " WHERE a.WORKORDER_ID = b.Workorder_Id "
