@@ -588,7 +588,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                 dbmanager.ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.LOADVECIHLE_JB", CommandType.StoredProcedure,
                     new OracleParameter[] { vLoadInfo, vType, vSuccessFlag }, out strErr);
                        
-                strErr = vSuccessFlag.Value.ToString();
+                strErr = Common.CheckNullStr(strErr);
                 if (Common.CheckNullStr(vSuccessFlag.Value).Length > 0 | Common.CheckNullStr(strErr).Length > 0)
                 {
                     return new ReturnObject(null, 1, vSuccessFlag.Value.ToString() + strErr);
