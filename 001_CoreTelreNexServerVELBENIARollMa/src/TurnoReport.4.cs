@@ -134,7 +134,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
 @"               then ROUND(ACT_WGT/1000,2)  else   0 end),3) YLKC,0 CPKC,0 CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_STUFFLIST A               WHERE   A.STORAGESTATUS='501002' AND A.ISVALID='1'  AND A.ORD_NO <>'9999' AND A.INTIME " + strKkp +
 @"               union              SELECT '06' rowindex, '3#库' zb,0 YLRKL,0 YLKC,round(sum(case when B.AREA = '3#库' and a.CREATETIME " + strTimeFromKP +
 @"              then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3) CPKC,0 CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL FROM KCJ3_TURNOFFLIST A ,KCJ3_TURNOFFBUTTRESSLIST B              WHERE A.COIL_NO_ID=B.COIL_NO_ID AND A.STORAGESTATUS='501602' AND ISVALID='1' AND A.COIL_NO_ID LIKE 'R%'  AND A.ORD_NO <>'9999' and A.CREATETIME " + strKkp +
-@"             UNION select '06' rowindex, '3#库' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when B.AREA = '3#库' and A.PICKSTORAGETIME " + strTimeFrom +
+@"             UNION select '06' rowindex, '3#库' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when B.AREA = '3#库' and A.PICKSTORAGETIME " + strTimeFromKP +
 @" then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3)  CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL              FROM KCJ3_TURNOFFSENDLIST A, KCJ3_TURNOFFBUTTRESSLIST B  WHERE A.COIL_NO_ID=B.COIL_NO_ID  AND A.PICKSTORAGETIME " + strKkp +
 @"             UNION  select '06' rowindex, '3#库' zb, 0 YLRKL, 0 YLKC,0 CPKC,0 CPFY,sum(case  when B.AREA = '3#库' and a.PCTIME " + strTimeFromKP +
 @"              then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else 0 end) CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_ZY_TASKDETAIL A ,KCJ3_STUFFBUTTRESSLIST B               where A.OLD_SAMPL_NO=B.OLD_SAMPL_NO and b.AREA='3#库' AND  A.PCTIME " + strKkp +
@@ -166,7 +166,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
 @"                        then ROUND(ACT_WGT/1000,2)  else   0 end),3) YLKC,0 CPKC,0 CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_STUFFLIST A                        WHERE   A.STORAGESTATUS='501002' AND A.ISVALID='1'  AND A.ORD_NO <>'9999' AND A.INTIME " + strKkp +
 @"                        union                       SELECT '07' rowindex, '4#库' zb,0 YLRKL,0 YLKC,round(sum(case when B.AREA = '4#库' and a.CREATETIME " + strTimeFromKP +
 @"                       then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3) CPKC,0 CPFY,0 CL ,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL FROM KCJ3_TURNOFFLIST A ,KCJ3_TURNOFFBUTTRESSLIST B                       WHERE A.COIL_NO_ID=B.COIL_NO_ID AND A.STORAGESTATUS='501602' AND ISVALID='1' AND A.COIL_NO_ID LIKE 'R%'  AND A.ORD_NO <>'9999' and A.CREATETIME " + strKkp +
-@"                      UNION select '07' rowindex, '4#库' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when B.AREA = '4#库' and A.PICKSTORAGETIME " + strTimeFrom +
+@"                      UNION select '07' rowindex, '4#库' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when B.AREA = '4#库' and A.PICKSTORAGETIME " + strTimeFromKP +
 @" then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3)  CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL                       FROM KCJ3_TURNOFFSENDLIST A, KCJ3_TURNOFFBUTTRESSLIST B  WHERE A.COIL_NO_ID=B.COIL_NO_ID  AND A.PICKSTORAGETIME " + strKkp +
 @"                      UNION  select '07' rowindex, '4#库' zb, 0 YLRKL, 0 YLKC,0 CPKC,0 CPFY,sum(case  when B.AREA = '4#库' and a.PCTIME " + strTimeFromKP +
 @"                       then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else 0 end) CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_ZY_TASKDETAIL A ,KCJ3_STUFFBUTTRESSLIST B                        where A.OLD_SAMPL_NO=B.OLD_SAMPL_NO and b.AREA='4#库' AND  A.PCTIME " + strKkp +
@@ -197,7 +197,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
 @"                    then ROUND(ACT_WGT/1000,2)  else   0 end),3) YLKC,0 CPKC,0 CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_STUFFLIST A                    WHERE   A.STORAGESTATUS='501002' AND A.ISVALID='1'  AND A.ORD_NO <>'9999' AND A.INTIME " + strKkp +
 @"                    union                   select '08' rowindex, '合计' zb,0 YLRKL,0 YLKC,round(sum(case when  a.CREATETIME " + strTimeFromKP +
 @"                   then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3) CPKC,0 CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL FROM KCJ3_TURNOFFLIST A ,KCJ3_TURNOFFBUTTRESSLIST B                   WHERE A.COIL_NO_ID=B.COIL_NO_ID AND A.STORAGESTATUS='501602' AND ISVALID='1' AND A.COIL_NO_ID LIKE 'R%'  AND A.ORD_NO <>'9999' and A.CREATETIME " + strKkp +
-@"                  UNION select '08' rowindex, '合计' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when  A.PICKSTORAGETIME " + strTimeFrom +
+@"                  UNION select '08' rowindex, '合计' zb,0 YLRKL,0 YLKC,0 CPKC,ROUND(sum(case when  A.PICKSTORAGETIME " + strTimeFromKP +
 @" then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else   0 end),3)  CPFY,0 CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL                   FROM KCJ3_TURNOFFSENDLIST A, KCJ3_TURNOFFBUTTRESSLIST B  WHERE A.COIL_NO_ID=B.COIL_NO_ID  AND A.PICKSTORAGETIME " + strKkp +
 @"                  UNION  select '08' rowindex, '合计' zb, 0 YLRKL, 0 YLKC,0 CPKC,0 CPFY,sum(case  when  a.PCTIME " + strTimeFromKP +
 @"                   then ROUND(A.ZSLAB_WEIGHT*0.001,3)  else 0 end) CL,0 GZSJ,0 JHSJ,0 SJSJ,0 JQYL,0 TRL  FROM KCJ3_ZY_TASKDETAIL A ,KCJ3_STUFFBUTTRESSLIST B                    where A.OLD_SAMPL_NO=B.OLD_SAMPL_NO  AND  A.PCTIME " + strKkp +
