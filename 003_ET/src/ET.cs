@@ -236,9 +236,14 @@ namespace ET
 		{
 			if (m_ConnectionPoint !=  null)
 			{
+				for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+				{
+					m_ConnectionPoint.Unadvise (((OLEObjectEvents_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie) ;
+				}
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint) ;
 			}
 			m_ConnectionPoint = null ;
+			m_aEventSinkHelpers = null ;
 			m_ConnectionPointContainer = null ;
 		}
 		/// <summary>
@@ -637,9 +642,14 @@ namespace ET
 		{
 			if (m_ConnectionPoint !=  null)
 			{
+				for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+				{
+					m_ConnectionPoint.Unadvise (((_WorksheetEvents_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie) ;
+				}
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint) ;
 			}
 			m_ConnectionPoint = null ;
+			m_aEventSinkHelpers = null ;
 			m_ConnectionPointContainer = null ;
 		}
 		public void Dispose ()
