@@ -139,7 +139,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem377.DisplayText = "非招标物资";
             valueListItem376.DataValue = valueListItem377;
             valueListItem376.DisplayText = "非招标物资";
-            valueListItem375.DataValue = valueListItem376;
+            valueListItem375.DataValue = "0";
             valueListItem375.DisplayText = "非招标物资";
             valueListItem382.DataValue = "1";
             valueListItem382.DisplayText = "招标物资";
@@ -151,7 +151,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem373.DisplayText = "招标物资";
             valueListItem372.DataValue = valueListItem373;
             valueListItem372.DisplayText = "招标物资";
-            valueListItem371.DataValue = valueListItem372;
+            valueListItem371.DataValue = "1";
             valueListItem371.DisplayText = "招标物资";
             this.ultraComboEditor12.Items.Add(valueListItem375);
             this.ultraComboEditor12.Items.Add(valueListItem371);
@@ -176,7 +176,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem385.DisplayText = "非修复物资";
             valueListItem384.DataValue = valueListItem385;
             valueListItem384.DisplayText = "非修复物资";
-            valueListItem383.DataValue = valueListItem384;
+            valueListItem383.DataValue = "0";
             valueListItem383.DisplayText = "非修复物资";
             valueListItem394.DataValue = "1";
             valueListItem394.DisplayText = "修复物资";
@@ -188,7 +188,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem391.DisplayText = "修复物资";
             valueListItem390.DataValue = valueListItem391;
             valueListItem390.DisplayText = "修复物资";
-            valueListItem389.DataValue = valueListItem390;
+            valueListItem389.DataValue = "1";
             valueListItem389.DisplayText = "修复物资";
             this.ultraComboEditor13.Items.Add(valueListItem383);
             this.ultraComboEditor13.Items.Add(valueListItem389);
@@ -287,7 +287,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem421.DisplayText = "正在使用的物资";
             valueListItem420.DataValue = valueListItem421;
             valueListItem420.DisplayText = "正在使用的物资";
-            valueListItem419.DataValue = valueListItem420;
+            valueListItem419.DataValue = "0";
             valueListItem419.DisplayText = "正在使用的物资";
             valueListItem430.DataValue = "1";
             valueListItem430.DisplayText = "已废除的物资";
@@ -299,7 +299,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem427.DisplayText = "已废除的物资";
             valueListItem426.DataValue = valueListItem427;
             valueListItem426.DisplayText = "已废除的物资";
-            valueListItem425.DataValue = valueListItem426;
+            valueListItem425.DataValue = "1";
             valueListItem425.DisplayText = "已废除的物资";
             this.ultraComboEditor16.Items.Add(valueListItem419);
             this.ultraComboEditor16.Items.Add(valueListItem425);
@@ -361,7 +361,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem445.DisplayText = "非零库存物资";
             valueListItem444.DataValue = valueListItem445;
             valueListItem444.DisplayText = "非零库存物资";
-            valueListItem443.DataValue = valueListItem444;
+            valueListItem443.DataValue = "0";
             valueListItem443.DisplayText = "非零库存物资";
             valueListItem454.DataValue = "1";
             valueListItem454.DisplayText = "零库存物资";
@@ -373,7 +373,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem451.DisplayText = "零库存物资";
             valueListItem450.DataValue = valueListItem451;
             valueListItem450.DisplayText = "零库存物资";
-            valueListItem449.DataValue = valueListItem450;
+            valueListItem449.DataValue = "1";
             valueListItem449.DisplayText = "零库存物资";
             this.ultraComboEditor18.Items.Add(valueListItem443);
             this.ultraComboEditor18.Items.Add(valueListItem449);
@@ -564,7 +564,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem457.DisplayText = "不启用";
             valueListItem456.DataValue = valueListItem457;
             valueListItem456.DisplayText = "不启用";
-            valueListItem455.DataValue = valueListItem456;
+            valueListItem455.DataValue = "0";
             valueListItem455.DisplayText = "不启用";
             valueListItem466.DataValue = "1";
             valueListItem466.DisplayText = "启用";
@@ -576,7 +576,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem463.DisplayText = "启用";
             valueListItem462.DataValue = valueListItem463;
             valueListItem462.DisplayText = "启用";
-            valueListItem461.DataValue = valueListItem462;
+            valueListItem461.DataValue = "1";
             valueListItem461.DisplayText = "启用";
             this.ultraComboEditor20.Items.Add(valueListItem455);
             this.ultraComboEditor20.Items.Add(valueListItem461);
