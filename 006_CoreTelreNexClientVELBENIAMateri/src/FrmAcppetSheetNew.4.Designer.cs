@@ -177,7 +177,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem4.DisplayText = "HG206";
             valueListItem3.DataValue = valueListItem4;
             valueListItem3.DisplayText = "HG206";
-            valueListItem2.DataValue = valueListItem3;
+            valueListItem2.DataValue = "0";
             valueListItem2.DisplayText = "HG206";
             valueListItem9.DataValue = "A";
             valueListItem9.DisplayText = "A";
@@ -185,7 +185,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem8.DisplayText = "A";
             valueListItem7.DataValue = valueListItem8;
             valueListItem7.DisplayText = "A";
-            valueListItem6.DataValue = valueListItem7;
+            valueListItem6.DataValue = "A";
             valueListItem6.DisplayText = "A";
             valueListItem13.DataValue = "B";
             valueListItem13.DisplayText = "B";
@@ -193,7 +193,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem12.DisplayText = "B";
             valueListItem11.DataValue = valueListItem12;
             valueListItem11.DisplayText = "B";
-            valueListItem10.DataValue = valueListItem11;
+            valueListItem10.DataValue = "B";
             valueListItem10.DisplayText = "B";
             valueListItem17.DataValue = "C";
             valueListItem17.DisplayText = "C";
@@ -201,7 +201,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem16.DisplayText = "C";
             valueListItem15.DataValue = valueListItem16;
             valueListItem15.DisplayText = "C";
-            valueListItem14.DataValue = valueListItem15;
+            valueListItem14.DataValue = "C";
             valueListItem14.DisplayText = "C";
             this.ultraComboEditor2.Items.Add(valueListItem2);
             this.ultraComboEditor2.Items.Add(valueListItem6);
@@ -360,7 +360,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem20.DisplayText = "非以旧换新";
             valueListItem19.DataValue = valueListItem20;
             valueListItem19.DisplayText = "非以旧换新";
-            valueListItem18.DataValue = valueListItem19;
+            valueListItem18.DataValue = "0";
             valueListItem18.DisplayText = "非以旧换新";
             valueListItem25.DataValue = "1";
             valueListItem25.DisplayText = "以旧换新";
@@ -368,7 +368,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem24.DisplayText = "以旧换新";
             valueListItem23.DataValue = valueListItem24;
             valueListItem23.DisplayText = "以旧换新";
-            valueListItem22.DataValue = valueListItem23;
+            valueListItem22.DataValue = "1";
             valueListItem22.DisplayText = "以旧换新";
             this.ultraComboEditor3.Items.Add(valueListItem18);
             this.ultraComboEditor3.Items.Add(valueListItem22);
@@ -392,7 +392,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem28.DisplayText = "非招标物资";
             valueListItem27.DataValue = valueListItem28;
             valueListItem27.DisplayText = "非招标物资";
-            valueListItem26.DataValue = valueListItem27;
+            valueListItem26.DataValue = "0";
             valueListItem26.DisplayText = "非招标物资";
             valueListItem33.DataValue = "1";
             valueListItem33.DisplayText = "招标物资";
@@ -400,7 +400,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem32.DisplayText = "招标物资";
             valueListItem31.DataValue = valueListItem32;
             valueListItem31.DisplayText = "招标物资";
-            valueListItem30.DataValue = valueListItem31;
+            valueListItem30.DataValue = "1";
             valueListItem30.DisplayText = "招标物资";
             this.ultraComboEditor4.Items.Add(valueListItem26);
             this.ultraComboEditor4.Items.Add(valueListItem30);
@@ -424,7 +424,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem36.DisplayText = "非修复物资";
             valueListItem35.DataValue = valueListItem36;
             valueListItem35.DisplayText = "非修复物资";
-            valueListItem34.DataValue = valueListItem35;
+            valueListItem34.DataValue = "0";
             valueListItem34.DisplayText = "非修复物资";
             valueListItem41.DataValue = "1";
             valueListItem41.DisplayText = "修复物资";
@@ -432,7 +432,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem40.DisplayText = "修复物资";
             valueListItem39.DataValue = valueListItem40;
             valueListItem39.DisplayText = "修复物资";
-            valueListItem38.DataValue = valueListItem39;
+            valueListItem38.DataValue = "1";
             valueListItem38.DisplayText = "修复物资";
             this.ultraComboEditor5.Items.Add(valueListItem34);
             this.ultraComboEditor5.Items.Add(valueListItem38);
@@ -456,7 +456,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem44.DisplayText = "不包安装";
             valueListItem43.DataValue = valueListItem44;
             valueListItem43.DisplayText = "不包安装";
-            valueListItem42.DataValue = valueListItem43;
+            valueListItem42.DataValue = "0";
             valueListItem42.DisplayText = "不包安装";
             valueListItem49.DataValue = "1";
             valueListItem49.DisplayText = "包安装";
@@ -464,7 +464,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem48.DisplayText = "包安装";
             valueListItem47.DataValue = valueListItem48;
             valueListItem47.DisplayText = "包安装";
-            valueListItem46.DataValue = valueListItem47;
+            valueListItem46.DataValue = "1";
             valueListItem46.DisplayText = "包安装";
             this.ultraComboEditor6.Items.Add(valueListItem42);
             this.ultraComboEditor6.Items.Add(valueListItem46);
@@ -488,7 +488,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem52.DisplayText = "非备库物资";
             valueListItem51.DataValue = valueListItem52;
             valueListItem51.DisplayText = "非备库物资";
-            valueListItem50.DataValue = valueListItem51;
+            valueListItem50.DataValue = "0";
             valueListItem50.DisplayText = "非备库物资";
             valueListItem57.DataValue = "1";
             valueListItem57.DisplayText = "备库物资";
@@ -496,7 +496,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem56.DisplayText = "备库物资";
             valueListItem55.DataValue = valueListItem56;
             valueListItem55.DisplayText = "备库物资";
-            valueListItem54.DataValue = valueListItem55;
+            valueListItem54.DataValue = "1";
             valueListItem54.DisplayText = "备库物资";
             this.ultraComboEditor7.Items.Add(valueListItem50);
             this.ultraComboEditor7.Items.Add(valueListItem54);
@@ -520,7 +520,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem60.DisplayText = "正在使用的物资";
             valueListItem59.DataValue = valueListItem60;
             valueListItem59.DisplayText = "正在使用的物资";
-            valueListItem58.DataValue = valueListItem59;
+            valueListItem58.DataValue = "0";
             valueListItem58.DisplayText = "正在使用的物资";
             valueListItem65.DataValue = "1";
             valueListItem65.DisplayText = "已废除的物资";
@@ -528,7 +528,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem64.DisplayText = "已废除的物资";
             valueListItem63.DataValue = valueListItem64;
             valueListItem63.DisplayText = "已废除的物资";
-            valueListItem62.DataValue = valueListItem63;
+            valueListItem62.DataValue = "1";
             valueListItem62.DisplayText = "已废除的物资";
             this.ultraComboEditor8.Items.Add(valueListItem58);
             this.ultraComboEditor8.Items.Add(valueListItem62);
@@ -552,7 +552,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem68.DisplayText = "不允许负数发";
             valueListItem67.DataValue = valueListItem68;
             valueListItem67.DisplayText = "不允许负数发";
-            valueListItem66.DataValue = valueListItem67;
+            valueListItem66.DataValue = "0";
             valueListItem66.DisplayText = "不允许负数发";
             valueListItem73.DataValue = "1";
             valueListItem73.DisplayText = "允许负数发料";
@@ -560,7 +560,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem72.DisplayText = "允许负数发料";
             valueListItem71.DataValue = valueListItem72;
             valueListItem71.DisplayText = "允许负数发料";
-            valueListItem70.DataValue = valueListItem71;
+            valueListItem70.DataValue = "1";
             valueListItem70.DisplayText = "允许负数发料";
             this.ultraComboEditor9.Items.Add(valueListItem66);
             this.ultraComboEditor9.Items.Add(valueListItem70);
@@ -584,7 +584,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem76.DisplayText = "非零库存物资";
             valueListItem75.DataValue = valueListItem76;
             valueListItem75.DisplayText = "非零库存物资";
-            valueListItem74.DataValue = valueListItem75;
+            valueListItem74.DataValue = "0";
             valueListItem74.DisplayText = "非零库存物资";
             valueListItem81.DataValue = "1";
             valueListItem81.DisplayText = "零库存物资";
@@ -592,7 +592,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem80.DisplayText = "零库存物资";
             valueListItem79.DataValue = valueListItem80;
             valueListItem79.DisplayText = "零库存物资";
-            valueListItem78.DataValue = valueListItem79;
+            valueListItem78.DataValue = "1";
             valueListItem78.DisplayText = "零库存物资";
             this.ultraComboEditor10.Items.Add(valueListItem74);
             this.ultraComboEditor10.Items.Add(valueListItem78);
@@ -779,7 +779,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem84.DisplayText = "非以旧换新";
             valueListItem83.DataValue = valueListItem84;
             valueListItem83.DisplayText = "非以旧换新";
-            valueListItem82.DataValue = valueListItem83;
+            valueListItem82.DataValue = "0";
             valueListItem82.DisplayText = "非以旧换新";
             valueListItem89.DataValue = "1";
             valueListItem89.DisplayText = "以旧换新";
@@ -787,7 +787,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem88.DisplayText = "以旧换新";
             valueListItem87.DataValue = valueListItem88;
             valueListItem87.DisplayText = "以旧换新";
-            valueListItem86.DataValue = valueListItem87;
+            valueListItem86.DataValue = "1";
             valueListItem86.DisplayText = "以旧换新";
             this.ultraComboEditor11.Items.Add(valueListItem82);
             this.ultraComboEditor11.Items.Add(valueListItem86);
@@ -811,7 +811,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem92.DisplayText = "非招标物资";
             valueListItem91.DataValue = valueListItem92;
             valueListItem91.DisplayText = "非招标物资";
-            valueListItem90.DataValue = valueListItem91;
+            valueListItem90.DataValue = "0";
             valueListItem90.DisplayText = "非招标物资";
             valueListItem97.DataValue = "1";
             valueListItem97.DisplayText = "招标物资";
@@ -819,7 +819,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem96.DisplayText = "招标物资";
             valueListItem95.DataValue = valueListItem96;
             valueListItem95.DisplayText = "招标物资";
-            valueListItem94.DataValue = valueListItem95;
+            valueListItem94.DataValue = "1";
             valueListItem94.DisplayText = "招标物资";
             this.ultraComboEditor12.Items.Add(valueListItem90);
             this.ultraComboEditor12.Items.Add(valueListItem94);
@@ -843,7 +843,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem100.DisplayText = "非修复物资";
             valueListItem99.DataValue = valueListItem100;
             valueListItem99.DisplayText = "非修复物资";
-            valueListItem98.DataValue = valueListItem99;
+            valueListItem98.DataValue = "0";
             valueListItem98.DisplayText = "非修复物资";
             valueListItem105.DataValue = "1";
             valueListItem105.DisplayText = "修复物资";
@@ -851,7 +851,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem104.DisplayText = "修复物资";
             valueListItem103.DataValue = valueListItem104;
             valueListItem103.DisplayText = "修复物资";
-            valueListItem102.DataValue = valueListItem103;
+            valueListItem102.DataValue = "1";
             valueListItem102.DisplayText = "修复物资";
             this.ultraComboEditor13.Items.Add(valueListItem98);
             this.ultraComboEditor13.Items.Add(valueListItem102);
@@ -875,7 +875,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem108.DisplayText = "不包安装";
             valueListItem107.DataValue = valueListItem108;
             valueListItem107.DisplayText = "不包安装";
-            valueListItem106.DataValue = valueListItem107;
+            valueListItem106.DataValue = "0";
             valueListItem106.DisplayText = "不包安装";
             valueListItem113.DataValue = "1";
             valueListItem113.DisplayText = "包安装";
@@ -883,7 +883,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem112.DisplayText = "包安装";
             valueListItem111.DataValue = valueListItem112;
             valueListItem111.DisplayText = "包安装";
-            valueListItem110.DataValue = valueListItem111;
+            valueListItem110.DataValue = "1";
             valueListItem110.DisplayText = "包安装";
             this.ultraComboEditor14.Items.Add(valueListItem106);
             this.ultraComboEditor14.Items.Add(valueListItem110);
@@ -907,7 +907,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem116.DisplayText = "非备库物资";
             valueListItem115.DataValue = valueListItem116;
             valueListItem115.DisplayText = "非备库物资";
-            valueListItem114.DataValue = valueListItem115;
+            valueListItem114.DataValue = "0";
             valueListItem114.DisplayText = "非备库物资";
             valueListItem121.DataValue = "1";
             valueListItem121.DisplayText = "备库物资";
@@ -915,7 +915,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem120.DisplayText = "备库物资";
             valueListItem119.DataValue = valueListItem120;
             valueListItem119.DisplayText = "备库物资";
-            valueListItem118.DataValue = valueListItem119;
+            valueListItem118.DataValue = "1";
             valueListItem118.DisplayText = "备库物资";
             this.ultraComboEditor15.Items.Add(valueListItem114);
             this.ultraComboEditor15.Items.Add(valueListItem118);
