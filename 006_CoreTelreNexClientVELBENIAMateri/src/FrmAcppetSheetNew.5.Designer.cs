@@ -105,7 +105,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem3.DisplayText = "正在使用的物资";
             valueListItem2.DataValue = valueListItem3;
             valueListItem2.DisplayText = "正在使用的物资";
-            valueListItem1.DataValue = valueListItem2;
+            valueListItem1.DataValue = "0";
             valueListItem1.DisplayText = "正在使用的物资";
             valueListItem8.DataValue = "1";
             valueListItem8.DisplayText = "已废除的物资";
@@ -113,7 +113,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem7.DisplayText = "已废除的物资";
             valueListItem6.DataValue = valueListItem7;
             valueListItem6.DisplayText = "已废除的物资";
-            valueListItem5.DataValue = valueListItem6;
+            valueListItem5.DataValue = "1";
             valueListItem5.DisplayText = "已废除的物资";
             this.ultraComboEditor16.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem1});
@@ -136,7 +136,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem11.DisplayText = "不允许负数发";
             valueListItem10.DataValue = valueListItem11;
             valueListItem10.DisplayText = "不允许负数发";
-            valueListItem9.DataValue = valueListItem10;
+            valueListItem9.DataValue = "0";
             valueListItem9.DisplayText = "不允许负数发";
             valueListItem16.DataValue = "1";
             valueListItem16.DisplayText = "允许负数发料";
@@ -144,7 +144,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem15.DisplayText = "允许负数发料";
             valueListItem14.DataValue = valueListItem15;
             valueListItem14.DisplayText = "允许负数发料";
-            valueListItem13.DataValue = valueListItem14;
+            valueListItem13.DataValue = "1";
             valueListItem13.DisplayText = "允许负数发料";
             this.ultraComboEditor17.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem9});
@@ -167,7 +167,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem19.DisplayText = "非零库存物资";
             valueListItem18.DataValue = valueListItem19;
             valueListItem18.DisplayText = "非零库存物资";
-            valueListItem17.DataValue = valueListItem18;
+            valueListItem17.DataValue = "0";
             valueListItem17.DisplayText = "非零库存物资";
             valueListItem24.DataValue = "1";
             valueListItem24.DisplayText = "零库存物资";
@@ -175,7 +175,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem23.DisplayText = "零库存物资";
             valueListItem22.DataValue = valueListItem23;
             valueListItem22.DisplayText = "零库存物资";
-            valueListItem21.DataValue = valueListItem22;
+            valueListItem21.DataValue = "1";
             valueListItem21.DisplayText = "零库存物资";
             this.ultraComboEditor18.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem17});
@@ -364,7 +364,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem27.DisplayText = "不启用";
             valueListItem26.DataValue = valueListItem27;
             valueListItem26.DisplayText = "不启用";
-            valueListItem25.DataValue = valueListItem26;
+            valueListItem25.DataValue = "0";
             valueListItem25.DisplayText = "不启用";
             valueListItem32.DataValue = "1";
             valueListItem32.DisplayText = "启用";
@@ -372,7 +372,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem31.DisplayText = "启用";
             valueListItem30.DataValue = valueListItem31;
             valueListItem30.DisplayText = "启用";
-            valueListItem29.DataValue = valueListItem30;
+            valueListItem29.DataValue = "1";
             valueListItem29.DisplayText = "启用";
             this.ultraComboEditor20.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem25});
