@@ -237,6 +237,11 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 return;
             }
             string strTax = ultraComboEditor22.Text.Trim().ToString().Replace("%", "");
+            double dTax;
+            if (!double.TryParse(strTax, out dTax))
+            {
+                return;
+            }
             ultraTextEditor43.Value = ((Convert.ToDouble(ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100 + 1) * Convert.ToDouble(txt_Price.Text.Trim().ToString()));
             txt_Moneny.Value = ((Convert.ToDouble(ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100 + 1) * Convert.ToDouble(txt_Price.Text.Trim().ToString())) * Convert.ToDouble(txt_YSS.Text.Trim().ToString());
         }
@@ -262,6 +267,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 if (txt_YSS.Text.Trim().ToString() == "" || ultraComboEditor22.Text.ToString() == "")
                 {
                     MessageBox.Show("请先输入验收数量和税率", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                double dPrice;
+                if (!double.TryParse(txt_Price.Text.Trim().ToString(), out dPrice))
+                {
+                    MessageBox.Show("请先输入税前单价", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 string strTax = ultraComboEditor22.Text.Trim().ToString().Replace("%", "");
@@ -298,6 +309,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 if (txt_Price.Text.Trim().ToString() == "" || ultraComboEditor22.Text.ToString() == "")
                 {
                     MessageBox.Show("请先输入单价和税率", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                double dQty;
+                if (!double.TryParse(txt_YSS.Text.Trim().ToString(), out dQty))
+                {
+                    MessageBox.Show("请先输入验收数量", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
                 string strTax = ultraComboEditor22.Text.Trim().ToString().Replace("%", "");
