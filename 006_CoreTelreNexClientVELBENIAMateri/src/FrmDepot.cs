@@ -2421,8 +2421,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(szErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
                 
         }
