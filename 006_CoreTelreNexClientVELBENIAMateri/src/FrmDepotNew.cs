@@ -2370,8 +2370,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
          
         }
         #endregion
