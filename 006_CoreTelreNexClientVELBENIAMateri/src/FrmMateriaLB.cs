@@ -2221,6 +2221,11 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 
                 if (strMode == "Del" || strMode == "UPDATE")
                 {
+                    if (gd_CK.ActiveRow == null)
+                    {
+                        MessageBox.Show("请先选择一条物资类别记录", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     arrayList.Add(gd_CK.ActiveRow.Cells["MATERIAL__LB_CODE"].Value);
                 }
                 else
@@ -2245,9 +2250,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(strLogErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
         private void FrmDepot_Load(object sender, EventArgs e)
