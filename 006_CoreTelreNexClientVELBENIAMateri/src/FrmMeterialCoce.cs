@@ -2138,7 +2138,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 arrParam.Add(TurnoffSendManager.Comm.ObjToStr(txt_CZ.Text.Trim().ToString()));
                 arrParam.Add(TurnoffSendManager.Comm.ObjToStr(txt_DZ.Text.Trim().ToString()));
                 arrParam.Add(TurnoffSendManager.Comm.ObjToStr(txt_DW.Text.Trim().ToString()));
-                if (System.Text.RegularExpressions.Regex.IsMatch(Cmb_LB.Value.ToString(), "[\u4e00-\u9fbb]+$"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(TurnoffSendManager.Comm.ObjToStr(Cmb_LB.Value), "[\u4e00-\u9fbb]+$"))
                 {
                     //若原物料分类值中包含中文则用文本框中的值（解决之前分类中有非字母的值的情况）
                     arrParam.Add(TurnoffSendManager.Comm.ObjToStr(txt_Code.Text.ToString().Trim()));
@@ -2178,8 +2178,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }
