@@ -16,6 +16,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 			sSql = sSql + " WHERE BB.MATERIAL_CODE=AA.MATERIALCODE(+) AND AA.STOCK_CODE=CC.DEPOT_LB(+)   AND CC.DEPOTID  like '" + this.Cmb_CKDM.Text.ToString().Trim().Replace("'", "''") + "' ";
 			sSql = (sSql + " ORDER BY TO_NUMBER(BB.SORT_CODE)  ASC ") + "";
 			DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sSql }, ref str);
+			if ((set == null) || (str != ""))
+			{
+				return;
+			}
 			if (set.Tables[0].Rows.Count > 0)
 			{
 				if (str == "")
@@ -60,6 +64,11 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				MessageBox.Show("请先输入验收数量和税前单价", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
+			double dRate;
+			if (!double.TryParse(this.ultraComboEditor22.Text.Trim().ToString().Replace("%", ""), out dRate))
+			{
+				return;
+			}
 			this.ultraTextEditor43.Value = (Convert.ToDouble(this.ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100.0 + 1.0) * Convert.ToDouble(this.txt_Price.Text.Trim().ToString());
 			this.txt_Moneny.Value = ((Convert.ToDouble(this.ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100.0) + 1.0) * Convert.ToDouble(this.txt_Price.Text.Trim().ToString()) * Convert.ToDouble(this.txt_YSS.Text.Trim().ToString());
 		}
@@ -84,6 +93,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				if ((this.txt_YSS.Text.Trim().ToString() == "") || (this.ultraComboEditor22.Text.ToString() == ""))
 				{
 					MessageBox.Show("请先输入验收数量和税率", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return;
+				}
+				double dPrice;
+				if (!double.TryParse(this.txt_Price.Text.Trim().ToString(), out dPrice))
+				{
+					MessageBox.Show("请先输入税前单价", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
 				}
 				this.ultraTextEditor43.Value = (Convert.ToDouble(this.ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100.0 + 1.0) * Convert.ToDouble(this.txt_Price.Text.Trim().ToString());
@@ -116,6 +131,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				if ((this.txt_Price.Text.Trim().ToString() == "") || (this.ultraComboEditor22.Text.ToString() == ""))
 				{
 					MessageBox.Show("请先输入单价和税率", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return;
+				}
+				double dQty;
+				if (!double.TryParse(this.txt_YSS.Text.Trim().ToString(), out dQty))
+				{
+					MessageBox.Show("请先输入验收数量", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
 				}
 				this.ultraTextEditor43.Value = (Convert.ToDouble(this.ultraComboEditor22.Text.Trim().ToString().Replace("%", "")) / 100.0 + 1.0) * Convert.ToDouble(this.txt_Price.Text.Trim().ToString());
