@@ -85,6 +85,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             {
                 this.gd_PlanSP.DataSource = dataSet;
             }
+            else
+            {
+                MessageBox.Show(sSql, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         private void Export()
@@ -147,8 +151,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(sSql, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            catch (Exception)
+            catch (Exception exception)
             {
+                MessageBox.Show(exception.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
