@@ -174,7 +174,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
        
@@ -384,7 +386,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         {
             try
             {
-                if (cmb_WZ.Value.ToString() != "")
+                if (cmb_WZ.Value != null && cmb_WZ.Value.ToString() != "")
                 {
                     string strSql;
                     string strRes = "";
