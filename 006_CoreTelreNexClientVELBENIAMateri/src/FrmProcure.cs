@@ -2202,8 +2202,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(MsgText, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
             }
 
