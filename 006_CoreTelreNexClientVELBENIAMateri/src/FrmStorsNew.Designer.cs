@@ -626,7 +626,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem9.DisplayText = "非零库存";
             valueListItem10.DataValue = valueListItem9;
             valueListItem10.DisplayText = "非零库存";
-            valueListItem11.DataValue = valueListItem10;
+            valueListItem11.DataValue = "0";
             valueListItem11.DisplayText = "非零库存";
             valueListItem12.DataValue = "1";
             valueListItem12.DisplayText = "零库存";
@@ -638,7 +638,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem15.DisplayText = "零库存";
             valueListItem16.DataValue = valueListItem15;
             valueListItem16.DisplayText = "零库存";
-            valueListItem17.DataValue = valueListItem16;
+            valueListItem17.DataValue = "1";
             valueListItem17.DisplayText = "零库存";
             this.cmb_LKC.Items.Add(valueListItem11);
             this.cmb_LKC.Items.Add(valueListItem17);
