@@ -147,12 +147,12 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             // The aliases MATERIALCODE, WZMC, SPEC, IS_ZEROSTOCK, UNITS, STOCK_INITIAL, BQXH and
             // SJKC are read by name in DoExcel, so renaming one breaks the export. SJKC is
             // receipts minus consumption, e.g. 100 received and 30 consumed gives 70. When no
-            // KCJ_PLANDELCAR row has ZRSP '1', the subtraction with NULL makes SJKC NULL. DECODE
+            // KCJ_PLANDELCAR row has ZRSP '1', consumption counts as 0 in SJKC. DECODE
             // yields NULL for IS_ZEROSTOCK values other than '0' and '1'. The WZMC subquery must
             // find at most one name per code.
             strSql = @"SELECT DECODE(IS_ZEROSTOCK,'0','非零库存','1','零库存')IS_ZEROSTOCK,A.MATERIALCODE,(SELECT MATERIAL_NAME FROM MATERIAL_CODE_MANAGE WHERE MATERIAL_CODE=A.MATERIALCODE)WZMC,A.SPEC,A.UNITS,SUM(A.STOCK_INITIAL)STOCK_INITIAL
                         ,(SELECT SUM(DECLARE_NUM) FROM KCJ_PLANDELCAR B WHERE B.METARILCODE=A.MATERIALCODE AND B.ZRSP='1')BQXH
-                        ,SUM(A.STOCK_INITIAL)-(SELECT SUM(DECLARE_NUM) FROM KCJ_PLANDELCAR B WHERE B.METARILCODE=A.MATERIALCODE AND B.ZRSP='1')SJKC FROM KCJ_STORESMAGNAGER A WHERE 1=1 " + StrCondition + @"  
+                        ,SUM(A.STOCK_INITIAL)-NVL((SELECT SUM(DECLARE_NUM) FROM KCJ_PLANDELCAR B WHERE B.METARILCODE=A.MATERIALCODE AND B.ZRSP='1'),0)SJKC FROM KCJ_STORESMAGNAGER A WHERE 1=1 " + StrCondition + @"  
                         GROUP BY A.MATERIALCODE,A.SPEC,A.IS_ZEROSTOCK,A.UNITS ";
 
             DataSet dsTemp1 = new DataSet();
