@@ -82,8 +82,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 					MessageBox.Show(strErr,"提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				}
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				MessageBox.Show(ex.Message,"提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 			}
 		}
 
@@ -114,8 +115,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 MessageBox.Show("保存发票号成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 DoQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -232,6 +234,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				dsSearch=ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",
                 "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common","GetDataSet",
 				new object[]{strSQL},ref strErr) as System.Data.DataSet;
+			if(dsSearch==null || strErr!="") return;
 			if(dsSearch.Tables[0].Rows.Count>0)
 			{
 				if(strErr=="")
@@ -275,6 +278,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 				dsSearch=ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff",
                 "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common","GetDataSet",
 				new object[]{strSQL},ref strErr) as System.Data.DataSet;
+			if(dsSearch==null || strErr!="") return;
 			if(dsSearch.Tables[0].Rows.Count>0)
 			{
 				if(strErr=="")
