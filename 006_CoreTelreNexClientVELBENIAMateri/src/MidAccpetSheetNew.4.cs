@@ -55,7 +55,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem163.DisplayText = "不启用";
             valueListItem164.DataValue = valueListItem163;
             valueListItem164.DisplayText = "不启用";
-            valueListItem165.DataValue = valueListItem164;
+            valueListItem165.DataValue = "0";
             valueListItem165.DisplayText = "不启用";
             valueListItem166.DataValue = "1";
             valueListItem166.DisplayText = "启用";
@@ -65,7 +65,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             valueListItem168.DisplayText = "启用";
             valueListItem169.DataValue = valueListItem168;
             valueListItem169.DisplayText = "启用";
-            valueListItem170.DataValue = valueListItem169;
+            valueListItem170.DataValue = "1";
             valueListItem170.DisplayText = "启用";
             this.ultraComboEditor20.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             valueListItem165,
