@@ -1369,11 +1369,16 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     ds_All.Tables["KCJ3_TURNOFFLIST"].AcceptChanges();
                     Comm.SetGridSumArea(gb_Turn);
                 }
+                else
+                {
+                    MessageBox.Show("查询失败：" + s, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
             catch(Exception ee)
             {
-                // Failures are only written to debug output; the user sees an empty grid.
+                // Failures are written to debug output and shown to the user.
                 System.Diagnostics.Debug.WriteLine(ee.ToString());
+                MessageBox.Show("查询失败：" + ee.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void chk_SelectAll_CheckedChanged(object sender, System.EventArgs e)
