@@ -258,12 +258,12 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 						// shared DataSet.
 						DataTable dt_comb = dst.Tables[TableName].Copy();
 						dt_comb.TableName = TableName;
-						// The blank row lets the user pick an empty value. With 3 columns, all 3
-						// cells are set to "".
+						// The blank row lets the user pick an empty value. Text cells are set
+						// to "" and other cells are left empty.
 						DataRow dr = dt_comb.NewRow();
 						for (int i = 0; i < dst.Tables[TableName].Columns.Count; i++)
 						{
-							dr[i] = "";
+							if (dt_comb.Columns[i].DataType == typeof(string)) dr[i] = "";
 						}
 						dt_comb.Rows.Add(dr);
 						// Accepting changes marks the blank row as unchanged, so it does not show
