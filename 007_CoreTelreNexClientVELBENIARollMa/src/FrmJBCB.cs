@@ -205,6 +205,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 
                 case "cbjl":
                     #region cbjl
+                    this.ultSJ.Value = "1";
                     doQuery();
                     break;
                 #endregion
