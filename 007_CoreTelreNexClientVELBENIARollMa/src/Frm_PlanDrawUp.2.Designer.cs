@@ -1562,7 +1562,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             valueListItem13.DisplayText = "顺序工单号";
             valueListItem14.DataValue = valueListItem13;
             valueListItem14.DisplayText = "顺序工单号";
-            valueListItem15.DataValue = valueListItem14;
+            valueListItem15.DataValue = "1";
             valueListItem15.DisplayText = "顺序工单号";
             valueListItem16.DataValue = "2";
             valueListItem16.DisplayText = "指定工单号";
@@ -1592,7 +1592,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             valueListItem28.DisplayText = "指定工单号";
             valueListItem29.DataValue = valueListItem28;
             valueListItem29.DisplayText = "指定工单号";
-            valueListItem30.DataValue = valueListItem29;
+            valueListItem30.DataValue = "2";
             valueListItem30.DisplayText = "指定工单号";
             this.cmb_EditType_Y.Items.Add(valueListItem15);
             this.cmb_EditType_Y.Items.Add(valueListItem30);
@@ -1817,13 +1817,13 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             valueListItem31.DisplayText = "按作业计划时间";
             valueListItem32.DataValue = valueListItem31;
             valueListItem32.DisplayText = "按作业计划时间";
-            valueListItem33.DataValue = valueListItem32;
+            valueListItem33.DataValue = "0";
             valueListItem33.DisplayText = "按作业计划时间";
             valueListItem34.DataValue = "1";
             valueListItem34.DisplayText = "按生产时间";
             valueListItem35.DataValue = valueListItem34;
             valueListItem35.DisplayText = "按生产时间";
-            valueListItem36.DataValue = valueListItem35;
+            valueListItem36.DataValue = "1";
             valueListItem36.DisplayText = "按生产时间";
             this.ultSJ.Items.Add(valueListItem33);
             this.ultSJ.Items.Add(valueListItem36);
