@@ -560,7 +560,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 RngR44.EntireRow.Insert(Excel.XlDirection.xlDown,Type.Missing);
 
                 //添加备注
-                RngR44 = (Excel.Range)excel.Cells[iRow, 4];
+                RngR44 = (Excel.Range)excel.Cells[iRow, 1];
                 RngR44.Value= "备注：1.来料加工剪切时规格必须要复尺。注意剪切尺寸，不要超过标准。  2.头尾料注明钢卷号、规格、随货同行。 3.剪切好每包必须收集整齐。4.每种规格用石笔注明规格块数。 5.原料卷如有波浪，先不开（在允许的范围内可以开）。6.计划生产完不要丢，装车还要用。 7.上料核对钢卷标签信息。确认无误再开平。";
                 //将单元格格式设置为允许自动换行
                 RngR44.WrapText = true;
@@ -568,7 +568,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 RngR44.EntireRow.AutoFit();
                 //设置行高和列宽未自动设置的值
                 RngR44.Rows.RowHeight = 50;
-                RngR44.Columns.ColumnWidth =24;
+                ((Excel.Range)excel.Cells[iRow, 4]).ColumnWidth =24;
                 string strR44Range = "";
                 //合并单元格
                 strR44Range = "A" + Convert.ToString(iRow)+":H" + Convert.ToString(iRow);
