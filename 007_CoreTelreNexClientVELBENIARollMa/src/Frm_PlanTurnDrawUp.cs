@@ -112,7 +112,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             //2010-72-13 新增托辊条件查询
             if (Chk_Buttress.Checked)
             {
-                _Conntion = _Conntion + " AND B.BUTTRESS='" + SqlText(cmb_Buress.Value.ToString()) + "'";
+                _Conntion = _Conntion + " AND B.BUTTRESS='" + SqlText(cmb_Buress.Value) + "'";
             }
             if (chk_BNumber.Checked)
             {
@@ -120,7 +120,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (chk_IsProduct.Checked)
             {
-                _Conntion = _Conntion + " AND A.AFFIRLOG='" + SqlText(((TextEditorControlBase)cmb_IS).Value.ToString()) + "'";
+                _Conntion = _Conntion + " AND A.AFFIRLOG='" + SqlText(((TextEditorControlBase)cmb_IS).Value) + "'";
             }
             if (chk_Gylx.Checked)
             {
@@ -169,7 +169,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             //2010-72-13 新增托辊条件查询
             if (Chk_Buttress.Checked)
             {
-                _Conntion = _Conntion + " AND a.BUTTRESS='" + SqlText(cmb_Buress.Value.ToString()) + "'";
+                _Conntion = _Conntion + " AND a.BUTTRESS='" + SqlText(cmb_Buress.Value) + "'";
             }
             if (chk_BNumber.Checked)
             {
