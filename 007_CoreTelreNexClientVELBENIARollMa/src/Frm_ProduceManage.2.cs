@@ -52,7 +52,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (this.chk_ProcLine.Checked)
             {
-                str = str + " AND A.STOCKTYPE='" + SqlText(this.cmb_ProcL.Value.ToString()) + "'";
+                str = str + " AND A.STOCKTYPE='" + SqlText(this.cmb_ProcL.Value) + "'";
             }
             return str;
         }
@@ -112,7 +112,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (this.chk_ProcLine.Checked)
             {
-                str = str + " AND A.STOCKTYPE='" + SqlText(this.cmb_ProcL.Value.ToString()) + "'";
+                str = str + " AND A.STOCKTYPE='" + SqlText(this.cmb_ProcL.Value) + "'";
             }
             return str;
         }
@@ -243,7 +243,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                             _List.Add(this.cmb_ClassStrem.Value.ToString());
                             _List.Add(row2.Cells["COIL_LEN"].Text.ToString().Trim());
                             _List.Add(row2.Cells["COIL_NUM"].Text.ToString().Trim());
-                            _List.Add(row2.Cells["WEIGHT"].Text.ToString().Trim().TrimEnd(new char[] { '0' }));
+                            string _Weight = row2.Cells["WEIGHT"].Text.ToString().Trim();
+                            _List.Add(_Weight.Contains(".") ? _Weight.TrimEnd(new char[] { '0' }) : _Weight);
                             _List.Add(ClientCommon._UserInfo.UserName);
                             _List.Add(row2.Cells["COIL_THK"].Text.ToString().Trim());
                             _List.Add(row2.Cells["COIL_WTH"].Text.ToString().Trim());
@@ -253,6 +254,11 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                             _List.Add(this.txt_XJZL.Value.ToString().Trim());
                             _List.Add(this.cmb_Buress.Text.ToString().Trim());
                             object obj2 = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.ProduceManage", "Press_Set", new object[] { _idList, _List }, ref _Error);
+                            if (!string.IsNullOrEmpty(_Error))
+                            {
+                                MessageBox.Show(_Error, "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                return;
+                            }
                             list.Add(row2);
                         }
                     }
