@@ -310,7 +310,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             {
                 // Weight is recalculated only for child-band rows, and only when Enter is pressed
                 // in the COIL_NUM column.
-                if (gb_PlanState.ActiveRow.Band.Key == "Relation1")
+                if (gb_PlanState.ActiveRow != null && gb_PlanState.ActiveCell != null && gb_PlanState.ActiveRow.Band.Key == "Relation1")
                 {
                     if (gb_PlanState.ActiveCell.Column.Key == "COIL_NUM")
                     {
