@@ -109,9 +109,9 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             catch (Exception err)
             {
-                // Failures are written only to debug output, so the operator sees no message when
-                // the call throws.
+                // Failures are written to debug output and shown to the operator.
                 System.Diagnostics.Debug.WriteLine(err.ToString());
+                MessageBox.Show(err.Message, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
