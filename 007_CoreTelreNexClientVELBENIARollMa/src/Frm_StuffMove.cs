@@ -69,7 +69,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 string str2;
                 string commandText = "";
                 string methodParams = "";
-                str2 = this.cmb_AreaC.Value.ToString();
+                str2 = Convert.ToString(this.cmb_AreaC.Value);
                 if (str2 != "")
                 {
 
@@ -1054,6 +1054,11 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 if (list.Count == 0)
                 {
                     MessageBox.Show("请您选择原料信息需要移库的信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+                if (this.cmb_BuressMove.Value == null || this.cmb_AreaC.Value == null || this.cmb_Oreder.Value == null || this.cmb_Stream.Value == null || this.txt_GangpeiH.Value == null)
+                {
+                    MessageBox.Show("请选择钢卷号、新区域、新垛位、班次和班组", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 ArrayList methodParams = new ArrayList();
