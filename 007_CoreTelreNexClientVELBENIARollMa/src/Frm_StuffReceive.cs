@@ -2014,6 +2014,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 			catch(Exception ex)
 			{
 				Debug.WriteLine( ex.ToString());
+				System.Windows.Forms.MessageBox.Show(ex.Message, "警告",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Exclamation);
 			}
 		}
 
@@ -2033,9 +2034,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 				foreach (UltraGridRow dr in ultraGrid2.Selected.Rows)
 				{
 					sStuffId=dr.Cells["OLD_SAMPL_NO"].Value.ToString(); //钢卷号
+					if(sStuffId!="") arr_Stuff.Add(sStuffId);   
 				}
-
-				if(sStuffId!="") arr_Stuff.Add(sStuffId);   
 
 				if(arr_Stuff.Count==0)//无转运信息时
 				{
