@@ -20,13 +20,13 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 			{
                 string rtnMsg = "";
                 ArrayList ADDAL = new ArrayList();
-                string m_coilno = "";
-                string m_PLANVEHICLEID = "";
+                ArrayList coilList = new ArrayList();
+                ArrayList planList = new ArrayList();
                 foreach (UltraGridRow row in gb_Send.Selected.Rows)
                 {
                     ADDAL.Add(row.Cells["LISTNUMBER"].Value.ToString());
-                    m_coilno = Comm.ObjToStr(row.Cells["COIL_NO_ID"].Value);
-                    m_PLANVEHICLEID = Comm.ObjToStr(row.Cells["PLANVEHICLEID"].Value);
+                    coilList.Add(Comm.ObjToStr(row.Cells["COIL_NO_ID"].Value));
+                    planList.Add(Comm.ObjToStr(row.Cells["PLANVEHICLEID"].Value));
                 }
 
                 if (ADDAL.Count == 0)
@@ -35,26 +35,32 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     return;
                 }
 
-                ArrayList al = new ArrayList();
-                al.Add(ClientCommon._UserInfo.UserName);
-                al.Add(m_coilno);
-                al.Add(m_PLANVEHICLEID);
-                object Recobj = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffSendCan", "SendCan_DEL", new object[] { ADDAL, al }, ref rtnMsg);
+                // The server deletes one coil a call: each selected coil is sent on its own.
+                for (int k = 0; k < coilList.Count; k++)
+                {
+                    string m_coilno = (string)coilList[k];
+                    ArrayList al = new ArrayList();
+                    al.Add(ClientCommon._UserInfo.UserName);
+                    al.Add(m_coilno);
+                    al.Add(planList[k]);
+                    object Recobj = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffSendCan", "SendCan_DEL", new object[] { ADDAL, al }, ref rtnMsg);
 
-                if ((Recobj != null) && (Recobj.ToString() == "1"))
-                {
-                    DataSet ds = (DataSet)gb_Send.DataSource;
-                    DataRow[] dr = ds.Tables["KCJ3_TURNOFFSENDLIST"].Select("COIL_NO_ID='" + m_coilno.Replace("'", "''") + "'");
-                    for (int i = 0; i <= dr.Length - 1; i++)
+                    if ((Recobj != null) && (Recobj.ToString() == "1"))
                     {
-                        ds.Tables["KCJ3_TURNOFFSENDLIST"].Rows.Remove(dr[i]);
-                        ds.Tables["KCJ3_TURNOFFSENDLIST"].AcceptChanges();
+                        DataSet ds = (DataSet)gb_Send.DataSource;
+                        DataRow[] dr = ds.Tables["KCJ3_TURNOFFSENDLIST"].Select("COIL_NO_ID='" + m_coilno.Replace("'", "''") + "'");
+                        for (int i = 0; i <= dr.Length - 1; i++)
+                        {
+                            ds.Tables["KCJ3_TURNOFFSENDLIST"].Rows.Remove(dr[i]);
+                            ds.Tables["KCJ3_TURNOFFSENDLIST"].AcceptChanges();
+                        }
+                        Comm.SetGridSumArea(gb_Send);
                     }
-                    Comm.SetGridSumArea(gb_Send);
-                }
-                else
-                {
-                    MessageBox.Show(rtnMsg, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    else
+                    {
+                        MessageBox.Show(rtnMsg, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        break;
+                    }
                 }
 
 			}
