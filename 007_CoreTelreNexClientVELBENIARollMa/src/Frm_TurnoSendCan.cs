@@ -109,7 +109,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 MessageBox.Show("订货单位，到站不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            if ((this.Cmb_ClassOrder.Text.Trim().Length == 0) && (this.Cmb_ClassTeam.Text.Trim().Length == 0))
+            if ((this.Cmb_ClassOrder.Text.Trim().Length == 0) || (this.Cmb_ClassTeam.Text.Trim().Length == 0))
             {
                 MessageBox.Show("班次，班组不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
@@ -169,6 +169,11 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                         _Array.Add(this.txt_ZYCH.Text.Trim().ToString());
                         object obj = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffSendCan", "TranSend",
                             new object[] { _Array }, ref StrErr);
+                        if (obj == null || obj.ToString() != "1")
+                        {
+                            MessageBox.Show(StrErr, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
+                        }
                     }
                 }
                 string where = " AND LISTNUMBER='" + SqlText(Cmb_Txt_ListCodingTop.Text) + "-" + SqlText(this.txt_Scouid.Text) + "'";
@@ -179,6 +184,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.WriteLine(ex.ToString());
+                MessageBox.Show(ex.Message, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
