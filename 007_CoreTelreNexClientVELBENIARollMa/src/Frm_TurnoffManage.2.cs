@@ -371,9 +371,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 string areaid = "";
                 string wbuid = "";
                 string sMsg = "";
-                // A null Value throws on ToString and the catch rethrows it, so clearing the combo
-                // leads to an exception.
-                areaid = cmb_area.Value.ToString();
+                // A null Value, as when the combo is cleared, is read as an empty area id.
+                areaid = cmb_area.Value == null ? "" : cmb_area.Value.ToString();
                 if (areaid != "")
                 {
                     // The stack query is sent an empty first argument and the literal "1" together
