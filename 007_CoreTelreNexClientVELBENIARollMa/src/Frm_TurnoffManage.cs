@@ -300,7 +300,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _List.Add(this.txt_ZHPD.Value);//判定等级
                 _List.Add(((object)this.cmb_Buress.Value).ToString());//库位代码
                 _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
-                _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
+                _List.Add(((object)this.cmb_ClassStream.Value).ToString());//班组   
                 _List.Add(((object)this.txt_Length.Value).ToString());//长度
                 _List.Add(((object)this.txt_Num.Value).ToString());//数量
                 _List.Add(((object)this.txt_WEIGHT.Value).ToString());//重量
@@ -455,7 +455,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _List.Add(this.txt_ZHPD.Value);//判定等级
                 _List.Add(this.cmb_Buress.Text);//库位代码
                 _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
-                _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
+                _List.Add(((object)this.cmb_ClassStream.Value).ToString());//班组   
                 _List.Add(((object)this.txt_Length.Value).ToString());//长度
                 _List.Add(((object)this.txt_Num.Value).ToString());//数量
                 _List.Add(((object)this.txt_WEIGHT.Value).ToString());//重量
