@@ -908,6 +908,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             catch (Exception exception)
             {
                 Debug.WriteLine(exception.ToString());
+                MessageBox.Show(exception.Message, "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -953,6 +954,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             catch (Exception exception)
             {
                 Debug.WriteLine(exception.ToString());
+                MessageBox.Show(exception.Message, "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
