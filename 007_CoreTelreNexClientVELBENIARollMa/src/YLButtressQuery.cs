@@ -945,7 +945,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (this.chk_Slenn.Checked)
             {
-                _Contionn += " AND A.TOT_DEC_GRD='" + this.cmb_Slenn.Text.Replace("'", "''") + "'";
+                _Contionn += " AND A.STL_GRD='" + this.cmb_Slenn.Text.Replace("'", "''") + "'";
             }
 
             return _Contionn;
