@@ -58,6 +58,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             catch (System.Exception ex)
             {
                 Debug.WriteLine(ex.ToString());
+                MessageBox.Show(ex.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }
@@ -76,7 +77,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     return;
                 }
                 this.ds = ds;
-                ultraGrid1.DataSource = ds; // 总共数据集合中的内容，合同内容
+                ultraGrid1.DataSource = ds.Tables[0].DefaultView; // 总共数据集合中的内容，合同内容
                 ultraGrid1.UpdateData();
             }
             catch (System.Exception ex)
@@ -298,15 +299,16 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     }
                 }
                 //数据写入
-                for (int i = 0; i < ultraGrid1.Rows.Count; i++)
+                UltraGridRow[] dataRows = ultraGrid1.Rows.GetAllNonGroupByRows();
+                for (int i = 0; i < dataRows.Length; i++)
                 {
                     for (int j = 0; j < ultraGrid1.DisplayLayout.Bands[0].Columns.Count; j++)
                     {
-                        if (!ultraGrid1.Rows[i].Cells[j].Hidden)
+                        if (!dataRows[i].Cells[j].Hidden)
                         {
                             if (ultraGrid1.DisplayLayout.Bands[0].Columns[j].RowLayoutColumnInfo.LabelPosition != Infragistics.Win.UltraWinGrid.LabelPosition.LabelOnly)
                             {
-                                sw1.Rows[3 + i].Cells[ultraGrid1.DisplayLayout.Bands[0].Columns[j].RowLayoutColumnInfo.OriginX].Value = ultraGrid1.Rows[i].Cells[j].Value;
+                                sw1.Rows[3 + i].Cells[ultraGrid1.DisplayLayout.Bands[0].Columns[j].RowLayoutColumnInfo.OriginX].Value = dataRows[i].Cells[j].Value;
                                 sw1.Rows[3 + i].Cells[ultraGrid1.DisplayLayout.Bands[0].Columns[j].RowLayoutColumnInfo.OriginX].CellFormat.VerticalAlignment = Infragistics.Excel.VerticalCellAlignment.Center;
                                 if (ultraGrid1.DisplayLayout.Bands[0].Columns[j].DataType == typeof(decimal))
                                 {

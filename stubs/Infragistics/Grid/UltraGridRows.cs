@@ -251,6 +251,16 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public IEnumerator GetEnumerator() { return List.ToArray().GetEnumerator(); }
+
+        /// <summary>The data rows under these rows, group-by rows opened into their children.</summary>
+        public UltraGridRow[] GetAllNonGroupByRows()
+        {
+            List<UltraGridRow> all = new List<UltraGridRow>();
+            foreach (UltraGridRow r in List)
+                if (r is UltraGridGroupByRow) all.AddRange(r.ChildBands[0].Rows.GetAllNonGroupByRows());
+                else all.Add(r);
+            return all.ToArray();
+        }
     }
 
     public class UltraGridChildBand
