@@ -422,7 +422,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                             DataRow dr = dt.NewRow();
                             for (int i = 0; i < dst.Tables[TableName].Columns.Count; i++)
                             {
-                                dr[i] = "";
+                                if (dt.Columns[i].DataType == typeof(string))
+                                    dr[i] = "";
                             }
                             //增加空列
                             dt.Rows.Add(dr);
