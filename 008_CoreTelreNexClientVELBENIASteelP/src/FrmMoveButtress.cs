@@ -180,7 +180,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 			if(this.Key.Split('@').Length>1)
 			{
 				strlx = this.Key.Split('@')[1];
-				if(this.Key.Split('@')[2].Equals("QueryReport"))
+				if(this.Key.Split('@').Length>2 && this.Key.Split('@')[2].Equals("QueryReport"))
 				{
 					this.ultraExpandableGroupBox1.Hide();
 					this.ultraToolbarsManager1.Tools["MoveButtress"].SharedProps.Visible=false;
