@@ -852,6 +852,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             catch (Exception e1)
             {
                 Debug.WriteLine(e1.ToString());
+                MessageBox.Show(e1.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         //Excel 导出
