@@ -251,9 +251,9 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             array.Add(sMode);
             array.Add(this.txt_Askid.Text.ToString().Trim());
 
-            string strReault = (ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff"
+            string strReault = Convert.ToString(ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff"
                         , "Core.TelreNex.Server.VELBENIA.SteelPlateManager.TurnoffManager"
-                        , "AddPlan", new object[] { array }, ref strErrorMsg)).ToString();
+                        , "AddPlan", new object[] { array }, ref strErrorMsg));
             if (strReault != "1" || strErrorMsg != "")
             {
                 MessageBox.Show(strErrorMsg);
