@@ -269,7 +269,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             {
                 sstyle = Key.Split('@')[1];
 
-                if (Key.Split('@')[2].Equals("QueryReport"))
+                if (Key.Split('@').Length > 2 && Key.Split('@')[2].Equals("QueryReport"))
                 {
                     ultraExpandableGroupBox1.Hide();
                     ultraToolbarsManager1.Tools["MoveButtress"].SharedProps.Visible = false;
