@@ -196,21 +196,23 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             string newCondoleNumberN = "";       //新吊号
             string oldCondoleNumberN = "";       //原吊号
 
+            string ydh = txt_YDH.Text.PadLeft(3, '0');
+            string xdh = txt_XDH.Text.Length > 0 ? txt_XDH.Text.PadLeft(3, '0') : txt_XDH.Text;
             if (txt_YDHDate.Text.Length == 0)
             {
-                oldCondoleNumberN = txt_YDH.Text;
+                oldCondoleNumberN = ydh;
             }
             else
             {
-                oldCondoleNumberN = txt_YDHDate.Text + "-" + txt_YDH.Text;
+                oldCondoleNumberN = txt_YDHDate.Text + "-" + ydh;
             }
-            if (txt_XDHDate.Text.Length == 0)
+            if (txt_XDHDate.Text.Trim().Length > 0 && xdh.Trim().Length > 0)
             {
-                newCondoleNumberN = txt_XDH.Text;
+                newCondoleNumberN = txt_XDHDate.Text.Trim() + "-" + xdh.Trim();
             }
             else
             {
-                newCondoleNumberN = txt_XDHDate.Text + "-" + txt_XDH.Text;
+                newCondoleNumberN = xdh.Trim();
             }
             newCondoleNumberN = newCondoleNumberN.Length > 0 ? newCondoleNumberN : oldCondoleNumberN;
 
