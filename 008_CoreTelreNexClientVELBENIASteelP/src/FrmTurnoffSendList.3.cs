@@ -195,10 +195,9 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         {
             try
             {
-                // This takes the sixth character of the prefix, so the prefix must be at least six
-                // characters long. A shorter one throws, and the exception is only written to
-                // debug output.
-                string sYear = Cmb_Txt_ListCodingTop.Text.Substring(5, 1);
+                // This takes the sixth character of a prefix of six or more characters; a shorter
+                // prefix, such as the generated "FN" one, gives its last character, the year digit.
+                string sYear = Cmb_Txt_ListCodingTop.Text.Length > 5 ? Cmb_Txt_ListCodingTop.Text.Substring(5, 1) : Cmb_Txt_ListCodingTop.Text.Substring(Cmb_Txt_ListCodingTop.Text.Length - 1, 1);
                 string strErrMsg = "";
                 object objList = new object();
                 objList =
