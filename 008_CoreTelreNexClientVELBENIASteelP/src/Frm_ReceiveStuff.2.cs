@@ -25,10 +25,13 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 if (file.FileName != "")
                 {
                     fileimportName = file.FileName;  //获取excel表的路径;
-                    FileStream fs1 = new FileStream(fileimportName, FileMode.Open, FileAccess.Read);
-                    // HSSFWorkbook reads only the older binary .xls format. Any other file makes
-                    // this throw, and the outer catch reports it as a format error.
-                    HSSFWorkbook workBook = new HSSFWorkbook(fs1);
+                    HSSFWorkbook workBook;
+                    using (FileStream fs1 = new FileStream(fileimportName, FileMode.Open, FileAccess.Read))
+                    {
+                        // HSSFWorkbook reads only the older binary .xls format. Any other file makes
+                        // this throw, and the outer catch reports it as a format error.
+                        workBook = new HSSFWorkbook(fs1);
+                    }
                     int iSheetCount = workBook.NumberOfSheets;
                     for (int i = 0; i < iSheetCount; ++i)
                     {
