@@ -386,8 +386,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 				{
 								
 					this.SetStatus("正在查询数据……");
-					// The condition panel is disabled and collapsed while the call runs. Nothing
-					// shown here turns it back on.
+					// The condition panel is disabled and collapsed while the call runs, and is
+					// enabled again when the call ends.
 					this.Grp_QueryCondition.Enabled = false;
 					this.exp_SetArea.Expanded = false;
 					this.exp_SetArea.Refresh();
@@ -422,14 +422,23 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 
 
 					}
-					// Returns true even when the server returns null, and the grid is then left
-					// empty.
+					if(objReturn == null && strError != null && strError.Length > 0)
+					{
+						MessageService.ShowError(strError);
+						return false;
+					}
+					// Returns true when the server returns null with no error text, and the grid
+					// is then left empty.
 					return true;
 				}
 				catch(Exception error)
 				{
 					MessageService.ShowError(error.Message);
 					return false;
+				}
+				finally
+				{
+					this.Grp_QueryCondition.Enabled = true;
 				}
 			}
 			catch (Exception e)
