@@ -1131,11 +1131,10 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 {
 
                     // Both bounds are compared as 'YY-MM-DD' text on the database side and
-                    // formatted as "yy-MM-dd" here, so the two formats must stay in step. Only the
-                    // begin value is checked for null, and an empty end value goes through
-                    // Convert.ToDateTime to whatever it returns for null.
-                    StrValue = " AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_SendBegin.Value).ToString("yy-MM-dd")
-                                + "'  AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_SendEnd.Value).ToString("yy-MM-dd") + "' ";
+                    // formatted as "yy-MM-dd" here, so the two formats must stay in step. An empty
+                    // end value leaves the range without an upper bound.
+                    StrValue = " AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_SendBegin.Value).ToString("yy-MM-dd") + "' "
+                                + (Dte_SendEnd.Value == null ? "" : " AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_SendEnd.Value).ToString("yy-MM-dd") + "' ");
                 }
                 return StrValue;
             }
@@ -1161,8 +1160,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 
                     // The same 'YY-MM-DD' text comparison as the ship date, applied to CREATTIME.
                     // The two-digit year is part of the string being compared.
-                    StrValue = " AND TO_CHAR(A.CREATTIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_BookInBegin.Value).ToString("yy-MM-dd")
-                                + "'  AND TO_CHAR(A.CREATTIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_BookInEnd.Value).ToString("yy-MM-dd") + "' ";
+                    StrValue = " AND TO_CHAR(A.CREATTIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_BookInBegin.Value).ToString("yy-MM-dd") + "' "
+                                + (Dte_BookInEnd.Value == null ? "" : " AND TO_CHAR(A.CREATTIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_BookInEnd.Value).ToString("yy-MM-dd") + "' ");
                 }
                 return StrValue;
             }
@@ -1187,8 +1186,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                     // text, so the comparison is a string comparison. For example, 2024-03-05
                     // becomes '240305', and only IDs whose characters 3–8 follow that pattern sort
                     // correctly.
-                    StrValue = " AND SUBSTR(A.PLANVEHICLEID,3,6) >='" + Convert.ToDateTime(Date_XCSJS.Value).ToString("yyMMdd")
-                                + "'  AND SUBSTR(A.PLANVEHICLEID,3,6) <='" + Convert.ToDateTime(Date_XCSJE.Value).ToString("yyMMdd") + "' ";
+                    StrValue = " AND SUBSTR(A.PLANVEHICLEID,3,6) >='" + Convert.ToDateTime(Date_XCSJS.Value).ToString("yyMMdd") + "' "
+                                + (Date_XCSJE.Value == null ? "" : " AND SUBSTR(A.PLANVEHICLEID,3,6) <='" + Convert.ToDateTime(Date_XCSJE.Value).ToString("yyMMdd") + "' ");
                 }
                 return StrValue;
             }
