@@ -1171,17 +1171,17 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                         strTmp = strTmp + "D.STATIONNAME";
                     }
                 }
-                // The contract tick also groups by B.SIGNCOLOR. Grouping on an extra column can
-                // only split rows further; it never merges them.
+                // The contract tick groups by B.PACTNO only, matching the selected column.
+                // Grouping on an extra column can only split rows further; it never merges them.
                 if (Chk_StatPactNO.Checked)
                 {
                     if (strTmp.Length > 10)
                     {
-                        strTmp = strTmp + ",B.PACTNO,B.SIGNCOLOR";
+                        strTmp = strTmp + ",B.PACTNO";
                     }
                     else
                     {
-                        strTmp = strTmp + "B.PACTNO,B.SIGNCOLOR";
+                        strTmp = strTmp + "B.PACTNO";
                     }
                 }
                 if (chk_StatOrder.Checked)
