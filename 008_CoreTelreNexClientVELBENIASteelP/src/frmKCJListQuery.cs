@@ -193,6 +193,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.ToString());
+                MessageBox.Show(this, ex.Message + (s.Length > 0 ? Environment.NewLine + s : ""), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
