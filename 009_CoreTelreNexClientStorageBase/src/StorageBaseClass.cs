@@ -644,16 +644,16 @@ namespace Core.TelreNex.Client.StorageBase
       {
         string Mfmt = "yyyy-MM-dd";
         string MInput = "{date}";
-        // Unknown or missing codes keep the "yyyy-MM-dd" default. Note that "H" and "S" use the
-        // 12-hour "hh", while "MI" uses the 24-hour "HH".
+        // Unknown or missing codes keep the "yyyy-MM-dd" default. "H", "MI" and "S" all use the
+        // 24-hour "HH".
         switch (DisplayFormat)
         {
           case "Y":Mfmt="yyyy"; MInput = "{date}"; break;
           case "M":Mfmt="yyyy-MM"; MInput = "{date}";break;
           case "D":Mfmt="yyyy-MM-dd"; MInput = "{date}";break;
-          case "H":Mfmt="yyyy-MM-dd hh"; MInput = "{date} {time}";break;
+          case "H":Mfmt="yyyy-MM-dd HH"; MInput = "{date} {time}";break;
           case "MI":Mfmt="yyyy-MM-dd HH:mm"; MInput = "{date} {time}";break;
-          case "S":Mfmt="yyyy-MM-dd hh:mm:ss"; MInput = "{date} {longtime}"; break;
+          case "S":Mfmt="yyyy-MM-dd HH:mm:ss"; MInput = "{date} {longtime}"; break;
         }
 
         switch (DateTimeControl.GetType().ToString())
