@@ -57,10 +57,10 @@ namespace Core.TelreNex.Client.StorageBase
             {
                 ApplicationClass objAPP;
 
-                objAPP = new ApplicationClass(); //创建Excel的实例
-
                 //存储Excel报表开始日期
                 DateTime dateStart = System.DateTime.Now;
+
+                objAPP = new ApplicationClass(); //创建Excel的实例
                 objAPP.Application.Workbooks.Open(strFileName, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                 Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                 Missing.Value, Missing.Value, Missing.Value);
@@ -155,7 +155,7 @@ namespace Core.TelreNex.Client.StorageBase
                 {
                     //如果进程启动的时间大于报表导出的开始时间小于报表导出的结束时间则杀死进程
 
-                    if (p.StartTime.Ticks > dateStart.Ticks && p.StartTime.Ticks < dateStop.Ticks)
+                    if (p.StartTime.Ticks >= dateStart.Ticks && p.StartTime.Ticks < dateStop.Ticks)
                     {
                         p.Kill();
                     }
