@@ -979,9 +979,9 @@ namespace Core.TelreNex.Client.StorageBase
 							string Format		= "";
 							if(Formats.Length==2) Format	= Formats[1];
 
-							// Width goes through Convert.ToInt32 on text, so non-numeric text
-							// throws and the catch below ends the remaining setup.
-							int vWidth			= System.Convert.ToInt32(StorageBaseClass.CheckNullStr(col.ExtendedProperties["Width"]));
+							// Width is read with CheckNullInt, the same way as in the layout pass
+							// above.
+							int vWidth			= StorageBaseClass.CheckNullInt(col.ExtendedProperties["Width"]);
 
 							// VisiblePosition follows VisibleIndex, which decides header order
 							// outside row layout.
@@ -1031,7 +1031,7 @@ namespace Core.TelreNex.Client.StorageBase
 							}
 							// Convert.ToBoolean on text accepts only "True" or "False" in any
 							// case. Any other text throws into the outer catch.
-							if(Convert.ToBoolean(StorageBaseClass.CheckNullStr(col.ExtendedProperties["MergCell"])))
+							if(StorageBaseClass.CheckNullStr(col.ExtendedProperties["MergCell"]).Length > 0 && Convert.ToBoolean(StorageBaseClass.CheckNullStr(col.ExtendedProperties["MergCell"])))
 							{
 								MergCells(col.ColumnName,Grid.DisplayLayout.Bands[i].Key,"",Grid);
 							}
@@ -1083,11 +1083,14 @@ namespace Core.TelreNex.Client.StorageBase
 						}
 					}
 				}
-				Grid.EndUpdate();
 			}
 			catch(Exception ex)
 			{
 				Debug.WriteLine(ex.ToString());
+			}
+			finally
+			{
+				Grid.EndUpdate();
 			}
 		}
 	}
