@@ -63,6 +63,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                    " AND A.BILLETID=I.BILLETID  " +
                    " AND (A.BILLETID LIKE 'H%' OR A.BILLETID LIKE 'Z%' ) ";
             }
+            sqlstr += _Where;
             dsw = DBManager.ExecuteQuery(sqlstr, out sErrMessage);
             dsw.Tables[0].TableName = "KCJ_TURNOFFLIST";
             return new ReturnObject(dsw, sErrMessage);
