@@ -169,6 +169,8 @@ SCM_BASE_INFO L,JGZJ_INSPECTIONINFO M,KCJ_BASEDATA N
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -327,6 +329,8 @@ SCM_BASE_INFO L
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -413,6 +417,8 @@ group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOIC
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -458,6 +464,8 @@ group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOIC
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -501,6 +509,8 @@ group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOIC
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -536,6 +546,8 @@ a.stoveno, a.STEELCODE, a.listnumber, b.spetkey rowrelation ,A.BALANCENO from
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
@@ -569,6 +581,8 @@ a.stoveno, a.STEELCODE, a.listnumber, b.spetkey rowrelation,A.BALANCENO from
                 DataSet ds = null;
 
                 ds = DBManager.ExecuteQuery(strSql, out errText);
+                if (!string.IsNullOrEmpty(errText))
+                    return new ReturnObject(null, 10000, errText);
 
 
                 if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
