@@ -16,7 +16,7 @@ namespace Core.TelreNex.Server.StorageCommon
         static System.String Oracle_Owner = "CXUSER";
 		System.String IndexsSql = "ALL_INDEXES;SELECT OWNER,INDEX_NAME,TABLE_OWNER,TABLE_NAME,UNIQUENESS FROM ALL_INDEXES WHERE OWNER='" + Oracle_Owner + "'";
 		System.String Index_Col_Sql = "ALL_IND_COLUMNS;SELECT INDEX_OWNER,INDEX_NAME,TABLE_OWNER,TABLE_NAME,COLUMN_NAME FROM ALL_IND_COLUMNS WHERE INDEX_OWNER='" + Oracle_Owner + "'";
-		System.String Relation_Sql = "USER_CONSTRAINTS;SELECT A.OWNER,A.TABLE_NAME,B.COLUMN_NAME,A.CONSTRAINT_NAME,A.CONSTRAINT_TYPE,A.R_CONSTRAINT_NAME  FROM USER_CONSTRAINTS A,USER_CONS_COLUMNS B WHERE A.TABLE_NAME=B.TABLE_NAME AND A.CONSTRAINT_NAME=B.CONSTRAINT_NAME AND A.CONSTRAINT_TYPE<>'C' ORDER BY COLUMN_NAME";
+		System.String Relation_Sql = "USER_CONSTRAINTS;SELECT A.OWNER,A.TABLE_NAME,B.COLUMN_NAME,A.CONSTRAINT_NAME,A.CONSTRAINT_TYPE,A.R_CONSTRAINT_NAME,B.POSITION  FROM USER_CONSTRAINTS A,USER_CONS_COLUMNS B WHERE A.TABLE_NAME=B.TABLE_NAME AND A.CONSTRAINT_NAME=B.CONSTRAINT_NAME AND A.CONSTRAINT_TYPE<>'C' ORDER BY COLUMN_NAME";
 		static DataSet TableSchemas = new DataSet("TABLESCHEMAS");
 		static Hashtable DBXMLFiles = new Hashtable();
         public StorageCommonDAO()
@@ -80,7 +80,8 @@ namespace Core.TelreNex.Server.StorageCommon
                 if (TableSchemas == null || TableSchemas.Tables.Count == 0)
                     lock (TableSchemas)
 			        {
-                        InitTableSchemas();
+                        if (TableSchemas.Tables.Count == 0)
+                            InitTableSchemas();
                     }
 				if(!DBXMLFiles.Contains(DBFileName))
 				{
@@ -122,7 +123,8 @@ namespace Core.TelreNex.Server.StorageCommon
                 if (TableSchemas == null || TableSchemas.Tables.Count == 0)
                     lock (TableSchemas)
 			        {
-                        InitTableSchemas();
+                        if (TableSchemas.Tables.Count == 0)
+                            InitTableSchemas();
                     }
 				if(!DBXMLFiles.Contains(DBFileName))
 				{
@@ -516,10 +518,10 @@ namespace Core.TelreNex.Server.StorageCommon
 					{
 						foreach(DataRow dr in Rows)
 						{
-							DataRow[] rRows = TableSchemas.Tables["USER_CONSTRAINTS"].Select("CONSTRAINT_NAME='" + CheckNull((dr)["R_CONSTRAINT_NAME"]) + "'");
+							DataRow[] rRows = TableSchemas.Tables["USER_CONSTRAINTS"].Select("CONSTRAINT_NAME='" + CheckNull((dr)["R_CONSTRAINT_NAME"]) + "'", "POSITION");
 							if(rRows.Length==0 || !dst.Tables.Contains(CheckNull(rRows[0]["TABLE_NAME"])))
 							{
-								break;
+								continue;
 							}
 							Hashtable CurHt = new Hashtable();
 							ArrayList CurArr = new ArrayList();
@@ -527,7 +529,10 @@ namespace Core.TelreNex.Server.StorageCommon
 							ArrayList FarArr = new ArrayList();
 							if(!CurHt.Contains(dr["CONSTRAINT_NAME"]))
 							{
-								CurArr.Add(CurTab.Columns[System.Convert.ToString(dr["COLUMN_NAME"])]);
+								foreach(DataRow cdr in TableSchemas.Tables["USER_CONSTRAINTS"].Select("TABLE_NAME='" + CurTab.TableName + "' AND CONSTRAINT_NAME='" + CheckNull(dr["CONSTRAINT_NAME"]) + "'", "POSITION"))
+								{
+									CurArr.Add(CurTab.Columns[System.Convert.ToString(cdr["COLUMN_NAME"])]);
+								}
 								CurHt.Add(dr["CONSTRAINT_NAME"],CurArr);
 							}
 							else
