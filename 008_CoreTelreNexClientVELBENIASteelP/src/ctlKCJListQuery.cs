@@ -438,7 +438,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                         // Dates are compared as yyyyMMdd strings, so the time of day is ignored
                         // and both ends are inclusive; 20240105 to 20240107 covers three whole
                         // days.
-                        str = " AND TO_CHAR(A.INTIME,'YYYYMMDD')>='" + Convert.ToDateTime(this.Dte_Begin.Value).ToString("yyyyMMdd") + "'  AND TO_CHAR(A.INTIME,'YYYYMMDD')<='" + Convert.ToDateTime(this.Dte_End.Value).ToString("yyyyMMdd") + "' ";
+                        str = " AND TO_CHAR(A.INTIME,'YYYYMMDD')>='" + Convert.ToDateTime(this.Dte_Begin.Value).ToString("yyyyMMdd") + "' " + (this.Dte_End.Value == null ? "" : " AND TO_CHAR(A.INTIME,'YYYYMMDD')<='" + Convert.ToDateTime(this.Dte_End.Value).ToString("yyyyMMdd") + "' ");
 			}
 			return str;
 		}
@@ -474,7 +474,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
 
                 // Production time uses the same day-granular, inclusive string comparison as the
                 // stock-in date.
-                str = " AND TO_CHAR(A.PTIME,'YYYYMMDD')>='" + Convert.ToDateTime(this.Dte_PrdBegin.Value).ToString("yyyyMMdd") + "'  AND TO_CHAR(A.PTIME,'YYYYMMDD')<='" + Convert.ToDateTime(this.Dte_PrdEnd.Value).ToString("yyyyMMdd") + "' ";
+                str = " AND TO_CHAR(A.PTIME,'YYYYMMDD')>='" + Convert.ToDateTime(this.Dte_PrdBegin.Value).ToString("yyyyMMdd") + "' " + (this.Dte_PrdEnd.Value == null ? "" : " AND TO_CHAR(A.PTIME,'YYYYMMDD')<='" + Convert.ToDateTime(this.Dte_PrdEnd.Value).ToString("yyyyMMdd") + "' ");
             }
             return str;
         }
