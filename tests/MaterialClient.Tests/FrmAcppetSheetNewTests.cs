@@ -90,6 +90,22 @@ namespace MaterialClient.Tests
         [Theory]
         [InlineData("FrmAcppetSheetNew")]
         [InlineData("FrmMidAcppetSheetNew")]
+        public void PickedTaxRateGivesThePriceWithTaxAndEnterWithoutPriceAsksForIt(string className)
+        {
+            Form form = Ui.Open(className, className);
+            Ui.Get<UltraTextEditor>(form, "txt_YSS").Text = "10";
+            Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "2";
+            Ui.Get<UltraComboEditor>(form, "ultraComboEditor22").SelectedIndex = 4; // 10%
+            Assert.Equal("10%", Ui.Get<UltraComboEditor>(form, "ultraComboEditor22").Text);
+            Assert.Equal(22.0, double.Parse(Ui.Get<UltraTextEditor>(form, "txt_Moneny").Text), 6);
+            Ui.Get<UltraTextEditor>(form, "txt_Price").Text = "";
+            Assert.Contains("请先输入税前单价", Ui.Press(() => Ui.Enter(Ui.Get<Control>(form, "txt_Price"))));
+            form.Close();
+        }
+
+        [Theory]
+        [InlineData("FrmAcppetSheetNew")]
+        [InlineData("FrmMidAcppetSheetNew")]
         public void ChangeWithoutSheetNumberIsRefused(string className)
         {
             Form form = Ui.Open(className, className);
