@@ -70,6 +70,16 @@ namespace MaterialClient.Tests
         }
 
         [Fact]
+        public void StockReportOfAMaterialWithoutConsumptionGivesItsStockAsActual()
+        {
+            string key = Ui.Unique(), code = SheetRows.Material(key);
+            SheetRows.Stock("KCJ_STORESMAGNAGER", code, "B" + key, "3#", 5);
+            Form form = Ui.Queried("FrmTurnoffReport", "chk_Time", "txt_wzdm", code);
+            Assert.Equal(new[] { "5" }, Ui.Column(form, "gd_TurnReport", "SJKC"));
+            form.Close();
+        }
+
+        [Fact]
         public void LedgerDetailAndClassSummaryShowOpeningReceiptsIssuesAndClosing()
         {
             string key = Ui.Unique(), code = Ledger(key);
