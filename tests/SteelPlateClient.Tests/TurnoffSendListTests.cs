@@ -135,6 +135,18 @@ namespace SteelPlateClient.Tests
         }
 
         [Fact]
+        public void GetListCodingUnderTheGeneratedPrefixGivesTheNextNumber()
+        {
+            Form form = Ui.Open("FrmTurnoffSendList", Key);
+            Ui.Get<UltraCombo>(form, "Cmb_Txt_ListCodingTop").Text = "FN4";
+
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Get<UltraButton>(form, "Btn_GetListCoding").PerformClick()));
+
+            Assert.Matches("^[0-9]{5}$", Ui.Get<UltraTextEditor>(form, "Txt_ListCoding").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void SendWithAShortListNumberSaysSoAndSendsNothing()
         {
             string u = Ui.Unique(), billet = PlanAndPlate(u);
