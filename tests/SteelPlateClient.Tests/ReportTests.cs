@@ -55,6 +55,26 @@ namespace SteelPlateClient.Tests
         }
 
         [Fact]
+        public void SendQueryWithoutAnEndDateFindsTheListAndLeavesTheConditionsOpen()
+        {
+            string u = Ui.Unique(5), list = "E" + u + "-00001";
+            Plates(u, list, "H" + u);
+            Form form = Ui.Open("TurnoffSendQuery", "@Query|查询,Export|导出,Close|关闭@TurnoffSendQuery.xml@1");
+            UserControl query = Ui.Get<UserControl>(form, "ucSendQuery1");
+            Ui.Get<UltraCheckEditor>(query, "Chk_ListCode").Checked = true;
+            Ui.Get<UltraTextEditor>(query, "txt_ListCodingTop").Text = "E" + u;
+            Ui.Get<UltraCheckEditor>(query, "Chk_SendDate").Checked = true;
+            Ui.Get<UltraDateTimeEditor>(query, "Dte_SendEnd").Value = null;
+            Ui.Get<UltraCheckEditor>(Ui.Get<UserControl>(form, "ucSendStat1"), "Chk_StatListCoding").Checked = true;
+
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "Query"));
+
+            Assert.Equal(new[] { list }, Ui.Column(form, "Grd_Report", "LISTNUMBER"));
+            Assert.True(Ui.Get<Control>(form, "Grp_QueryCondition").Enabled);
+            form.Close();
+        }
+
+        [Fact]
         public void StockQueryCountsTheStockAndTheSentAndExportsIt()
         {
             string u = Ui.Unique(5), list = "K" + u + "-00001";
