@@ -250,6 +250,21 @@ namespace RollManager.Tests
         }
 
         [Fact]
+        public void WorkOrderWeighsEachCoilAndEachLineByItsCount()
+        {
+            string key = Key(), stack = Stack(key);
+            string coil = Received(key, stack), other = Received(Key(), stack), wo = "W" + key;
+            Saved(Call("PlanDrawUp", "Plan_Set", L(coil, other), L("up", "test", "8077002")));
+            Saved(Call("PlanDrawUp", "Plan_Set_ZD", L(coil, other), L(wo, "001", "002", DateTime.Today.ToString(), "2000", "1250", "3.5", "12", "CAR1", "", "", "test")));
+            string where = " AND WORKORDER_ID='" + wo + "' ";
+            Assert.Equal(43m, ((DataSet)Call("PlanDrawUp", "Plan_XF_Qery", where, where).RealObject).Tables["PLAN_MAIN"].Rows[0]["ACT_WGT"]);
+
+            Saved(Call("PlanDrawUp", "Plan_Set_XF", L(wo), L("test")));
+            DataSet xf = (DataSet)Call("ProduceManage", "Plan_XF_Qery", " AND A.OLD_SAMPL_NO='" + coil + "'").RealObject;
+            Assert.Equal(0.824m, xf.Tables["XF-2"].Rows[0]["WEIGHT"]);
+        }
+
+        [Fact]
         public void WorkOrderLinesAreEditedGivenAVehicleAndRemoved()
         {
             string key = Key();
