@@ -77,6 +77,8 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                      + " AND B.AREA<>'北京办区域' " + where;
                 }
 				System.Data.DataSet ds = DBManager.ExecuteQuery(SqlImfo, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -160,6 +162,8 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                    + "WHERE B.BILLETID=A.BILLETID AND A.ORDERNO=C.ORDERNO(+) AND A.STORAGESTATUS='501002' AND A.RULE=D.ID_(+) AND A.CLIPTYPEPROCESS=E.ID_(+) AND A.DETERMINANTRESULT=F.ID_(+) AND A.JUDGEEASONCODE=G.ID_(+) AND C.CHECKORG=H.ID_(+) AND A.FACEQUALITY=I.ID_(+)  AND A.BUGREASON=J.ID_(+) AND A.DEGRADEREASON=K.ID_(+) AND A.DETECTMARBOOKIN=L.ID_(+) " + where;
 
                 System.Data.DataSet ds = DBManager.ExecuteQuery(SqlImfo, out ErrorInfo);
+                if (!string.IsNullOrEmpty(ErrorInfo))
+                    return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -199,6 +203,8 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 			+ where + " group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOICENO,stationcode,TRAINWAGON,VEHICLETYPE, forecorpcode,SPETKEY "
 			+"  order by buyercode, pactno, askplan_id";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -224,6 +230,8 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				string ErrorInfo = "";
 string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, quantity, price, money, baseprice,0 adjustprice, isheat, ischeckscar, listnumber,TO_CHAR(NVL(price,0)- NVL(baseprice,0))CJ,spetkey rowrelation, BASEPRICEFILE BASEFILEID, ADJUPRICEFILE ADJUFILEID,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.BASEPRICEFILE AND ISBASE = '0') BASEFILE,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.ADJUPRICEFILE AND ISBASE = '1') ADJUFILE,A.BALANCENO ,A.INVOICENO PH,to_char(A.INVOICEDATE,'yyyy-mm-dd') KPTIME  from SEL_BALANCEINFO_NEW_INVOICE@xgxs a where 1=1 " + where;
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -249,6 +257,8 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 			string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, quantity, price, money, baseprice, to_char(ZYFMONEY)ZYFMONEY,TO_CHAR(NVL(price,0)- NVL(baseprice,0))CJ,0 adjustprice, isheat, ischeckscar, listnumber,spetkey rowrelation, BASEPRICEFILE BASEFILEID, ADJUPRICEFILE ADJUFILEID,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.BASEPRICEFILE AND ISBASE = '0') BASEFILE,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.ADJUPRICEFILE AND ISBASE = '1') ADJUFILE,A.BALANCENO   from SEL_BALANCEINFO_NEW@xgxs a where 1=1 "
 	+ where;
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -276,6 +286,8 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 
 
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -299,6 +311,8 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				string ErrorInfo = "";
 				string sql = "select a.orderno, a.SERIALNUMBER, a.weight, a.CUTSIDESTATE, a.PICKSTORAGETIME,a.stoveno, a.STEELCODE, a.listnumber, b.spetkey rowrelation ,A.BALANCENO from  SEL_BALANCEDETAIL_ALL@xgxs a, SEL_BALANCEINFO_NEW@xgxs b where  A.BALANCENO=B.BALANCENO  " + where + "order by a.SERIALNUMBER";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -326,6 +340,8 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				
 				string sql = "select pactno, BUYERCODE,a.ASKPLAN_ID,MIN( billno) billno,INCEPTCORPCODE, STATIONCODE,INVOICENO,MIN(PRICE) PRICE, MIN(BASEPRICE) BASEPRICE,(SELECT B.UNLOADDOCK  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)DOCKCODE, min(a.PRODUCTLINE) PRODUCTLINE,BJ_AREA(A.LISTNUMBER,'1',SPETKEY)ACREAGE,BJ_AREA(A.LISTNUMBER,'2',SPETKEY)WORK_REQUIRE,(SELECT B.GLYF  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)GLYF,(SELECT B.ZZFY  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)ZZFY,(SELECT B.CYF  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)CYF,trunc(max(PICKSTORAGETIME)) PICKSTORAGETIME,sum(WEIGHT) WEIGHT,sum(quantity) QUANTITY,TO_NUMBER(NULL) CATCHMONEY,TRAINWAGON, VEHICLETYPE,LISTNUMBER, max(CASE WHEN PRODUCTLINE='4001ZB1' and remark is not null THEN 51||SUBSTR(remark,3) WHEN PRODUCTLINE='4001HB1' and remark is not null THEN 52||SUBSTR(remark,3) ELSE remark END ) remark, MIN(AREACODE) AREACODE,SPETKEY SPETKEY, MIN(STEELCODEKEY)STEELCODEKEY,max(transmoney) transmoney,  decode(max(ISLOCKPRICE), '1', '是', '否') ISLOCKPRICE,forecorpcode, min(A.ISOVERLEN) ISOVERLEN ,MIN(MOTORMANNAME) MOTORMANNAME from SEL_BALANCEINFO_NEW_INVOICE@xgxs a where 1 = 1 " + where + " group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOICENO,stationcode,TRAINWAGON,VEHICLETYPE, forecorpcode,SPETKEY   order by buyercode, pactno, askplan_id";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
+				if (!string.IsNullOrEmpty(ErrorInfo))
+					return new ReturnObject((object)null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
