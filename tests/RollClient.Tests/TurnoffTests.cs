@@ -42,6 +42,7 @@ namespace RollClient.Tests
             Assert.Equal(new[] { piece }, Ui.Column(stock, "COIL_NO_ID"));
             Assert.Equal(new[] { stack }, Ui.Column(stock, "BUTTRESS"));
             Assert.Equal(1, Rows.Count("KCJ3_TURNOFFLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND ZSLAB_WEIGHT=10.2"));
+            Assert.Equal(1, Rows.Count("KCJ3_TURNOFFLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND INCLASSORDER='001' AND INCLASSTEAM='002'"));
             Assert.DoesNotContain(piece, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
 
             Ui.Get<UltraCheckEditor>(form, "chk_SelectAll").Checked = true;
