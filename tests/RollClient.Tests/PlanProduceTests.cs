@@ -56,6 +56,7 @@ namespace RollClient.Tests
             Assert.False(box.ReadOnly);
             box.Value = true;
             line.Cells["COIL_NO_ID"].Value = piece;
+            line.Cells["WEIGHT"].Value = 300;
             line.Update();
             Ui.Get<UltraCombo>(form, "cmb_ClassOredre").Value = "001";
             Ui.Get<UltraCombo>(form, "cmb_ClassStrem").Value = "002";
@@ -64,6 +65,7 @@ namespace RollClient.Tests
             Assert.Contains("登记成功", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
             Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
             Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND OLD_SAMPL_NO='" + coil + "' AND ZSLAB_NUM='全开'"));
+            Assert.Equal(1, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "' AND ZSLAB_WEIGHT=300"));
             form.Close();
         }
 
