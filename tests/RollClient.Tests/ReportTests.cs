@@ -63,6 +63,12 @@ namespace RollClient.Tests
             string path = Path.Combine(Path.GetTempPath(), "zk" + key + ".xls");
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnExcel"), d => Ui.ChooseFile(d, path));
             Assert.Contains("O" + key + "01", Row(path, 3));
+
+            grid.DisplayLayout.Bands[0].SortedColumns.Add("ORDERNO", false, true); // a grouped grid exports its data rows
+            Assert.IsType<UltraGridGroupByRow>(grid.Rows[0]);
+            path = Path.Combine(Path.GetTempPath(), "zkg" + key + ".xls");
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnExcel"), d => Ui.ChooseFile(d, path));
+            Assert.Contains("O" + key + "01", Row(path, 3));
             form.Close();
         }
     }
