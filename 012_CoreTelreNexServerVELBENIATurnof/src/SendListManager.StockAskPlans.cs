@@ -285,13 +285,13 @@ namespace Core.TelreNex.Server.VELBENIA.TurnoffSendManager
                 }
                 vSendInfo.Size = SendInfo.Count;
                 vSendInfo.ArrayBindSize = intBindSize_SendInfo;
-                int aa = 200;
-                int[] intBindSize_FaileInfo = new int[aa];
-                for (int i = 0; i < aa; i++)
+                int faileInfoSize = 200;
+                int[] intBindSize_FaileInfo = new int[faileInfoSize];
+                for (int i = 0; i < faileInfoSize; i++)
                 {
                     intBindSize_FaileInfo[i] = 2000;
                 }
-                vFaileInfo.Size = aa;
+                vFaileInfo.Size = faileInfoSize;
                 vFaileInfo.ArrayBindSize = intBindSize_FaileInfo;
                 vSuccessFlag.Size = 400;
 
