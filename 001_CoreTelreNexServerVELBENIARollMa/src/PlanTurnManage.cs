@@ -34,11 +34,11 @@ A.CREATETIME,A.CREATOR FROM KCJ3_TURNOFFLIST A ,KCJ3_TURNOFFBUTTRESSLIST B WHERE
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_TURNOFFLIST";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
@@ -65,11 +65,11 @@ _Where + "";
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_TURNOFFLIST";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
@@ -94,11 +94,11 @@ A.CREATETIME,A.CREATOR FROM KCJ3_ZY_ZFPLAN A ,KCJ3_TURNOFFBUTTRESSLIST B WHERE A
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_ZY_ZFPLAN";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
@@ -123,11 +123,11 @@ A.CREATETIME,A.CREATOR, (SELECT NAME_ FROM KCJ_BASEDATA WHERE ID_=A.GYLX)GYLX  F
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_ZY_ZFPLAN";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
@@ -154,11 +154,11 @@ FROM KCJ3_ZY_PLAN_ZW A,KCJ3_STUFFBUTTRESSLIST_ZW B  WHERE A.OLD_SAMPL_NO=B.OLD_S
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_ZY_ZFPLAN";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
@@ -184,11 +184,11 @@ FROM KCJ3_ZY_PLAN_ZW A,KCJ3_STUFFBUTTRESSLIST_ZW B  WHERE A.OLD_SAMPL_NO=B.OLD_S
                 if ((ds != null) && ds.Tables.Count == 1)
                 {
                     ds.Tables[0].TableName = "KCJ3_ZY_PLAN";
-                    return new ReturnObject((object)ds, sErrText);
+                    return new ReturnObject(ds, sErrText);
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception er)
