@@ -78,7 +78,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                 }
 				System.Data.DataSet ds = DBManager.ExecuteQuery(SqlImfo, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -87,13 +87,13 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 
                 System.Data.DataSet ds = DBManager.ExecuteQuery(SqlImfo, out ErrorInfo);
                 if (!string.IsNullOrEmpty(ErrorInfo))
-                    return new ReturnObject((object)null, 10000, ErrorInfo);
+                    return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -172,13 +172,13 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 			+"  order by buyercode, pactno, askplan_id";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -212,13 +212,13 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, quantity, price, money, baseprice,0 adjustprice, isheat, ischeckscar, listnumber,TO_CHAR(NVL(price,0)- NVL(baseprice,0))CJ,spetkey rowrelation, BASEPRICEFILE BASEFILEID, ADJUPRICEFILE ADJUFILEID,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.BASEPRICEFILE AND ISBASE = '0') BASEFILE,(SELECT NAME_ FROM SEL_BASEPRICEINFO WHERE ID_ = A.ADJUPRICEFILE AND ISBASE = '1') ADJUFILE,A.BALANCENO ,A.INVOICENO PH,to_char(A.INVOICEDATE,'yyyy-mm-dd') KPTIME  from SEL_BALANCEINFO_NEW_INVOICE@xgxs a where 1=1 " + where;
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -239,13 +239,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -258,7 +258,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 	+ where;
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -266,13 +266,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -287,7 +287,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -295,13 +295,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 		public ReturnObject GETBALANCEDETAL_LIST(string where)
@@ -312,7 +312,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				string sql = "select a.orderno, a.SERIALNUMBER, a.weight, a.CUTSIDESTATE, a.PICKSTORAGETIME,a.stoveno, a.STEELCODE, a.listnumber, b.spetkey rowrelation ,A.BALANCENO from  SEL_BALANCEDETAIL_ALL@xgxs a, SEL_BALANCEINFO_NEW@xgxs b where  A.BALANCENO=B.BALANCENO  " + where + "order by a.SERIALNUMBER";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -320,13 +320,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -341,7 +341,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				string sql = "select pactno, BUYERCODE,a.ASKPLAN_ID,MIN( billno) billno,INCEPTCORPCODE, STATIONCODE,INVOICENO,MIN(PRICE) PRICE, MIN(BASEPRICE) BASEPRICE,(SELECT B.UNLOADDOCK  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)DOCKCODE, min(a.PRODUCTLINE) PRODUCTLINE,BJ_AREA(A.LISTNUMBER,'1',SPETKEY)ACREAGE,BJ_AREA(A.LISTNUMBER,'2',SPETKEY)WORK_REQUIRE,(SELECT B.GLYF  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)GLYF,(SELECT B.ZZFY  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)ZZFY,(SELECT B.CYF  FROM  SEL_STATIONINFO B WHERE A.DOCKCODE=B.STATIONCODE)CYF,trunc(max(PICKSTORAGETIME)) PICKSTORAGETIME,sum(WEIGHT) WEIGHT,sum(quantity) QUANTITY,TO_NUMBER(NULL) CATCHMONEY,TRAINWAGON, VEHICLETYPE,LISTNUMBER, max(CASE WHEN PRODUCTLINE='4001ZB1' and remark is not null THEN 51||SUBSTR(remark,3) WHEN PRODUCTLINE='4001HB1' and remark is not null THEN 52||SUBSTR(remark,3) ELSE remark END ) remark, MIN(AREACODE) AREACODE,SPETKEY SPETKEY, MIN(STEELCODEKEY)STEELCODEKEY,max(transmoney) transmoney,  decode(max(ISLOCKPRICE), '1', '是', '否') ISLOCKPRICE,forecorpcode, min(A.ISOVERLEN) ISOVERLEN ,MIN(MOTORMANNAME) MOTORMANNAME from SEL_BALANCEINFO_NEW_INVOICE@xgxs a where 1 = 1 " + where + " group by LISTNUMBER,pactno,BUYERCODE,a.askplan_id,inceptcorpcode,DOCKCODE,INVOICENO,stationcode,TRAINWAGON,VEHICLETYPE, forecorpcode,SPETKEY   order by buyercode, pactno, askplan_id";
 				System.Data.DataSet ds = DBManager.ExecuteQuery(sql, out ErrorInfo);
 				if (!string.IsNullOrEmpty(ErrorInfo))
-					return new ReturnObject((object)null, 10000, ErrorInfo);
+					return new ReturnObject(null, 10000, ErrorInfo);
 
 				if (ds != null && ds.Tables.Count == 1 && ds.Tables[0].Rows.Count >0)
 				{
@@ -349,13 +349,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 		#endregion
@@ -388,13 +388,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -442,12 +442,12 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 						return new ReturnObject(dsALL);
 					}
 				}
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -476,12 +476,12 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				QuanoLix.DBManager linkDBManager = (QuanoLix.DBManager)this.DBManagerList["ODPDB"];
 				System.Data.IDataParameter[] idp = new Oracle.DataAccess.Client.OracleParameter[] { PARM_Type, PARM_Year, PARM_ListCoding };
 				linkDBManager.ExecuteNonQuery_NoDBSever("KCJ_GetListCoding", System.Data.CommandType.StoredProcedure, idp, out ErrorInfo);
-				return new ReturnObject((object)FixDBManager.CheckNullStr(PARM_ListCoding.Value));
+				return new ReturnObject(FixDBManager.CheckNullStr(PARM_ListCoding.Value));
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -510,12 +510,12 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				QuanoLix.DBManager linkDBManager = (QuanoLix.DBManager)this.DBManagerList["ODPDB"];
 				System.Data.IDataParameter[] idp = new Oracle.DataAccess.Client.OracleParameter[] { PARM_Type, PARM_Year, PARM_ListCoding };
 				linkDBManager.ExecuteNonQuery_NoDBSever("KCJ_GetListCoding_TH", System.Data.CommandType.StoredProcedure, idp, out ErrorInfo);
-				return new ReturnObject((object)FixDBManager.CheckNullStr(PARM_ListCoding.Value));
+				return new ReturnObject(FixDBManager.CheckNullStr(PARM_ListCoding.Value));
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -540,7 +540,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sqlMax = "SELECT MAX(A.ASKPLAN_ID) FROM SEL_ASKVEHICLEPLANINFL A,SEL_INCEPTCORPINFO B,SEL_STATIONINFO C,SCM_BASE_INFO D,SCM_BASE_INFO G,SCM_BASE_INFO H "
 					+ "WHERE INSTR(A.LOADPOSITION, '1009JB') > 0 AND A.INCEPTCORPCODE = B.INCEPTCORPCODE AND A.STATIONCODE = C.STATIONCODE AND A.CARAFFIRM NOT IN ('4', '5', '0') AND A.CATEGORY = D.ID_(+) AND A.TRANSTYPE = G.ID_(+) AND A.TRAINTYPE = H.ID_(+) AND A.AFFIRMSTATUS = '1' " + where;
@@ -551,7 +551,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sql = "SELECT T1.*,NVL(HSENDQUANTITY,0)+NVL(ZSENDQUANTITY,0)+NVL(JSENDQUANTITY,0) SENDQUANTITY,NVL(HSENDWEIGHT,0)+NVL(ZSENDWEIGHT,0)+NVL(JSENDWEIGHT,0) SENDWEIGHT,"
 					+ "DECODE(T4.PLCOUNT,2,'√',1,NULL) ISHB,(CASE WHEN T4.CLEARCOUNT=0 THEN '正常' WHEN T4.ASKCOUNT=T4.CLEARCOUNT THEN '清库' WHEN T4.CLEARCOUNT>0 AND T4.ASKCOUNT>T4.CLEARCOUNT THEN '拼装' ELSE '正常' END) ISCLEAR "
@@ -572,13 +572,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -603,7 +603,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sqlMax = "SELECT MAX(A.ASKPLAN_ID) FROM SEL_ASKVEHICLEPLANINFL A,SEL_INCEPTCORPINFO B,SEL_STATIONINFO C,SCM_BASE_INFO D,SCM_BASE_INFO G,SCM_BASE_INFO H "
 					+ "WHERE  A.INCEPTCORPCODE = B.INCEPTCORPCODE AND A.STATIONCODE = C.STATIONCODE AND A.CARAFFIRM NOT IN ('4', '5', '0') AND A.CATEGORY = D.ID_(+) AND A.TRANSTYPE = G.ID_(+) AND A.TRAINTYPE = H.ID_(+) AND A.AFFIRMSTATUS = '1' AND A.REMARK LIKE '配送中心%' " + where;
@@ -614,7 +614,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sql = "SELECT T1.*,NVL(HSENDQUANTITY,0)+NVL(ZSENDQUANTITY,0)+NVL(JSENDQUANTITY,0) SENDQUANTITY,NVL(HSENDWEIGHT,0)+NVL(ZSENDWEIGHT,0)+NVL(JSENDWEIGHT,0) SENDWEIGHT,"
 					+ "DECODE(T4.PLCOUNT,2,'√',1,NULL) ISHB,(CASE WHEN T4.CLEARCOUNT=0 THEN '正常' WHEN T4.ASKCOUNT=T4.CLEARCOUNT THEN '清库' WHEN T4.CLEARCOUNT>0 AND T4.ASKCOUNT>T4.CLEARCOUNT THEN '拼装' ELSE '正常' END) ISCLEAR "
@@ -635,13 +635,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -666,7 +666,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sqlMax = "SELECT MAX(A.DLIV_DIRNO) FROM OVS_DLIV_DIR@XGXS A,SEL_INCEPTCORPINFO B,SEL_STATIONINFO C,SCM_BASE_INFO D,SCM_BASE_INFO G,SCM_BASE_INFO H "
 					+ "WHERE CUST_CD='106' AND A.ACP_DEPT = B.INCEPTCORPCODE AND A.DEST_PCD = C.STATIONCODE  AND A.CATEGORY = D.ID_(+) AND A.TRANSTYPE = G.ID_(+) AND A.TRAINTYPE = H.ID_(+) AND A.STATUS_CD = '3' " + where;
@@ -677,7 +677,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				string sql = "SELECT T1.*,NVL(HSENDQUANTITY,0)+NVL(ZSENDQUANTITY,0)+NVL(JSENDQUANTITY,0) SENDQUANTITY,NVL(HSENDWEIGHT,0)+NVL(ZSENDWEIGHT,0)+NVL(JSENDWEIGHT,0) SENDWEIGHT,"
 					+ "DECODE(T4.PLCOUNT,2,'√',1,NULL) ISHB,(CASE WHEN T4.CLEARCOUNT=0 THEN '正常' WHEN T4.ASKCOUNT=T4.CLEARCOUNT THEN '清库' WHEN T4.CLEARCOUNT>0 AND T4.ASKCOUNT>T4.CLEARCOUNT THEN '拼装' ELSE '正常' END) ISCLEAR "
@@ -698,13 +698,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null, 10000, e.ToString());
+				return new ReturnObject(null, 10000, e.ToString());
 			}
 		}
 
@@ -794,7 +794,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				if (FixDBManager.CheckNullStr(PARM_SuccessFlag.Value).Length > 0 | FixDBManager.CheckNullStr(ErrorInfo).Length > 0)
 				{
-					return new ReturnObject((object)null, 1, PARM_SuccessFlag.Value.ToString() + ErrorInfo);
+					return new ReturnObject(null, 1, PARM_SuccessFlag.Value.ToString() + ErrorInfo);
 				}
 				Oracle.DataAccess.Types.OracleString[] FaileInfos = (Oracle.DataAccess.Types.OracleString[])PARM_FaileInfo.Value;
 				System.Collections.ArrayList FaileList = new System.Collections.ArrayList();
@@ -802,17 +802,17 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 					FaileList.Add(FaileInfos[I].Value);
 				if (FaileList.Count > 0)
 				{
-					return new ReturnObject((object)FaileList);
+					return new ReturnObject(FaileList);
 				}
 				else
 				{
-					return new ReturnObject((object)'1');
+					return new ReturnObject('1');
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 		#endregion
@@ -847,7 +847,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 				ds = null;
 				String sqlTop = GetPrintTopSql(strSendType, strJBFlag, ListCoding);//取出头部数据
@@ -859,7 +859,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 
 				if (strlx != "YL")
@@ -940,7 +940,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                             }
                             else
                             {
-                                if (i == 0) return new ReturnObject((object)null);
+                                if (i == 0) return new ReturnObject(null);
                             }
                         }
 
@@ -1014,19 +1014,19 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                         }
                         else
                         {
-                            if (i == 0) return new ReturnObject((object)null);
+                            if (i == 0) return new ReturnObject(null);
                         }
                     }
                 }
 				if (dsALL.Tables.Count == 2)
 					return new ReturnObject(dsALL);
 				else
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -1058,7 +1058,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
                 ds = null;
                 String sqlTop = GetPrintTopSql_BJB(strSendType, strJBFlag, ListCoding);//取出头部数据
@@ -1070,7 +1070,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
 
                 string[] SQLArray;
@@ -1123,18 +1123,18 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                     }
                     else
                     {
-                        if (i == 0) return new ReturnObject((object)null);
+                        if (i == 0) return new ReturnObject(null);
                     }
                 }
                 if (dsALL.Tables.Count == 2)
                     return new ReturnObject(dsALL);
                 else
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
@@ -1202,7 +1202,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 		#endregion
@@ -1227,13 +1227,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 		/// <summary>
@@ -1255,13 +1255,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -1284,13 +1284,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
@@ -1333,7 +1333,7 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 		#endregion
@@ -1943,13 +1943,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -1984,13 +1984,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
 
@@ -2025,13 +2025,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
 				}
 				else
 				{
-					return new ReturnObject((object)null);
+					return new ReturnObject(null);
 				}
 			}
 			catch (Exception e)
 			{
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-				return new ReturnObject((object)null);
+				return new ReturnObject(null);
 			}
 		}
         /// <summary>
@@ -2104,13 +2104,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
@@ -2155,13 +2155,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
@@ -2204,13 +2204,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
@@ -2255,13 +2255,13 @@ string sql = "select orderno,askplan_id, STEELCODEKEY steelcode, spet, weight, q
                 }
                 else
                 {
-                    return new ReturnObject((object)null);
+                    return new ReturnObject(null);
                 }
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.ToString());
-                return new ReturnObject((object)null);
+                return new ReturnObject(null);
             }
         }
 
