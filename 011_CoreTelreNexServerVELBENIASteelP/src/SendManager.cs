@@ -454,7 +454,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                
 				if (FixDBManager.CheckNullStr(vSuccessFlag.Value).Length >0 || FixDBManager.CheckNullStr(msgerr).Length>0)
 				{
-					return new ReturnObject(null,1,((object)vSuccessFlag.Value).ToString()+msgerr);
+					return new ReturnObject(null,1,vSuccessFlag.Value.ToString()+msgerr);
 				}
 				else
 				{
@@ -520,7 +520,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
                
 				if (FixDBManager.CheckNullStr(vSuccessFlag.Value).Length >0 || FixDBManager.CheckNullStr(msgerr).Length>0)
 				{
-					return new ReturnObject(null,1,((object)vSuccessFlag.Value).ToString()+msgerr);
+					return new ReturnObject(null,1,vSuccessFlag.Value.ToString()+msgerr);
 				}
 				else
 				{
@@ -573,7 +573,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 
 				if (Common.CheckNullStr(vSuccessFlag.Value).Length > 0 || Common.CheckNullStr(msgerr).Length > 0)
 				{
-					return new ReturnObject(null, 1, ((object)vSuccessFlag.Value).ToString() + msgerr);
+					return new ReturnObject(null, 1, vSuccessFlag.Value.ToString() + msgerr);
 				}
 				else
 				{
@@ -618,10 +618,10 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				vSuccessFlag.Size = 400;
 				DBManager db = (DBManager)base.DBManagerList["ODPDBZW"];
 				db.ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.LOADVECIHLE_BC", CommandType.StoredProcedure, new OracleParameter[] { vLoadInfo, vType, vSuccessFlag }, out msgerr);
-				a = ((object)vSuccessFlag.Value).ToString();
+				a = vSuccessFlag.Value.ToString();
 				if (Common.CheckNullStr(vSuccessFlag.Value).Length > 0 || Common.CheckNullStr(msgerr).Length > 0)
 				{
-					return new ReturnObject(null, 1, ((object)vSuccessFlag.Value).ToString() + msgerr);
+					return new ReturnObject(null, 1, vSuccessFlag.Value.ToString() + msgerr);
 				}
 				else
 				{
