@@ -440,12 +440,12 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				vSendInfo.Size = SendInfo.Count;  
 				vSendInfo.ArrayBindSize = sizeInfos; //The buffer size of each array element.      
 
-				int cr = 200;
-				int[] sizeinfo_msg = new int[cr];
-				for(int ii=0;ii<cr;ii++)
+				int faileInfoSize = 200;
+				int[] sizeinfo_msg = new int[faileInfoSize];
+				for(int ii=0;ii<faileInfoSize;ii++)
 					sizeinfo_msg[ii] = 2000;
               
-				vFaileInfo.Size = cr;  
+				vFaileInfo.Size = faileInfoSize;  
 				vFaileInfo.ArrayBindSize = sizeinfo_msg; //The buffer size of each array element.
 
 				vSuccessFlag.Size = 400;
