@@ -249,9 +249,9 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 			try
 			{
 				DataSet totalds = new DataSet();
-				string a = "";
-				int c =0;
-				decimal b = 0;
+				string rollNo = "";
+				int pieceCount =0;
+				decimal weightSum = 0;
 				string SendType="";
                 //查询发货类型
                 string type = "SELECT SENDTYPE FROM KCJ_TURNOFFSENDLIST_ZW WHERE ISVALID<>'0'  AND LISTNUMBER='" +QuoteSql(ListCoding)+"'";
@@ -303,45 +303,45 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 						{
 							for (int j=0;j<totalds.Tables["DATA"].Rows.Count;j++)
 							{
-								if (a!="" && a!=FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]))
+								if (rollNo!="" && rollNo!=FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]))
 								{
 									//插入行
 									DataRow dr1 = totalds.Tables["DATA"].NewRow();
 									dr1["SERIALNUMBER"]="小计：";
 									if (strlx=="3")
 									{
-										dr1["SPET"] = FixDBManager.CheckNullStr(c)+" 卷";
+										dr1["SPET"] = FixDBManager.CheckNullStr(pieceCount)+" 卷";
 									}
 									else
 									{
-										dr1["SPET"] = FixDBManager.CheckNullStr(c)+" 张";
+										dr1["SPET"] = FixDBManager.CheckNullStr(pieceCount)+" 张";
 									}
 									
-									dr1["WEIGHT"]=b;
+									dr1["WEIGHT"]=weightSum;
 									totalds.Tables["DATA"].Rows.InsertAt(dr1,j);
 									j = j+1;
-									a = FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]);
-									c = 1;
-									b = FixDBManager.CheckNullDecimal(totalds.Tables["DATA"].Rows[j]["WEIGHT"]);
+									rollNo = FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]);
+									pieceCount = 1;
+									weightSum = FixDBManager.CheckNullDecimal(totalds.Tables["DATA"].Rows[j]["WEIGHT"]);
 								}
 								else
 								{
-									a = FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]);
-									c ++;
-									b = b+FixDBManager.CheckNullDecimal(totalds.Tables["DATA"].Rows[j]["WEIGHT"]);
+									rollNo = FixDBManager.CheckNullStr(totalds.Tables["DATA"].Rows[j]["ROLLNO"]);
+									pieceCount ++;
+									weightSum = weightSum+FixDBManager.CheckNullDecimal(totalds.Tables["DATA"].Rows[j]["WEIGHT"]);
 								}
 							}
 							DataRow dr = totalds.Tables["DATA"].NewRow();
 							dr["SERIALNUMBER"]="小计：";
 							if (strlx=="3")
 							{
-								dr["SPET"] = FixDBManager.CheckNullStr(c)+" 卷";
+								dr["SPET"] = FixDBManager.CheckNullStr(pieceCount)+" 卷";
 							}
 							else
 							{
-								dr["SPET"] = FixDBManager.CheckNullStr(c)+" 张";
+								dr["SPET"] = FixDBManager.CheckNullStr(pieceCount)+" 张";
 							}
-							dr["WEIGHT"]=b;
+							dr["WEIGHT"]=weightSum;
 							totalds.Tables["DATA"].Rows.InsertAt(dr,totalds.Tables["DATA"].Rows.Count);
 
 							DataRow drbg = totalds.Tables["DATA"].NewRow();
