@@ -458,18 +458,18 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				}
 				else
 				{
-					OracleString[] a = (OracleString[])vFaileInfo.Value;
-					ArrayList b = new ArrayList();
+					OracleString[] failInfos = (OracleString[])vFaileInfo.Value;
+					ArrayList failList = new ArrayList();
               
-					if (a.Length>0)
+					if (failInfos.Length>0)
 					{
-						for (int i =0;i<a.Length;i++)
+						for (int i =0;i<failInfos.Length;i++)
 						{
-							b.Add(a[i].Value);
+							failList.Add(failInfos[i].Value);
 						}
 					}
-					if (b.Count>0)
-						return new ReturnObject(b);
+					if (failList.Count>0)
+						return new ReturnObject(failList);
 					else
 						return new ReturnObject('1');
 				}
