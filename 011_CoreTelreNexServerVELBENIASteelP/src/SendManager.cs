@@ -594,7 +594,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 		{
 			try
 			{
-				string a = "1";
+				string successFlag = "1";
 				string msgerr="";
 				OracleParameter vLoadInfo = new OracleParameter("vLoadInfo", OracleDbType.Varchar2);
 				OracleParameter vType = new OracleParameter("vType", OracleDbType.Varchar2);
@@ -618,7 +618,7 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				vSuccessFlag.Size = 400;
 				DBManager db = (DBManager)base.DBManagerList["ODPDBZW"];
 				db.ExecuteNonQuery_NoDBSever("KCJ_STORAGEMANAGER_WX.LOADVECIHLE_BC", CommandType.StoredProcedure, new OracleParameter[] { vLoadInfo, vType, vSuccessFlag }, out msgerr);
-				a = vSuccessFlag.Value.ToString();
+				successFlag = vSuccessFlag.Value.ToString();
 				if (Common.CheckNullStr(vSuccessFlag.Value).Length > 0 || Common.CheckNullStr(msgerr).Length > 0)
 				{
 					return new ReturnObject(null, 1, vSuccessFlag.Value.ToString() + msgerr);
