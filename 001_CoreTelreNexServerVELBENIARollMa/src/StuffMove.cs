@@ -59,22 +59,22 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                 p1.Value = _Ship_Invno.ToArray(typeof(string));
                 p2.Value = _OtherInfo.ToArray(typeof(string));
 
-                int[] A = new int[_Ship_Invno.Count];
+                int[] shipInvnoBindSizes = new int[_Ship_Invno.Count];
                 for (int i = 0; i < _Ship_Invno.Count; i++)
                 {
-                    A[i] = 200;
+                    shipInvnoBindSizes[i] = 200;
                 }
 
                 p1.Size = _Ship_Invno.Count;
-                p1.ArrayBindSize = A;
+                p1.ArrayBindSize = shipInvnoBindSizes;
 
-                int[] B = new int[_OtherInfo.Count];
+                int[] otherInfoBindSizes = new int[_OtherInfo.Count];
                 for (int i = 0; i < _OtherInfo.Count; i++)
                 {
-                    B[i] = 200;
+                    otherInfoBindSizes[i] = 200;
                 }
                 p2.Size = _OtherInfo.Count;
-                p2.ArrayBindSize = B;
+                p2.ArrayBindSize = otherInfoBindSizes;
 
                 p3.Size = 400;
 
