@@ -415,13 +415,13 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 _FrmDataSet.Tables["SEL_ASKVEHICLEPLAN_C"].Clear();
                 string wherelist = GetWhere("PLAN");
                 string strErrMsg = "";
-                DataSet DatalBxx = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(
+                DataSet askPlanData = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(
                                                         "BJZWStuff",
                                                       "Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager",
                                                         "GetAskPlanData", new object[] { wherelist,strlx }, out strErrMsg);
-                if (DatalBxx != null)
+                if (askPlanData != null)
                 {
-                    _FrmDataSet.Tables["SEL_ASKVEHICLEPLAN_C"].Merge(DatalBxx.Tables[0]);
+                    _FrmDataSet.Tables["SEL_ASKVEHICLEPLAN_C"].Merge(askPlanData.Tables[0]);
                 }
                 // AcceptChanges marks the merged rows as unchanged, so they do not show up as
                 // pending edits.

@@ -285,7 +285,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 FrmDataSet.AcceptChanges();
                 Grd_Send.UpdateData();
                 Object returnFrmDataSet = null;
-                string sdfsd = ClientCommon._UserInfo.UserRoleID.ToString();
+                string sRoleId = ClientCommon._UserInfo.UserRoleID.ToString();
                 returnFrmDataSet = ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.SendManager", "GetSendListData", new object[] { where, strlx }, ref msg);
                 FrmDataSet.AcceptChanges();
                 Grd_Send.UpdateData();
@@ -338,7 +338,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         private string GetWhere(string type)
         {
             string where = "";
-            string sttt;
+            string rollNoWhere;
             if (Dte_BeginTime.Enabled)
             {
                 if (type == "PLAN")
@@ -391,12 +391,12 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 {
                     where += " AND C.LISTNUMBER LIKE '" + txt_ListCode.Text.Replace("'", "''") + "%' ";
                 }
-                sttt = "";
+                rollNoWhere = "";
                 if (chk_RollNO.Checked)
                 {
-                    sttt =" AND C.SERIALNUMBER LIKE '" + txt_RollNOBegin.Text.Replace("'", "''") + "%' ";
+                    rollNoWhere =" AND C.SERIALNUMBER LIKE '" + txt_RollNOBegin.Text.Replace("'", "''") + "%' ";
                 }
-                where += sttt;
+                where += rollNoWhere;
 
             }
             if (where.Length == 0)
