@@ -1232,28 +1232,28 @@ namespace Core.TelreNex.Client.StorageBase
       try
       {
         string StNo=StoveNO;
-        string S1 = "";
-        string S2 = "";
-        string S3 = "";
-        string S4 = "";
+        string head = "";
+        string tail = "";
+        string ch = "";
+        string digits = "";
         // Every "J" becomes "0" before the split, so "J" in the part before the dash is rewritten
         // too.
         if (StNo.IndexOf("J") >= 0) StNo = StNo.Replace("J", "0");
         if (StNo.IndexOf("-") >= 0)
         {
-          S1 = StNo.Substring(0, StNo.IndexOf("-"));
-          S2 = StNo.Substring(StNo.IndexOf("-") + 1, StNo.Length - StNo.IndexOf("-") - 1);
-          for (int i = 0; i < S2.Length; i++)
+          head = StNo.Substring(0, StNo.IndexOf("-"));
+          tail = StNo.Substring(StNo.IndexOf("-") + 1, StNo.Length - StNo.IndexOf("-") - 1);
+          for (int i = 0; i < tail.Length; i++)
           {
-            S3 = S2.Substring(i, 1);
-            if (S4.Length == 5)
+            ch = tail.Substring(i, 1);
+            if (digits.Length == 5)
             {
               break;
             }
 
-            if ((Convert.ToChar(S3) >= '0') & (Convert.ToChar(S3) <= '9'))
+            if ((Convert.ToChar(ch) >= '0') & (Convert.ToChar(ch) <= '9'))
             {
-              S4 = S4 + S3;
+              digits = digits + ch;
             }
             else
             {
@@ -1264,7 +1264,7 @@ namespace Core.TelreNex.Client.StorageBase
           // left-padded with zeros to five; the "-" itself is dropped. Example: "AB-123X" gives
           // "AB00123", and "AB-1234567" gives "AB12345". A non-digit right after the dash gives
           // five zeros.
-          StNo = S1 + S4.PadLeft(5, '0');
+          StNo = head + digits.PadLeft(5, '0');
           return StNo;
 
         } return StNo;
