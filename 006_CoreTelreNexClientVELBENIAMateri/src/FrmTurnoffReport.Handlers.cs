@@ -201,7 +201,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         {
             DataSet dsTemp1 = new DataSet();
             // Data starts at row 4, below the title, date and header rows.
-            int aa = 4;
+            int sheetRow = 4;
                     
             try
             {
@@ -307,7 +307,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 
                         //赋值
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa,1]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow,1]);
 
                         // The leading apostrophe and text format keep material codes with leading
                         // zeros as text instead of numbers.
@@ -315,40 +315,40 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
                         objRange.NumberFormat = "@";
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 2]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 2]);
                         objRange.Value = row.Cells["WZMC"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 3]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 3]);
                         objRange.Value = row.Cells["SPEC"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 4]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 4]);
                         objRange.Value = row.Cells["IS_ZEROSTOCK"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 5]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 5]);
                         objRange.Value = row.Cells["UNITS"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 6]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 6]);
                         objRange.Value = row.Cells["STOCK_INITIAL"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 7]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 7]);
                         objRange.Value = row.Cells["BQXH"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;
 
-                        objRange = ((Excel.Range)m_objExcel.Cells[aa, 8]);
+                        objRange = ((Excel.Range)m_objExcel.Cells[sheetRow, 8]);
                         objRange.Value = row.Cells["SJKC"].Value.ToString();
                         objRange.HorizontalAlignment = Excel.XlVAlign.xlVAlignCenter;                        
-                        aa++;
-                        // aa was already advanced, so after the first data row this formats A1 to
+                        sheetRow++;
+                        // sheetRow was already advanced, so after the first data row this formats A1 to
                         // J9. The font range always extends four rows and two columns past the
                         // data.
-                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[aa + 4, 10]).Font.Name = "Arial Narrow";
-                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[aa + 4, 10]).Font.Bold = true;
-                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[aa + 4, 10]).Font.Size = 12;
+                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[sheetRow + 4, 10]).Font.Name = "Arial Narrow";
+                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[sheetRow + 4, 10]).Font.Bold = true;
+                        m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[sheetRow + 4, 10]).Font.Size = 12;
                         // Borders are applied to row 1 only.
                         m_objExcel.get_Range(m_objExcel.Cells[1, 1], m_objExcel.Cells[1, 10]).Borders.LineStyle = 1;
                     }
