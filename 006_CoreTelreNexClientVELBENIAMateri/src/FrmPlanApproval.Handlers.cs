@@ -49,8 +49,8 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         private void DoQuery(bool iFlag)
         {
             string str = "";
-            string str2 = "";
-            string sSql = "";
+            string strSql = "";
+            string strErr = "";
             if (!iFlag)
             {
                 if (!this.chk_Time.Checked && !this.Chk_WZName.Checked)
@@ -79,15 +79,15 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             {
                 str = str + " AND A.ZRSP='1'";
             }
-            str2 = "SELECT DECODE(A.ISJZ,'0','','1','是')ISJZ,A.DECLARE_ID,a.DECLARE_LX,a.METARILCODE,a.SPEC,a.JLSP,a.ZRSP,a.MATERIAL,a.METARILNAME,a.UNITS,a.WEIGHT,a.MATERIAL_LB,a.PLANPRICE,a.MAKE_CYCLE,a.DECLARE_NUM,a.DECLAR_DATE,a.DIRECTOR_DATE,a.MANAGER_DATE,a.RECODER,TO_CHAR(a.TIME_,'YYYY-MM-DD HH24:MI:SS')TIME_,a.REMARK,b.STOCK_INITIAL KCNUM FROM KCJ_PLANDELCAR A,KCJ_STORESMAGNAGER B WHERE 1=1 AND A.METARILCODE=B.MATERIALCODE(+) " + str;
-            DataSet dataSet = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { str2 }, ref sSql);
-            if (sSql == "")
+            strSql = "SELECT DECODE(A.ISJZ,'0','','1','是')ISJZ,A.DECLARE_ID,a.DECLARE_LX,a.METARILCODE,a.SPEC,a.JLSP,a.ZRSP,a.MATERIAL,a.METARILNAME,a.UNITS,a.WEIGHT,a.MATERIAL_LB,a.PLANPRICE,a.MAKE_CYCLE,a.DECLARE_NUM,a.DECLAR_DATE,a.DIRECTOR_DATE,a.MANAGER_DATE,a.RECODER,TO_CHAR(a.TIME_,'YYYY-MM-DD HH24:MI:SS')TIME_,a.REMARK,b.STOCK_INITIAL KCNUM FROM KCJ_PLANDELCAR A,KCJ_STORESMAGNAGER B WHERE 1=1 AND A.METARILCODE=B.MATERIALCODE(+) " + str;
+            DataSet dataSet = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { strSql }, ref strErr);
+            if (strErr == "")
             {
                 this.gd_PlanSP.DataSource = dataSet;
             }
             else
             {
-                MessageBox.Show(sSql, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -107,7 +107,7 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         {
             try
             {
-                string sSql = "";
+                string strErr = "";
                 ArrayList list = new ArrayList();
                 if (strMode == "SB")
                 {
@@ -123,14 +123,14 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                 list.Add(ClientCommon._UserInfo.UserName.ToString());
                 list.Add(strMode);
                 list.Add(this.sKey);
-                object obj2 = new object();
+                object ret = new object();
                 DialogResult result = DialogResult.No;
                 if (strMode == "SP")
                 {
                     result = MessageBox.Show("是否审批?", "提示信息", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
-                        obj2 = ClientCommon._RemotingHelp.ExecuteMethod("BJZWWLStuff", "Core.TelreNex.Server.VELBENIA.MaterialManager.Metarial", "PlanSPAdd", new object[] { list }, ref sSql);
+                        ret = ClientCommon._RemotingHelp.ExecuteMethod("BJZWWLStuff", "Core.TelreNex.Server.VELBENIA.MaterialManager.Metarial", "PlanSPAdd", new object[] { list }, ref strErr);
                     }
                 }
                 else if (strMode == "SB")
@@ -138,17 +138,17 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     result = MessageBox.Show("是否重新申报?", "提示信息", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
-                        obj2 = ClientCommon._RemotingHelp.ExecuteMethod("BJZWWLStuff", "Core.TelreNex.Server.VELBENIA.MaterialManager.Metarial", "PlanSPAdd", new object[] { list }, ref sSql);
+                        ret = ClientCommon._RemotingHelp.ExecuteMethod("BJZWWLStuff", "Core.TelreNex.Server.VELBENIA.MaterialManager.Metarial", "PlanSPAdd", new object[] { list }, ref strErr);
                     }
                 }
-                if ((obj2 != null) && (obj2.ToString() == "1"))
+                if ((ret != null) && (ret.ToString() == "1"))
                 {
                     MessageBox.Show("操作成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.DoQuery(true);
                 }
                 else
                 {
-                    MessageBox.Show(sSql, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
             catch (Exception exception)
