@@ -56,11 +56,11 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
         /// </summary>
         public void Init()
         {
-            string meshRemoteObject = "";
-            string str2 = "SELECT BB.MATERIAL_CODE,BB.MATERIAL_NAME,BB.SPEC,BB.MATERIAL,BB.SUBSTANCE,BB.UNITS,CC.DEPOTID,CC.DEPOTNAME,AA.STOCK_CODE FROM MATERIAL_CODE_MANAGE BB,KCJ_STORESMAGNAGER AA,KCJ_DEPOTMAGAGER CC  WHERE BB.MATERIAL_CODE=AA.MATERIALCODE(+) AND AA.STOCK_CODE=CC.DEPOT_LB(+)   ORDER BY TO_NUMBER(BB.SORT_CODE)  ASC ";
-            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("WELDETOStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { str2 }, ref meshRemoteObject);
+            string strErr = "";
+            string strSql = "SELECT BB.MATERIAL_CODE,BB.MATERIAL_NAME,BB.SPEC,BB.MATERIAL,BB.SUBSTANCE,BB.UNITS,CC.DEPOTID,CC.DEPOTNAME,AA.STOCK_CODE FROM MATERIAL_CODE_MANAGE BB,KCJ_STORESMAGNAGER AA,KCJ_DEPOTMAGAGER CC  WHERE BB.MATERIAL_CODE=AA.MATERIALCODE(+) AND AA.STOCK_CODE=CC.DEPOT_LB(+)   ORDER BY TO_NUMBER(BB.SORT_CODE)  ASC ";
+            DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("WELDETOStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { strSql }, ref strErr);
             // The grid is bound only when the remote call reports no error.
-            if (meshRemoteObject == "")
+            if (strErr == "")
             {
                 this.ultraGrid1.DataSource = set;
             }
