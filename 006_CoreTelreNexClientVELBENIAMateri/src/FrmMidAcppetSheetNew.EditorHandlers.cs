@@ -110,10 +110,10 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
 		{
 			try
 			{
-				string str3 = "";
+				string strErr = "";
 				string sSql = "";
 				sSql = "SELECT PROCUREMENT FROM KCJ_PROCUREMENT order by PROCUREMENT ";
-				DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sSql }, ref str3);
+				DataSet set = (DataSet) ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sSql }, ref strErr);
 				set.Tables[0].TableName = "KCJ_PROCUREMENT";
 				this.Cmb_Procure.DataSource = set;
 				this.Cmb_Procure.DisplayMember = "PROCUREMENT";
