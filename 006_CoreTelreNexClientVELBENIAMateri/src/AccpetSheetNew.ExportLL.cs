@@ -42,44 +42,44 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
             // Month and day are not zero-padded.
             range.Value = "发料              " + DateTime.Now.Year.ToString() + "年" + DateTime.Now.Month.ToString() + "月" + DateTime.Now.Day.ToString() + "日";
             int count = this.gd_CK.Rows.Count;
-            int num2 = 4;
+            int rowIndex = 4;
             try
             {
                 for (int i = 0; i < count; i++)
                 {
                     // Grid row i goes to sheet row 5 + i. With 3 rows, data fills rows 5–7, the
                     // remark row is 8 (count + 5) and the sign-off row is 9 (count + 6).
-                    num2 = 5 + i;
-                    range = (Range) application.Cells[num2, 1];
+                    rowIndex = 5 + i;
+                    range = (Range) application.Cells[rowIndex, 1];
                     range.Value = this.gd_CK.Rows[i].Cells["PICKING_NO"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
                     string text = this.gd_CK.Rows[i].Cells["ISSUE_STORE"].Text;
-                    range = (Range) application.Cells[num2, 2];
+                    range = (Range) application.Cells[rowIndex, 2];
                     range.Value = text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 3];
+                    range = (Range) application.Cells[rowIndex, 3];
                     // The leading apostrophe makes Excel store the code as text, so leading zeros
                     // and long digit strings are kept.
                     range.Value = "'" + this.gd_CK.Rows[i].Cells["MATERIAL_CODE"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 4];
+                    range = (Range) application.Cells[rowIndex, 4];
                     range.Value = this.gd_CK.Rows[i].Cells["MATERIAL_NAME"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 5];
+                    range = (Range) application.Cells[rowIndex, 5];
                     range.Value = this.gd_CK.Rows[i].Cells["SPET"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 6];
+                    range = (Range) application.Cells[rowIndex, 6];
                     range.Value = this.gd_CK.Rows[i].Cells["UNIT"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
                     // Columns are written out of order here. Column 8 takes PICKING_NAME and
                     // column 7 takes REAL_NUM.
-                    range = (Range) application.Cells[num2, 8];
+                    range = (Range) application.Cells[rowIndex, 8];
                     range.Value = this.gd_CK.Rows[i].Cells["PICKING_NAME"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 7];
+                    range = (Range) application.Cells[rowIndex, 7];
                     range.Value = this.gd_CK.Rows[i].Cells["REAL_NUM"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
-                    range = (Range) application.Cells[num2, 9];
+                    range = (Range) application.Cells[rowIndex, 9];
                     range.Value = this.gd_CK.Rows[i].Cells["USE_TO"].Text;
                     range.HorizontalAlignment = XlVAlign.xlVAlignCenter;
                 }
