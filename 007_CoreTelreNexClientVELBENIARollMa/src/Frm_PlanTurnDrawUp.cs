@@ -184,11 +184,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             try
             {
                 string ErrorMsg = "";
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage";
-                string s3 = "Turn_FJQuery";
                 DataSet TempDataSet;
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _Conntion }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "Turn_FJQuery", new object[] { _Conntion }, ref ErrorMsg);
                 gb_Stuff.DataSource = TempDataSet;
                 gb_Stuff.UpdateData();
                 Comm.SetGridSumArea(gb_Stuff);
@@ -209,11 +206,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             try
             {
                 string ErrorMsg = "";
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage";
-                string s3 = "Plan_FJQery";
                 DataSet TempDataSet;
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _Conntion }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "Plan_FJQery", new object[] { _Conntion }, ref ErrorMsg);
                 gb_Plan.DataSource = TempDataSet;
                 gb_Plan.UpdateData();
                 Comm.SetGridSumArea(gb_Plan);
@@ -229,11 +223,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             try
             {
                 string ErrorMsg = "";
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage";
-                string s3 = "Plan_XF_Qery";
                 DataSet TempDataSet;
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _Conntion }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "Plan_XF_Qery", new object[] { _Conntion }, ref ErrorMsg);
                 gb_PlanState.DataSource = TempDataSet;
                 gb_PlanState.UpdateData();
                 Comm.SetGridSumArea(gb_PlanState);
@@ -282,10 +273,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _ParameterArray.Add(txt_JiShi.Text);
                 _ParameterArray.Add(ClientCommon._UserInfo.UserName);
                 _ParameterArray.Add(cmb_GYLX.Value.ToString());
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage";
-                string s3 = "Plan_FJADD";
-                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
+                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "Plan_FJADD", new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
                 if (_StringReturn != null && _StringReturn.ToString() == "1")
                 {
                     DataSet TempDataSet;
@@ -333,10 +321,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     return;
                 }
 
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage";
-                string s3 = "DeletePlan";
-                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _TempList }, ref ErrorMsg);
+                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanTurnManage", "DeletePlan", new object[] { _TempList }, ref ErrorMsg);
                 if (_StringReturn != null && _StringReturn.ToString() == "1")
                 {
                     DataSet TempDataSet;
@@ -461,10 +446,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _ParameterArray.Add(ClientCommon._UserInfo.UserName);
                 _ParameterArray.Add(txt_Length.Value.ToString());
                 _ParameterArray.Add(txt_Width.Value.ToString());
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanDrawUp";
-                string s3 = "Plan_Set_FJXF";
-                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
+                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanDrawUp", "Plan_Set_FJXF", new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
                 if (_StringReturn != null && _StringReturn.ToString() == "1")
                 {
                     DataSet TempDataSet;
@@ -509,10 +491,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 }
                 ArrayList _ParameterArray = new ArrayList();
                 _ParameterArray.Add(ClientCommon._UserInfo.UserName);
-                string s1 = "BJZWJBStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.RollManager.PlanDrawUp";
-                string s3 = "Plan_Del_XF";
-                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
+                object _StringReturn = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.PlanDrawUp", "Plan_Del_XF", new object[] { _TempList, _ParameterArray }, ref ErrorMsg);
                 if (_StringReturn != null && _StringReturn.ToString() == "1")
                 {
                     PlanQuery("AND A.OLD_SAMPL_NO= '" + SqlText(oldSampleNo.Trim()) + "'");
@@ -542,36 +521,24 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 
                 _Sql = "SELECT ID_,NAME_ FROM SCM_BASE_INFO WHERE SORT_CODE = '3002'";
                 DataSet TempDataSet;
-                string s1 = "BJZWStuff";
-                string s2 = "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common";
-                string s3 = "GetDataSet";
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s1, s2, s3, new object[] { _Sql }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { _Sql }, ref ErrorMsg);
                 TempDataSet.Tables[0].TableName = "SCM_BASE_INFO";
                 Comm.Init_ComboControl(cmb_ClassOrder, "SCM_BASE_INFO", "NAME_", "ID_", ref TempDataSet);
 
                 _Sql = "SELECT ID_,NAME_ FROM SCM_BASE_INFO WHERE SORT_CODE = '3003'";
 
-                string s4 = "BJZWStuff";
-                string s5 = "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common";
-                string s6 = "GetDataSet";
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s4, s5, s6, new object[] { _Sql }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { _Sql }, ref ErrorMsg);
                 TempDataSet.Tables[0].TableName = "SCM_BASE_INFO";
                 Comm.Init_ComboControl(cmb_ClassTeam, "SCM_BASE_INFO", "NAME_", "ID_", ref TempDataSet);
                 //托辊查询可选择的托辊号
                 _Sql = "SELECT BUTTRESSCODE FROM KCJ_BUTTRESS_zw WHERE BUTTRESSTYPE='0' AND ISVALID='1' ORDER BY BUTTRESSCODE ASC";
-                string t1 = "BJZWStuff";
-                string t2 = "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common";
-                string t3 = "GetDataSet";
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(t1, t2, t3, new object[] { _Sql }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { _Sql }, ref ErrorMsg);
                 TempDataSet.Tables[0].TableName = "KCJ_BUTTRESS";
                 Comm.Init_ComboControl(cmb_Buress, "KCJ_BUTTRESS", "BUTTRESSCODE", "BUTTRESSCODE", ref TempDataSet);
 
                 _Sql = "SELECT ID_,NAME_ FROM KCJ_BASEDATA WHERE SORT_CODE = '8077'";
 
-                string s7 = "BJZWStuff";
-                string s8 = "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common";
-                string s9 = "GetDataSet";
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(s7, s8, s9, new object[] { _Sql }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { _Sql }, ref ErrorMsg);
                 TempDataSet.Tables[0].TableName = "KCJ_BASEDATA";
                 Comm.Init_ComboControl(cmb_ProcLine, "KCJ_BASEDATA", "NAME_", "ID_", ref TempDataSet);
                 Comm.Init_ComboControl(cmb_ProcL, "KCJ_BASEDATA", "NAME_", "ID_", ref TempDataSet);
@@ -581,10 +548,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 cmb_EditType_Y.SelectedIndex = 0;
 
                 _Sql = "SELECT ID_,NAME_ FROM KCJ_BASEDATA WHERE SORT_CODE = '8077'";
-                string ss1 = "BJZWStuff";
-                string ss2 = "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common";
-                string ss3 = "GetDataSet";
-                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod(ss1, ss2, ss3, new object[] { _Sql }, ref ErrorMsg);
+                TempDataSet = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { _Sql }, ref ErrorMsg);
                 TempDataSet.Tables[0].TableName = "KCJ_BASEDATA";
                 Comm.Init_ComboControl(cmb_GYLX, "KCJ_BASEDATA", "NAME_", "ID_", ref TempDataSet);
 
