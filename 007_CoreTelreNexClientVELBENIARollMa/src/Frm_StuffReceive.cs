@@ -2215,9 +2215,9 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                         #region 个人录入
                         string error = "";
                         string CreateUser = ClientCommon._UserInfo.UserName;
-                        object aaa = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.StuffReceiveManage", "Storginist_Imp", new object[] { excelDataSet.Tables[0], CreateUser }, ref error);
+                        object importResult = ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.StuffReceiveManage", "Storginist_Imp", new object[] { excelDataSet.Tables[0], CreateUser }, ref error);
 
-                        if (aaa.GetType() != typeof(DBNull))
+                        if (importResult.GetType() != typeof(DBNull))
                         {
                             MessageBox.Show("导入数据成功！", "消息提示");
                             TranImportQuery();
