@@ -141,7 +141,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 // filled into Msg is shown, and the grid is left unchanged.
                 if (obj != null && obj.ToString() == "1")
                 {
-                    DataSet Info = (DataSet)(object)gb_PlanState.DataSource;
+                    DataSet Info = (DataSet)gb_PlanState.DataSource;
                     // Select returns a separate array, so removing rows inside the loop does not
                     // disturb the iteration. Rows leave the local table only after the server has
                     // returned "1".
@@ -211,7 +211,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 
                 if (obj != null && obj.ToString() == "1")
                 {
-                    DataSet Info = (DataSet)(object)gb_PlanState.DataSource;
+                    DataSet Info = (DataSet)gb_PlanState.DataSource;
                     // This table name must match a table in the grid's DataSet. The confirm
                     // handler uses "XF-1" instead, so each button only works against the data
                     // source it was built for.
@@ -275,7 +275,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 
         private void ultraButton2_Click(object sender, EventArgs e)
         {
-            DataSet info = (DataSet)(object)gb_PlanState.DataSource;
+            DataSet info = (DataSet)gb_PlanState.DataSource;
             foreach (UltraGridRow dr in gb_PlanState.Rows)
             {
                 int m = 0;

@@ -298,15 +298,15 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 ArrayList _List = new ArrayList();
                 _List.Add(this.cmb_BugReaSon.Text);//缺陷
                 _List.Add(this.txt_ZHPD.Value);//判定等级
-                _List.Add(((object)this.cmb_Buress.Value).ToString());//库位代码
-                _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
-                _List.Add(((object)this.cmb_ClassStream.Value).ToString());//班组   
-                _List.Add(((object)this.txt_Length.Value).ToString());//长度
-                _List.Add(((object)this.txt_Num.Value).ToString());//数量
-                _List.Add(((object)this.txt_WEIGHT.Value).ToString());//重量
+                _List.Add(this.cmb_Buress.Value.ToString());//库位代码
+                _List.Add(this.cmb_ClassOreder.Value.ToString());//班次   
+                _List.Add(this.cmb_ClassStream.Value.ToString());//班组   
+                _List.Add(this.txt_Length.Value.ToString());//长度
+                _List.Add(this.txt_Num.Value.ToString());//数量
+                _List.Add(this.txt_WEIGHT.Value.ToString());//重量
                 _List.Add(Core.Mes.ClientFrameWork.ClientCommon._UserInfo.UserName);//填报人
                 _List.Add(this.txt_ReMark.Text);//备注
-                object _Bj = (object)Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffManage", "Turn_ADD", new Object[] { _ListScid, _List }, out strMess);
+                object _Bj = Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffManage", "Turn_ADD", new Object[] { _ListScid, _List }, out strMess);
                 if (_Bj != null && _Bj.ToString() == "1")
                 {
                     this.txt_TiShi.Appearance.ForeColor = System.Drawing.Color.Blue;
@@ -454,17 +454,17 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _List.Add(this.cmb_BugReaSon.Text);//缺陷
                 _List.Add(this.txt_ZHPD.Value);//判定等级
                 _List.Add(this.cmb_Buress.Text);//库位代码
-                _List.Add(((object)this.cmb_ClassOreder.Value).ToString());//班次   
-                _List.Add(((object)this.cmb_ClassStream.Value).ToString());//班组   
-                _List.Add(((object)this.txt_Length.Value).ToString());//长度
-                _List.Add(((object)this.txt_Num.Value).ToString());//数量
-                _List.Add(((object)this.txt_WEIGHT.Value).ToString());//重量
+                _List.Add(this.cmb_ClassOreder.Value.ToString());//班次   
+                _List.Add(this.cmb_ClassStream.Value.ToString());//班组   
+                _List.Add(this.txt_Length.Value.ToString());//长度
+                _List.Add(this.txt_Num.Value.ToString());//数量
+                _List.Add(this.txt_WEIGHT.Value.ToString());//重量
                 _List.Add(Core.Mes.ClientFrameWork.ClientCommon._UserInfo.UserName);//填报人
                 _List.Add(this.txt_ReMark.Text);//备注
                 _List.Add(this.txt_Plact.Text.Trim()); 
                 _List.Add(this.txt_Width.Text.Trim()); 
                 _List.Add(this.txt_Seq.Text.Trim()); 
-                object _Bj = (object)Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffManage", "Turn_ADD", new Object[] { _ListScid, _List }, out strMess);
+                object _Bj = Core.Mes.ClientFrameWork.ClientCommon._RemotingHelp.ExecuteMethod("BJZWJBStuff", "Core.TelreNex.Server.VELBENIA.RollManager.TurnoffManage", "Turn_ADD", new Object[] { _ListScid, _List }, out strMess);
                 if (_Bj != null && _Bj.ToString() == "1")
                 {
                     this.txt_TiShi.Appearance.ForeColor = System.Drawing.Color.Blue;
