@@ -323,6 +323,19 @@ namespace RollManager.Tests
         }
 
         [Fact]
+        public void RepairPlanListsEachPlannedPieceOfACoilOnce()
+        {
+            string key = Key(), coil = "R" + key;
+            foreach (string piece in new[] { "Z" + key + "1", "Z" + key + "2" })
+            {
+                Db.Sql("INSERT INTO kcj3_turnofflist_zw (coil_no_id, old_sampl_no, storagestatus, isvalid) VALUES ('" + piece + "', '" + coil + "', '501602', '1')");
+                Db.Sql("INSERT INTO kcj3_turnoffbuttresslist_zw (coil_no_id, buttress) VALUES ('" + piece + "', 'B" + key + "')");
+            }
+            Saved(Call("PlanTurnManage", "Plan_ADD", L("Z" + key + "1", "Z" + key + "2"), L("", "note", "test", "8077001")));
+            Assert.Equal(2, Rows(Call("PlanTurnManage", "Plan_Qery", " AND A.OLD_SAMPL_NO='" + coil + "'")).Rows.Count);
+        }
+
+        [Fact]
         public void UnpackedPieceIsRecordedAndBothAreInStock()
         {
             string key = Key(), piece = Produced(key), stack = Stack(Key());
