@@ -256,7 +256,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                         , "AddPlan", new object[] { array }, ref strErrorMsg));
             if (strReault != "1" || strErrorMsg != "")
             {
-                MessageBox.Show(strErrorMsg);
+                MessageBox.Show(strErrorMsg != "" ? strErrorMsg : strReault);
                 return;
             }
             MessageBox.Show("计划制定成功!!!!");
