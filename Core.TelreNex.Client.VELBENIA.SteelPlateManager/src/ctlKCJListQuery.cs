@@ -54,8 +54,6 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
         {
             get
             {
-                // The stock-in date is not part of this string; only SendWhereStr and
-                // CSendWhereStr include GetInStorageDate.
                 _WhereStr = GetSteelCondition();
                 _WhereStr += GetButtressCondition();
                 _WhereStr += GetPactNOCondition();
@@ -64,6 +62,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 _WhereStr += GetWidthCondition();
                 _WhereStr += GetLengthCondition();
                 _WhereStr += GetPlanNOCondition();
+                _WhereStr += GetInStorageDate();
                 _WhereStr += GetNPlanOrder();
                 _WhereStr += GetPrdStorageDate();
                 _WhereStr += GetCondoleCondition();

@@ -98,5 +98,24 @@ namespace SteelPlateClient.Tests
                 Assert.Equal(2, new HSSFWorkbook(fs).GetSheetAt(0).LastRowNum);
             form.Close();
         }
+
+        [Fact]
+        public void StockQueryKeepsToTheStockInDates()
+        {
+            string u = Ui.Unique(5);
+            Plates(u, "T" + u + "-00001", "H" + u + "1", "H" + u + "2", "H" + u + "3");
+            Db.Sql("UPDATE KCJ_TURNOFFLIST_ZW SET INTIME = CASE BILLETID WHEN 'H" + u + "1' THEN DATE '2026-12-13' ELSE DATE '2026-12-14' END WHERE BILLETID LIKE 'H" + u + "_'");
+            Form form = Ui.Open("frmKCJListQuery", "@@KCJListQuery.xml@1");
+            UserControl query = Ui.Get<UserControl>(form, "ctlKCJListQuery1");
+            Ui.Get<UltraCheckEditor>(query, "Chk_Condole").Checked = true;
+            Ui.Get<UltraTextEditor>(query, "Txt_Condole").Text = "D" + u;
+            Ui.Get<UltraCheckEditor>(query, "chk_InStorageTime").Checked = true;
+            Ui.Get<UltraDateTimeEditor>(query, "Dte_Begin").Value = Ui.Get<UltraDateTimeEditor>(query, "Dte_End").Value = new DateTime(2026, 12, 13);
+
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "tlbtnQuery"));
+
+            Assert.Equal(new[] { "1" }, Ui.Column(form, "Grd_Report", "QUANTITY"));
+            form.Close();
+        }
     }
 }
