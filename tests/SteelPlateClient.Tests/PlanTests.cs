@@ -109,22 +109,6 @@ namespace SteelPlateClient.Tests
         }
 
         [Fact]
-        public void CancelOfASentPlanShowsWhyItIsRefused()
-        {
-            string u = Ui.Unique();
-            Customers(u);
-            Plan("R" + u, u, "C" + u);
-            Db.Sql("INSERT INTO KCJ_TURNOFFSENDLIST_ZW (ID, SERIALNUMBER, PLANVEHICLEID, ISVALID) VALUES ('R" + u + "', 'H" + u + "', 'R" + u + "', '1')");
-            Form form = Ui.Open("FrmPlan", "FrmPlan");
-            Ui.Select(QueryBuyer(form, u), 0);
-
-            var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PALN_DEL"));
-
-            Assert.Contains(dialogs, d => d.Contains("发运计划R" + u + "已发运，不能取消"));
-            form.Close();
-        }
-
-        [Fact]
         public void AllocationQueryShowsTheOrdersAndFillsThePlan()
         {
             string u = Ui.Unique();
@@ -165,6 +149,7 @@ namespace SteelPlateClient.Tests
             Ui.Select(QueryBuyer(form, u), 0);
             dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PALN_DEL"));
 
+            Assert.Contains(dialogs, d => d.Contains("发运计划S" + u + "已发运，不能取消"));
             Assert.DoesNotContain(dialogs, d => d.Contains("成功"));
             Assert.Equal("1", Valid("S" + u));
             form.Close();
