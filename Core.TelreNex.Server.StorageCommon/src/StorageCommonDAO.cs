@@ -87,6 +87,7 @@ namespace Core.TelreNex.Server.StorageCommon
 				{
 					lock(DBXMLFiles)
 					{
+						if(!DBXMLFiles.Contains(DBFileName))
 						if(File.Exists(Application.StartupPath+"\\DB\\" +DBFileName))
 						{
 							DataSet dst = new DataSet(DBFileName);
@@ -130,6 +131,7 @@ namespace Core.TelreNex.Server.StorageCommon
 				{
 					lock(DBXMLFiles)
 					{
+						if(!DBXMLFiles.Contains(DBFileName))
 						if(File.Exists(Application.StartupPath+"\\DB\\" +DBFileName))
 						{
 							DataSet dst = new DataSet(DBFileName);
@@ -643,6 +645,7 @@ namespace Core.TelreNex.Server.StorageCommon
 				{
 					lock(DBXMLFiles)
 					{
+						if(!DBXMLFiles.Contains(DBFileName))
 						if(File.Exists(Application.StartupPath+"\\DB\\" +DBFileName))
 						{
 							DataSet dst = new DataSet(DBFileName);
@@ -717,6 +720,7 @@ namespace Core.TelreNex.Server.StorageCommon
 				{
 					lock(DBXMLFiles)
 					{
+						if(!DBXMLFiles.Contains(DBFileName))
 						if(File.Exists(Application.StartupPath+"\\DB\\" +DBFileName))
 						{
 							DataSet dst = new DataSet(DBFileName);
@@ -965,6 +969,7 @@ namespace Core.TelreNex.Server.StorageCommon
                     {
                         lock (DBXMLFiles)
                         {
+                            if (!DBXMLFiles.Contains(DBFileName))
                             if (File.Exists(Application.StartupPath + "\\DB\\" + DBFileName))
                             {
                                 DataSet dst = new DataSet(DBFileName);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Threading;
 using Core.Mes.IBaseInterface;
 using Core.Mes.ServerFrameWork;
 using Server.Tests;
@@ -92,6 +93,25 @@ namespace StorageCommon.Tests
             Assert.Equal(1.256m, Convert.ToDecimal(_server.Call("GetTheoryWeight", steel, 10m, 2000m, 8000m).RealObject));
             Assert.Equal(1.294m, Convert.ToDecimal(_server.Call("GetTheoryAddWeight", steel, 10m, 2000m, 8000m).RealObject));
             Assert.Equal(DBNull.Value, _server.Call("GetTheoryWeight", "NO-SUCH", 10m, 2000m, 8000m).RealObject);
+        }
+
+        [Fact]
+        public void ConcurrentFirstCallsOfAnEntityFileAllGetIt()
+        {
+            // No other test reads TurnoffSendList.xml: the six calls are the server's first of it.
+            ReturnObject[] results = new ReturnObject[6];
+            Thread[] calls = new Thread[results.Length];
+            for (int i = 0; i < calls.Length; i++)
+            {
+                int n = i;
+                calls[i] = new Thread(() => results[n] = _server.Call("GetEntity", "TurnoffSendList.xml"));
+            }
+            foreach (Thread call in calls)
+                call.Start();
+            foreach (Thread call in calls)
+                call.Join();
+            foreach (ReturnObject r in results)
+                Assert.Equal("", r.ErrMessage);
         }
 
         [Fact]
