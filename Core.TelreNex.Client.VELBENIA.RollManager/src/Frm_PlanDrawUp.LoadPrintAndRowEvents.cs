@@ -200,9 +200,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 this.txt_Num.Text = this.gb_PlanState.ActiveRow.Cells["COIL_NUM"].Text;
                 this.txt_div_no.Text = this.gb_PlanState.ActiveRow.Cells["PLAN_CAR_NO"].Text;
                 this.cmb_PlanBuress.Text = this.gb_PlanState.ActiveRow.Cells["PLAN_BUTTRESS"].Text;
-                // The remark editor receives the stacking place cell too, the same value as the
-                // planned stacking place combo.
-                this.txt_Remark.Text = this.gb_PlanState.ActiveRow.Cells["PLAN_BUTTRESS"].Text;
+                this.txt_Remark.Text = this.gb_PlanState.ActiveRow.Cells["REMARK"].Text;
             }
         }
 

@@ -80,6 +80,9 @@ namespace RollClient.Tests
             Ui.Click(form, "QUERY_PLAN");
             UltraGrid issued = Ui.Get<UltraGrid>(form, "gb_PlanState");
             Assert.Equal(new[] { coil }, Ui.Column(issued, "OLD_SAMPL_NO"));
+            DataGridView lines = Ui.All(issued).OfType<DataGridView>().Last(); // a click on the work order's line
+            lines.CurrentCell = lines.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Assert.Equal("first", Ui.Get<UltraTextEditor>(form, "txt_Remark").Text);
 
             issued.Controls.OfType<DataGridView>().First().Rows[0].Selected = true;
             StringWriter console = new StringWriter();
