@@ -75,23 +75,13 @@ namespace MaterialClient.Tests
         [Fact]
         public void MidSheetsMaterialTypedAndEnteredFillsItsFields()
         {
-            string key = Ui.Unique(), code = SheetRows.Material(key);
-            Form form = Ui.Open("MidAccpetSheetNew", "MidAccpetSheetNew");
-            Ui.Get<Control>(form, "Cmb_wzdm").Text = code;
-            Ui.Enter(Ui.Get<Control>(form, "Cmb_wzdm"));
-            Assert.Equal("螺栓" + key, Ui.Get<UltraTextEditor>(form, "txt_WZMC").Text);
-            form.Close();
-        }
-
-        [Fact]
-        public void MidSheetsMaterialEnteredFillsTheStoreOfItsOwnStock()
-        {
             string key = Ui.Unique(), other = Ui.Unique(), code = SheetRows.Material(key);
             SheetRows.Stock("KCJ_STORESMAGNAGER", code, SheetRows.Depot("KCJ_DEPOTMAGAGER", other, "2#"), "2#", 5);
             SheetRows.Stock("KCJ_STORESMAGNAGER1", code, SheetRows.Depot("KCJ_DEPOTMAGAGER1", key, "3#"), "3#", 7);
             Form form = Ui.Open("MidAccpetSheetNew", "MidAccpetSheetNew");
             Ui.Get<Control>(form, "Cmb_wzdm").Text = code;
             Ui.Enter(Ui.Get<Control>(form, "Cmb_wzdm"));
+            Assert.Equal("螺栓" + key, Ui.Get<UltraTextEditor>(form, "txt_WZMC").Text);
             Assert.Equal(new[] { "D" + key, "K" + key, "3#" }, new[] { Ui.Get<Control>(form, "Cmb_CKDM").Text, Ui.Get<Control>(form, "cmb_StorageLB").Text, Ui.Get<Control>(form, "txt_CKMC").Text });
             form.Close();
         }
