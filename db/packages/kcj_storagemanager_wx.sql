@@ -993,6 +993,7 @@ END;
 $$ LANGUAGE plpgsql;
 
 -- Moves pieces in stock to another stack: vOtherInfo {stack, area, shift, team, user, remark}.
+-- The piece's one row of KCJ3_TURNOFFMOVEBUTTRESSLIST_Z takes the move (added if it has none).
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.turnburess_update(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 DECLARE
   k text; narea text; ob text; c text;
@@ -1005,8 +1006,12 @@ BEGIN
       IF NOT FOUND THEN
         RAISE EXCEPTION '编号%不在库', k;
       END IF;
-      INSERT INTO kcj3_turnoffmovebuttresslist_z (coil_no_id, old_sampl_no, old_buttress, now_buttress, area, classorder, classteam, remark, creator, createtime)
-        VALUES (k, c, ob, votherinfo[1], coalesce(votherinfo[2], narea), votherinfo[3], votherinfo[4], votherinfo[6], votherinfo[5], localtimestamp(0));
+      UPDATE kcj3_turnoffmovebuttresslist_z SET old_buttress = ob, now_buttress = votherinfo[1], area = coalesce(votherinfo[2], narea), classorder = votherinfo[3],
+          classteam = votherinfo[4], remark = votherinfo[6], creator = votherinfo[5], createtime = localtimestamp(0) WHERE coil_no_id = k;
+      IF NOT FOUND THEN
+        INSERT INTO kcj3_turnoffmovebuttresslist_z (coil_no_id, old_sampl_no, old_buttress, now_buttress, area, classorder, classteam, remark, creator, createtime)
+          VALUES (k, c, ob, votherinfo[1], coalesce(votherinfo[2], narea), votherinfo[3], votherinfo[4], votherinfo[6], votherinfo[5], localtimestamp(0));
+      END IF;
       UPDATE kcj3_turnoffbuttresslist_zw SET buttress = votherinfo[1], area = coalesce(votherinfo[2], narea), remark = votherinfo[6] WHERE coil_no_id = k;
     END LOOP;
   EXCEPTION WHEN raise_exception THEN

@@ -45,6 +45,18 @@ namespace RollClient.Tests
         }
 
         [Fact]
+        public void MovedPieceIsListedOnceOnItsNewStack()
+        {
+            Rows.Lookups();
+            string key = Ui.Unique(10), piece = Rows.Stocked(key), target = Rows.Stack("1");
+            Rows.Saved("TurnoffMove", "TurnMoveBuress", Rows.L(piece), Rows.L(target, "", "001", "002", "test", "moved"));
+            UltraGrid grid;
+            Form form = Queried(key, out grid);
+            Assert.Equal(new[] { target }, Ui.Column(grid, "NOW_BUTTRESS"));
+            form.Close();
+        }
+
+        [Fact]
         public void LabelIsPrintedForTheSelectedPiece()
         {
             Rows.Lookups();
