@@ -518,6 +518,7 @@ END;
 $$ LANGUAGE plpgsql;
 
 -- Moves coils in stock to another stack: vOtherInfo {stack, area, shift, team, remark, user, key}.
+-- The coil's one row of KCJ3_STUFFMOVEBUTTRESSLIST_ZW takes the move (added if it has none).
 CREATE OR REPLACE FUNCTION kcj_storagemanager_wx.stuffburess_update(vship_invno text[], votherinfo text[], OUT vsuccessflag text) AS $$
 DECLARE
   c text; narea text; ob text;
@@ -530,8 +531,12 @@ BEGIN
       IF NOT FOUND THEN
         RAISE EXCEPTION '卷号%不在库', c;
       END IF;
-      INSERT INTO kcj3_stuffmovebuttresslist_zw (old_sampl_no, old_buttress, now_buttress, area, classorder, classteam, remark, creator, createtime)
-        VALUES (c, ob, votherinfo[1], coalesce(votherinfo[2], narea), votherinfo[3], votherinfo[4], votherinfo[5], votherinfo[6], localtimestamp(0));
+      UPDATE kcj3_stuffmovebuttresslist_zw SET old_buttress = ob, now_buttress = votherinfo[1], area = coalesce(votherinfo[2], narea), classorder = votherinfo[3],
+          classteam = votherinfo[4], remark = votherinfo[5], creator = votherinfo[6], createtime = localtimestamp(0) WHERE old_sampl_no = c;
+      IF NOT FOUND THEN
+        INSERT INTO kcj3_stuffmovebuttresslist_zw (old_sampl_no, old_buttress, now_buttress, area, classorder, classteam, remark, creator, createtime)
+          VALUES (c, ob, votherinfo[1], coalesce(votherinfo[2], narea), votherinfo[3], votherinfo[4], votherinfo[5], votherinfo[6], localtimestamp(0));
+      END IF;
       UPDATE kcj3_stuffbuttresslist_zw SET buttress = votherinfo[1], area = coalesce(votherinfo[2], narea), remark = votherinfo[5] WHERE old_sampl_no = c;
       UPDATE kcj3_stufflist_zw SET buttress = votherinfo[1] WHERE old_sampl_no = c;
     END LOOP;

@@ -43,6 +43,20 @@ namespace RollClient.Tests
         }
 
         [Fact]
+        public void MovedCoilIsListedOnceOnItsNewStack()
+        {
+            Rows.Lookups();
+            string coil = Rows.Received(Ui.Unique(10)), target = Rows.Stack("0");
+            Rows.Saved("StuffMove", "StuffBuress_Move", Rows.L(coil), Rows.L(target, "", "001", "002", "moved", "test", ""));
+            Form form = Ui.Open("YLButtressQuery");
+            Ui.Get<UltraCheckEditor>(form, "chk_GangJuan").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_GangJuan").Text = coil;
+            Ui.Click(form, "QUERY");
+            Assert.Equal(new[] { target }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Buress"), "NOW_BUTTRESS"));
+            form.Close();
+        }
+
+        [Fact]
         public void OrderProgressIsQueriedAndExported()
         {
             Rows.Lookups();
