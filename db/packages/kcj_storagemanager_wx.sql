@@ -1101,7 +1101,7 @@ BEGIN
     vsuccessflag := '编号' || s.coil_no_id || '已装车确认，不能删除';
     RETURN;
   END IF;
-  UPDATE kcj3_turnoffsendlist_zw SET isvalid = '0', remark = coalesce(remark, '') || ' 删除:' || coalesce(votherinfo[1], '')
+  DELETE FROM kcj3_turnoffsendlist_zw
     WHERE listnumber = s.listnumber AND coil_no_id = s.coil_no_id AND isvalid <> '0';
   UPDATE kcj3_turnofflist_zw SET storagestatus = '501602' WHERE coil_no_id = s.coil_no_id AND storagestatus = '501603';
 END;

@@ -64,6 +64,26 @@ namespace RollClient.Tests
         }
 
         [Fact]
+        public void DeletedLineLeavesTheSendList()
+        {
+            Rows.Lookups();
+            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = "DWJB-" + key;
+            Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
+                piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            Form form = Ui.Open("Frm_TurnoSendCan");
+            Ui.Get<UltraCheckEditor>(form, "chk_ListCode").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_ListCode").Text = list;
+            Ui.Click(form, "FY");
+            UltraGrid sent = Ui.Get<UltraGrid>(form, "gb_Send");
+            Ui.Select(sent, 0);
+            Assert.Equal("", Ui.Press(form, "DEL"));
+            Ui.Click(form, "FY");
+            Assert.Empty(Ui.Column(sent, "COIL_NO_ID"));
+            Assert.Equal(1, Rows.Count("KCJ3_TURNOFFLIST_ZW WHERE COIL_NO_ID='" + piece + "' AND STORAGESTATUS='501602'"));
+            form.Close();
+        }
+
+        [Fact]
         public void AskPlansLinesAreForecastAndTheForecastCancelled()
         {
             Rows.Lookups();
