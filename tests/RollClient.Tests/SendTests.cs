@@ -43,13 +43,20 @@ namespace RollClient.Tests
             form.Close();
         }
 
+        /// <summary>Puts the stocked piece on the send list DWJB-key through the server; gives the list.</summary>
+        private static string Sent(string key, string piece)
+        {
+            string list = "DWJB-" + key;
+            Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
+                piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            return list;
+        }
+
         [Fact]
         public void SendListIsPrintedByItsNumber()
         {
             Rows.Lookups();
-            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = "DWJB-" + key;
-            Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
-                piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = Sent(key, piece);
             Form form = Ui.Open("Frm_TurnoSendCan");
             Assert.Contains("请您输写要打印的发运明细编号!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"))));
 
@@ -67,9 +74,7 @@ namespace RollClient.Tests
         public void DeletedLineLeavesTheSendList()
         {
             Rows.Lookups();
-            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = "DWJB-" + key;
-            Rows.Saved("TurnoffSendCan", "TranSend", Rows.L("P" + key, "CAR9", list, "", "Buyer", "Station", "01", "001", "002", DateTime.Today.ToString(),
-                piece, "0", "", "", "", "", "", "", "test", "NZ1"));
+            string key = Ui.Unique(10), piece = Rows.Stocked(key), list = Sent(key, piece);
             Form form = Ui.Open("Frm_TurnoSendCan");
             Ui.Get<UltraCheckEditor>(form, "chk_ListCode").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_ListCode").Text = list;
