@@ -163,7 +163,7 @@ FROM kcj3_zy_plan_main A where 1=1 and isvalid <> '0' " + _Where1 + " group by A
 A.ORD_NO,C.COIL_LEN,C.COIL_WTH,C.COIL_NUM,A.ACT_WGT,A.COIL_THK, (A.COIL_LEN*A.COIL_WTH*A.COIL_THK*0.00000785)DZ,A.REMARK,A.CREATOR,A.CREATETIME 
  FROM KCJ3_ZY_PLAN_ZW A,KCJ3_STUFFBUTTRESSLIST_ZW B,KCJ3_ZY_PLAN_DETAIL C 
  WHERE A.OLD_SAMPL_NO=B.OLD_SAMPL_NO 
- AND A.OLD_SAMPL_NO=C.OLD_SAMPL_NO " + _Where;
+ AND A.OLD_SAMPL_NO=C.OLD_SAMPL_NO AND C.ISVALID <> '0' " + _Where;
                 DataSet R = DBManager.ExecuteQuery(Sql, out rtnstr);
                 if (R == null || R.Tables.Count != 1)
                 {

@@ -288,6 +288,10 @@ namespace RollManager.Tests
             Assert.Equal(0, Rows(Call("PlanDrawUp", "Plan_Qery", " AND A.OLD_SAMPL_NO='" + coil + "'")).Rows.Count);
             Saved(Call("PlanDrawUp", "Plan_ZD_Del", L(wo, coil, "3.5", "1000", "全开", ""), L("test")));
             Assert.Equal(1, Rows(Call("PlanDrawUp", "Plan_Qery", " AND A.OLD_SAMPL_NO='" + coil + "'")).Rows.Count);
+            // the plan print (contract filter, as the screen sends it) leaves the removed line out
+            DataTable print = Rows(Call("PlanDrawUp", "PLAN_Print", " AND ORD_NO LIKE '%O" + key + "%'"));
+            Assert.Equal(1, print.Rows.Count);
+            Assert.Equal(2500m, print.Rows[0]["COIL_LEN"]);
 
             // issued lines can't be changed until the issue is withdrawn
             Saved(Call("PlanDrawUp", "Plan_Set_XF", L(wo), L("test")));
