@@ -143,7 +143,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             //卷号
             if (chk_RollHao.Checked == true)
             {
-                where += " AND OLD_SAMPL_NO='" + SqlText(txt_RollHao.Text) + "'";
+                where += " AND A.OLD_SAMPL_NO='" + SqlText(txt_RollHao.Text) + "'";
             }
             //板号
             if (chk_BanHao.Checked == true)

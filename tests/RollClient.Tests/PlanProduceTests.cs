@@ -37,6 +37,13 @@ namespace RollClient.Tests
             Assert.Empty(Ui.Column(stuff, "OLD_SAMPL_NO"));
             Assert.Contains(coil, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Plan"), "OLD_SAMPL_NO"));
             form.Close();
+
+            form = Ui.Open("Frm_PlanDrawUp"); // 刷新工艺 by the coil number lists the planned coil
+            Ui.Get<UltraCheckEditor>(form, "chk_RollHao").Checked = true;
+            Ui.Get<UltraTextEditor>(form, "txt_RollHao").Text = coil;
+            Ui.Click(form, "QUERY_GY");
+            Assert.Equal(new[] { coil }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Plan"), "OLD_SAMPL_NO"));
+            form.Close();
         }
 
         [Fact]
