@@ -202,7 +202,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (this.chk_PiHao.Checked)
             {
-                _Where = _Where + "AND COIL_NO_ID='" + QuoteSql(this.txt_PiHao_Begin.Text + "-" + this.txt_Pihao_Top.Text + "-" + this.txt_PIhao_End.Text) + "'";
+                _Where = _Where + "AND A.COIL_NO_ID='" + QuoteSql(this.txt_PiHao_Begin.Text + "-" + this.txt_Pihao_Top.Text + "-" + this.txt_PIhao_End.Text) + "'";
             }
             if (this.chk_BNumber.Checked)
             {
