@@ -153,7 +153,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             //牌号
             if (chk_PaiHao.Checked == true)
             {
-                where += " AND STL_GRD='" + SqlText(this.cmb_Sleen.Value) + "'";
+                where += " AND A.STL_GRD='" + SqlText(this.cmb_Sleen.Value) + "'";
             }
             return where;
         }

@@ -105,6 +105,12 @@ namespace RollClient.Tests
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"), d => print = d as FrmPrintBase);
             Assert.Equal("PlanQrawUpZW.rpt", print._rtpFileName);
             Assert.Equal(new object[] { coil }, print._rtpDataSet.Tables[0].Rows.Cast<DataRow>().Select(r => r["OLD_SAMPL_NO"]).Distinct());
+
+            Ui.Get<UltraCheckEditor>(form, "chk_PaiHao").Checked = true; // 打印 by the steel grade as well
+            Ui.Get<UltraCombo>(form, "cmb_Sleen").Value = "Q235B";
+            print = null;
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"), d => print = d as FrmPrintBase);
+            Assert.Equal(new object[] { coil }, print._rtpDataSet.Tables[0].Rows.Cast<DataRow>().Select(r => r["OLD_SAMPL_NO"]).Distinct());
             form.Close();
         }
     }
