@@ -163,7 +163,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             }
             if (chk_PaiHao.Checked)
             {
-                _Conntion = _Conntion + " AND A.SPEC_STL_GRD='" + SqlText(cmb_Sleen.Value) + "'";
+                _Conntion = _Conntion + " AND A.STL_GRD='" + SqlText(cmb_Sleen.Value) + "'";
             }
 
             //2010-72-13 新增托辊条件查询

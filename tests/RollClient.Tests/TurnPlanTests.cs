@@ -30,6 +30,12 @@ namespace RollClient.Tests
             Ui.Click(form, "STUFF");
             UltraGrid stuff = Ui.Get<UltraGrid>(form, "gb_Stuff");
             Assert.Equal(new[] { coil }, Ui.Column(stuff, "OLD_SAMPL_NO"));
+            Ui.Get<UltraCheckEditor>(form, "chk_PaiHao").Checked = true; // the stock query by the steel grade as well
+            Ui.Get<UltraCombo>(form, "cmb_Sleen").Value = "Q235B";
+            Ui.Click(form, "STUFF");
+            stuff = Ui.Get<UltraGrid>(form, "gb_Stuff");
+            Assert.Equal(new[] { coil }, Ui.Column(stuff, "OLD_SAMPL_NO"));
+            Ui.Get<UltraCheckEditor>(form, "chk_PaiHao").Checked = false;
 
             Assert.Contains("请您选择你要制定的信息!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "QR"))));
             Assert.Equal(0, Rows.Count("KCJ3_ZY_PLAN_ZW WHERE OLD_SAMPL_NO='" + coil + "'"));
