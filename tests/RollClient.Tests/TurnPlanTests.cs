@@ -33,7 +33,6 @@ namespace RollClient.Tests
             Ui.Get<UltraCheckEditor>(form, "chk_PaiHao").Checked = true; // the stock query by the steel grade as well
             Ui.Get<UltraCombo>(form, "cmb_Sleen").Value = "Q235B";
             Ui.Click(form, "STUFF");
-            stuff = Ui.Get<UltraGrid>(form, "gb_Stuff");
             Assert.Equal(new[] { coil }, Ui.Column(stuff, "OLD_SAMPL_NO"));
             Ui.Get<UltraCheckEditor>(form, "chk_PaiHao").Checked = false;
 

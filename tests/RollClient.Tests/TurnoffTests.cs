@@ -56,13 +56,11 @@ namespace RollClient.Tests
         public void QueryByPieceBatchNumberListsTheStockedPiece()
         {
             Rows.Lookups();
-            string key = Ui.Unique(10), coil = Rows.Issued(key), piece = "R" + key.Substring(0, 5) + "-" + key.Substring(5) + "-1";
-            Rows.Saved("ProduceManage", "Press_Set", Rows.L(coil), Rows.L(piece, "001", "002", "2000", "4", "300", "test", "3.5", "1250", "", "8077002", "0", "310", ""));
-            Rows.Saved("TurnoffManage", "Turn_ADD", Rows.L(piece), Rows.L("", "A", Rows.Stack("1"), "001", "002", "2000", "4", "300", "test", "in"));
+            string first = Ui.Unique(5), middle = Ui.Unique(5), piece = Rows.Stocked(first + "-" + middle); // R+first-middle-1
             Form form = Ui.Open("Frm_TurnoffManage"); // 查询 by 卷板批号 lists the stocked piece
             Ui.Get<UltraCheckEditor>(form, "chk_PiHao").Checked = true;
-            Ui.Get<UltraTextEditor>(form, "txt_PiHao_Begin").Text = "R" + key.Substring(0, 5);
-            Ui.Get<UltraTextEditor>(form, "txt_Pihao_Top").Text = key.Substring(5);
+            Ui.Get<UltraTextEditor>(form, "txt_PiHao_Begin").Text = "R" + first;
+            Ui.Get<UltraTextEditor>(form, "txt_Pihao_Top").Text = middle;
             Ui.Get<UltraTextEditor>(form, "txt_PIhao_End").Text = "1";
             Ui.Click(form, "QUERY");
             Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Turan"), "COIL_NO_ID"));
