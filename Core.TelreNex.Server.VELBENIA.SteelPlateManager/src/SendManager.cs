@@ -198,11 +198,11 @@ namespace Core.TelreNex.Server.VELBENIA.SteelPlateManager
 				string sql = "";
 				if (strlx=="YL")
 				{
-					sql = "SELECT SUBSTR(F.ORDERNO,1,LENGTH(F.ORDERNO)-3) FROM KCJ_STORAGELIST_ZW F  WHERE  BILLETID='"+QuoteSql(BiletID)+"' AND ROWNUM=1";
+					sql = "SELECT SUBSTR(F.ORDERNO,1,LENGTH(F.ORDERNO)-3) ORDERNO FROM KCJ_STORAGELIST_ZW F  WHERE  BILLETID='"+QuoteSql(BiletID)+"' AND ROWNUM=1";
 				}
 				else
 				{
-					sql = "SELECT SUBSTR(F.ORDERNO,1,LENGTH(F.ORDERNO)-3) FROM KCJ_TURNOFFLIST_ZW F  WHERE  BILLETID='"+QuoteSql(BiletID)+"' AND ROWNUM=1";
+					sql = "SELECT SUBSTR(F.ORDERNO,1,LENGTH(F.ORDERNO)-3) ORDERNO FROM KCJ_TURNOFFLIST_ZW F  WHERE  BILLETID='"+QuoteSql(BiletID)+"' AND ROWNUM=1";
 				}
 				string msgerr="";
 				DataSet ds = DBManager.ExecuteQuery(sql,out msgerr);

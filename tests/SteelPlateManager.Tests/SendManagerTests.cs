@@ -61,6 +61,8 @@ namespace SteelPlateManager.Tests
             string plan = Plan();
             ReturnObject r = Db.Call(S, "GetCanSendList", " AND A.BILLETID = '" + billet + "'", "1", "YL");
             Assert.NotNull(r.RealObject);
+            // 序号 + Enter fills 合同号 from the plate's order less its last three digits.
+            Assert.Equal(billet, ((DataSet)Db.Call(S, "GetListOrderData", billet, "YL").RealObject).Tables[0].Rows[0]["ORDERNO"]);
 
             r = Db.Call(S, "CommitAddSendList", Rows.List(billet), Header(plan, list, "YL"), "0");
             Assert.Equal("1", r.RealObject.ToString());
