@@ -147,7 +147,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
                 if (objRet != null && objRet.ToString() == "1")
                 {
                     MessageBox.Show("调整提交成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    UpdateGrid(Comm.ObjToStr(cmb_OldButtress.Text), strYDH, Comm.ObjToStr(txt_XH.Text), Comm.ObjToStr(cmb_NewButtress.Text), strXDH.Length > 0 ? strXDH : strYDH);
+                    UpdateGrid(Comm.ObjToStr(cmb_OldButtress.Text), strYDH, Comm.ObjToStr(txt_XH.Text), Comm.ObjToStr(cmb_NewButtress.Text.Length > 0 ? cmb_NewButtress.Text : cmb_OldButtress.Text), strXDH.Length > 0 ? strXDH : strYDH);
                 }
                 else
                 {

@@ -151,6 +151,14 @@ namespace SteelPlateClient.Tests
             Assert.Equal(newButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_TURNOFFBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
             Assert.Equal(new object[] { newButtress, man, "C" + man, "tester" }, Db.Sql("SELECT NOW_BUTTRESS, HANDLEMAN, CLASSORDER, CREATOR FROM KCJ_TURNOFFMOVEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0].ItemArray);
             Assert.Equal(new[] { newButtress }, Ui.Column(TurnoffQuery(form, condole), "BUTTRESS"));
+
+            // A move to a new lift on the same buttress leaves the plate in the grid at its new lift.
+            string lift = "L" + Ui.Unique(6);
+            Ui.Select(Ui.Get<UltraGrid>(form, "dg_TurnoffButtress"), 0);
+            Ui.Get<UltraCombo>(form, "cmb_NewButtress").Value = null;
+            Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = lift;
+            Assert.Contains(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress")), d => d.Contains("调整提交成功"));
+            Assert.Equal(new[] { lift }, Ui.Column(Ui.Get<UltraGrid>(form, "dg_TurnoffButtress"), "CONDOLENUMBER"));
             form.Close();
         }
 
