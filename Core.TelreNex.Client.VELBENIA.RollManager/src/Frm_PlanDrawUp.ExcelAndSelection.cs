@@ -150,7 +150,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     strOldSamplNO = Row.Cells["OLD_SAMPL_NO"].Value.ToString();
                     strSQL = "SELECT A.OLD_SAMPL_NO,A.STL_GRD,A.COIL_THK, C.COIL_WTH,C.COIL_LEN,C.COIL_NUM,A.CAL_WGT/1000 ACT_WGT,''CARNO,A.REMARK,A.CREATOR,A.CREATETIME " +
                              " FROM KCJ3_ZY_PLAN_ZW A, KCJ3_STUFFBUTTRESSLIST_ZW B,KCJ3_ZY_PLAN_DETAIL C " +
-                             " WHERE A.OLD_SAMPL_NO = B.OLD_SAMPL_NO AND A.OLD_SAMPL_NO=C.OLD_SAMPL_NO AND " +
+                             " WHERE A.OLD_SAMPL_NO = B.OLD_SAMPL_NO AND A.OLD_SAMPL_NO=C.OLD_SAMPL_NO AND C.ISVALID <> '0' AND " +
                              " A.OLD_SAMPL_NO ='" + strOldSamplNO.Replace("'", "''") + "' ORDER BY A.OLD_SAMPL_NO,C.DETAIL_TIME ";
                     ds = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { strSQL }, ref strRevMsg);
                     if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Client.Tests;
+using Server.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -81,6 +82,7 @@ namespace RollClient.Tests
         {
             Rows.Lookups();
             string key = Ui.Unique(10), coil = Rows.Issued(key);
+            Db.Sql("INSERT INTO KCJ3_ZY_PLAN_DETAIL (GUID, WORKORDER_ID, OLD_SAMPL_NO, COIL_LEN, ISVALID) VALUES ('G" + key + "', 'W" + key + "', '" + coil + "', 1000, '0')"); // a line removed by 计划取消
             Form form = Ui.Open("Frm_PlanDrawUp");
             Ui.Get<UltraCheckEditor>(form, "chk_PactID").Checked = true;
             Ui.Get<UltraTextEditor>(form, "txt_PlanID").Text = "O" + key;
@@ -99,7 +101,11 @@ namespace RollClient.Tests
             finally { Console.SetOut(stdout); }
             string path = console.ToString().Split('\n').First(l => l.StartsWith("Excel: ")).Substring(7).Trim();
             using (FileStream f = File.OpenRead(path))
-                Assert.Equal(coil, new HSSFWorkbook(f).GetSheetAt(0).GetRow(3).GetCell(0).ToString());
+            {
+                NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(f).GetSheetAt(0);
+                Assert.Equal(coil, sheet.GetRow(3).GetCell(0).ToString());
+                Assert.StartsWith("备注", sheet.GetRow(4).GetCell(0).ToString()); // the removed line is left out
+            }
 
             FrmPrintBase print = null;
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "PRINT"), d => print = d as FrmPrintBase);
