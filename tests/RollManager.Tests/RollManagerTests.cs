@@ -228,6 +228,9 @@ namespace RollManager.Tests
             DataTable sent = Rows(Call("TurnoffSendCan", "Turn_ZH", " AND A.LISTNUMBER='" + list + "'"));
             Assert.Equal(piece, sent.Rows[0]["COIL_NO_ID"]);
             Assert.Equal(0, Rows(Call("TurnoffSendCan", "Turn_Query", " AND A.COIL_NO_ID='" + piece + "'")).Rows.Count);
+            Db.Sql("INSERT INTO tba01_ord_line (ord_no, ord_seq) VALUES ('O" + key + "', '01')"); // the plan's dispatch instruction lists its piece
+            Db.Sql("INSERT INTO tbj01_dliv_dir (dliv_dirno, orderno, dliv_tp, isplan, dliv_prog_cd) VALUES ('" + plan + "', 'O" + key + "01', 'T', '1', '03')");
+            Assert.Equal(1, Convert.ToInt32(Rows(Call("TurnoReport", "getAskQuery_Train", " AND T.DLIV_DIRNO='" + plan + "'", "4001JB1")).Rows[0]["KS"]));
 
             Saved(Call("TurnoffSendCan", "CanUpdate", L(plan, "CAR8")));
             Assert.Equal("CAR8", Rows(Call("TurnoffSendCan", "Turn_ZH", " AND A.LISTNUMBER='" + list + "'")).Rows[0]["TRANS_CAR_NO"]);
