@@ -1828,9 +1828,9 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
 			{
 				_V_Condition += "AND A.OLD_SAMPL_NO='"+ SqlText(this.txt_RollHao.Text) + "'";
 			}
-			if(this.ultraCheckEditor2.Checked)  //板坯号
+			if(this.ultraCheckEditor2.Checked)  //发运号码
 			{
-				_V_Condition += "AND A.SLAB_NO='"+SqlText(this.txt_FYHM.Text) + "'";
+				_V_Condition += "AND A.SHIP_INVNO='"+SqlText(this.txt_FYHM.Text) + "'";
 			}
 			if(this.ultraCheckEditor3.Checked)  //牌号
 			{

@@ -41,6 +41,8 @@ namespace RollClient.Tests
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "RECEIVE_IN")));
             Assert.Contains(coil, Ui.Column(Ui.Get<UltraGrid>(form, "ultraGrid2"), "OLD_SAMPL_NO"));
             Assert.Equal(1, Rows.Count("KCJ3_STUFFBUTTRESSLIST_ZW WHERE OLD_SAMPL_NO='" + coil + "' AND BUTTRESS='" + stack + "'"));
+            Ui.Click(form, "QUERY_IN"); // the stock by the dispatch number still ticked
+            Assert.Equal(new[] { coil }, Ui.Column(Ui.Get<UltraGrid>(form, "ultraGrid2"), "OLD_SAMPL_NO"));
             form.Close();
         }
 
