@@ -128,7 +128,7 @@ namespace BRANEREX
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4117)]
-		void Select([In] [Optional] BranerexTriState Replace);
+		void Select([In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Replace);
 
 		[DispId(4118)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -182,7 +182,7 @@ public interface BranerexShapeRange : IBranerexDispObj, System.Collections.IEnum
     /// </summary>
     [DispId(4121)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void Select([In()] [Optional()] BranerexTriState Replace);
+    void Select([In()] [Optional()] [MarshalAs(UnmanagedType.Struct)] object Replace);
     
     [DispId(4122)]
     [MethodImpl(MethodImplOptions.InternalCall)]

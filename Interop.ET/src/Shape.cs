@@ -140,7 +140,7 @@ namespace ET
 		/// </summary>
 		[DispId(4117)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Select([Optional][In] BranerexTriState Replace);
+		void Select([Optional][In][MarshalAs(UnmanagedType.Struct)] object Replace);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4118)]
