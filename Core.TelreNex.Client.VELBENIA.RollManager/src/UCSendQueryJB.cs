@@ -32,6 +32,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 _WhereStr += GetSendDateCondition();
                 _WhereStr += GetBookInDateCondition();
                 _WhereStr += GetListCondingCondition();
+                _WhereStr += GetIncpNameCondition();
+                _WhereStr += GetStationNameCondition();
                 _WhereStr += GetRollNOCondition();
                 _WhereStr += GetPlyCondition();
                 _WhereStr += GetWidthCondition();
