@@ -117,15 +117,15 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             try
             {
                 string strResult = "";
-                // Only the begin date is checked for null. The end date is converted whatever its
-                // value.
+                // Only the begin date is checked for null. An empty end date leaves the range
+                // without an upper bound.
                 if (Chk_SendDate.Checked == true && Dte_SendBegin.Value!=null)
                 {
                     // Both sides are compared as 'YY-MM-DD' strings, so time of day is ignored and
                     // the end day is inclusive. For example, 5 Mar 2024 gives '24-03-05'. String
                     // order matches date order only while both dates fall in the same century.
                     strResult = " AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_SendBegin.Value).ToString("yy-MM-dd") + "'" +
-                                "  AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_SendEnd.Value).ToString("yy-MM-dd") + "' ";
+                                (Dte_SendEnd.Value == null ? " " : "  AND TO_CHAR(A.PICKSTORAGETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_SendEnd.Value).ToString("yy-MM-dd") + "' ");
                 }
                 return strResult;
             }
@@ -145,14 +145,14 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
             try
             {
                 string strResult = "";
-                // Same rules as the shipping date: only the begin date is checked for null, and
-                // comparison is by day.
+                // Same rules as the shipping date: only the begin date is checked for null, an
+                // empty end date leaves no upper bound, and comparison is by day.
                 if (Chk_BookInDate.Checked == true && Dte_BookInBegin.Value != null)
                 {
                     // CREATETIME is compared by two-digit-year strings, the same way as
                     // PICKSTORAGETIME above.
                     strResult = " AND TO_CHAR(A.CREATETIME,'YY-MM-DD')>='" + Convert.ToDateTime(Dte_BookInBegin.Value).ToString("yy-MM-dd") + "'" +
-                                "  AND TO_CHAR(A.CREATETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_BookInEnd.Value).ToString("yy-MM-dd") + "' ";
+                                (Dte_BookInEnd.Value == null ? " " : "  AND TO_CHAR(A.CREATETIME,'YY-MM-DD')<='" + Convert.ToDateTime(Dte_BookInEnd.Value).ToString("yy-MM-dd") + "' ");
                 }
                 return strResult;
             }
