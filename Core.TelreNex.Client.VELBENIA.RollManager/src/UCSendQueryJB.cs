@@ -75,7 +75,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 {
                     // This is a prefix match: "Q23" finds "Q235B" but not "XQ23". Most other text
                     // criteria here match anywhere in the column.
-                    strResult = " AND A.SPEC_STL_GRD LIKE '" + EscapeSql(Cmb_SteelName.Text.Trim()) + "%' ";
+                    strResult = " AND A.STL_GRD LIKE '" + EscapeSql(Cmb_SteelName.Text.Trim()) + "%' ";
                 }
                 return strResult;
             }
