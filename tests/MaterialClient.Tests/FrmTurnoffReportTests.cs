@@ -128,6 +128,11 @@ namespace MaterialClient.Tests
             Form form = Ui.Open("FrmTurnoffReportSFC", "FrmTurnoffReportSFC");
             Query(form, code, true, false);
             Assert.Equal(new[] { "2.0000" }, Ui.Column(form, "gd_TurnReport", "QMPJJ"));
+            Query(form, code, false, true); // its class has no opening stock yet
+            Assert.Equal(new[] { "10", "2.0000" }, new[] { "QMSL", "QMPJJ" }.Select(c => Ui.Column(form, "gd_TurnReport", c).Single()));
+            DateTime since = DateTime.Now.AddSeconds(-1);
+            Ui.Press(form, "Export");
+            Assert.Equal("10", SheetRows.Cell(SheetRows.Written("Book*", since), 4, 8));
             Assert.Contains("月末结转成功", Ui.Press(form, "YMJZ"));
             DateTime next = DateTime.Now.AddDays(1 - DateTime.Now.Day).AddMonths(1);
             Query(form, code, true, false, next);
