@@ -1308,8 +1308,6 @@ namespace Core.TelreNex.Client.StorageBase
         _EWord.Add("R");
         _EWord.Add("S");
         _EWord.Add("T");
-        // As filled, the list holds 27 entries, with "V" both before and after "U".
-        _EWord.Add("V");
         _EWord.Add("U");
         _EWord.Add("V");
         _EWord.Add("W");

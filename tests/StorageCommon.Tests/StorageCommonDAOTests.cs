@@ -96,6 +96,12 @@ namespace StorageCommon.Tests
         }
 
         [Fact]
+        public void TheLetterListHoldsTheTwentySixLettersInOrder()
+        {
+            Assert.Equal("ABCDEFGHIJKLMNOPQRSTUVWXYZ", string.Concat(Core.TelreNex.Client.StorageBase.StorageBaseClass.GetEWord().ToArray()));
+        }
+
+        [Fact]
         public void ConcurrentFirstCallsOfAnEntityFileAllGetIt()
         {
             // No other test reads TurnoffSendList.xml: the six calls are the server's first of it.
