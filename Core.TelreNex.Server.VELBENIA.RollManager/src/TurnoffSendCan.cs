@@ -1417,7 +1417,7 @@ namespace Core.TelreNex.Server.VELBENIA.RollManager
                                    "       B.CONDOLENUMBER,  " +
                                    "       B.CONDOLELAYER,   " +
                                    "       B.BUTTRESSLAYER,  " +
-                                   "       TO_CHAR(B.LOGICALLAYER) LOGICALLAYER, FUN_ISYXN_BJ(a.BILLETID,a.PLY)YXN," +
+                                   "       TO_CHAR(B.LOGICALLAYER) LOGICALLAYER, FUN_ISYXN_BJ(a.BILLETID,A.ORDERNO)YXN," +
                                    "       B.AREA," +
                                    "         (SELECT MEMO" +
                                    "  FROM ZJH_COLL_JUDGE" +

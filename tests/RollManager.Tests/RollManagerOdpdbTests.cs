@@ -127,6 +127,16 @@ namespace RollManager.Tests
         }
 
         [Fact]
+        public void MediumPlateOffTheLineIsSendableOnItsOrder()
+        {
+            string key = Key(), billet = "Z" + key;
+            Db.Sql("INSERT INTO sel_pactdetail (orderno, pactno) VALUES ('O" + key + "', 'C" + key + "')");
+            Db.Sql("INSERT INTO kcz_turnofflist (billetid, orderno, ply, storagestatus) VALUES ('" + billet + "', 'O" + key + "', 20, '501602')");
+            Db.Sql("INSERT INTO kcz_turnoffbuttresslist (billetid, buttress) VALUES ('" + billet + "', 'B" + key + "')");
+            Assert.Equal("Y", Rows(Call("TurnoffSendCan", "GetTurnoffButtress_ZB", " AND A.BILLETID='" + billet + "'")).Rows[0]["YXN"]);
+        }
+
+        [Fact]
         public void ReportsShowTheRowsPutIn()
         {
             string key = Key(), stack = Stack(Key()), piece = Stocked(key, stack), coil = "R" + key;
