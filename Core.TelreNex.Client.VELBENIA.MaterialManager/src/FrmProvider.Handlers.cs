@@ -122,8 +122,9 @@ namespace Core.TelreNex.Client.VELBENIA.MaterialManager
                     MessageBox.Show(strErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
 			}
-			catch(Exception)
+			catch(Exception err)
 			{
+				MessageBox.Show(err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 		}
 
