@@ -30,8 +30,6 @@ EXCEPTION WHEN invalid_datetime_format OR datetime_field_overflow THEN
   RETURN to_timestamp(regexp_replace(v, '[^0-9A-Za-z]', '', 'g'), regexp_replace(fmt, '[^0-9A-Za-z]', '', 'g'))::timestamp(0);
 END $$;
 CREATE OR REPLACE FUNCTION public.ora_to_date(v text) RETURNS timestamp(0) LANGUAGE sql STABLE AS 'SELECT oracle.to_date($1)::timestamp(0)';
--- Oracle converts a number passed for a text parameter (001 GetTurnoffButtress_ZB gives FUN_ISYXN_BJ the PLY).
-CREATE OR REPLACE FUNCTION public.fun_isyxn_bj(text, numeric) RETURNS text LANGUAGE plpgsql STABLE AS 'BEGIN RETURN public.fun_isyxn_bj($1, $2::text); END';
 -- || skips NULL text as Oracle's does ('a' || NULL is 'a'; NULL only when every part is NULL).
 -- setup.sh puts pg_catalog after public in the search_path, so these stand before PostgreSQL's.
 CREATE OR REPLACE FUNCTION public.ora_concat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT nullif(concat($1, $2), '''')';
