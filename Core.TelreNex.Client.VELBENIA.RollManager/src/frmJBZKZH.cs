@@ -346,14 +346,14 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 if (this.ultraCheckEditor10.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + " AND ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
+                        temp = temp + " OR (ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1) ";
                     else
                         temp = "ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
                 }
                 if (this.ultraCheckEditor6.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + " AND CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1 ";
+                        temp = temp + " OR (CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1) ";
                     else
                         temp = "CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1 ";
                 }
@@ -386,14 +386,14 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 if (this.ultraCheckEditor10.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + "AND ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
+                        temp = temp + "OR (ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1) ";
                     else
                         temp = "ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
                 }
                 if (this.ultraCheckEditor5.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + "and SENDWEIGHT>=WEIGHT-0.1 ";
+                        temp = temp + "OR SENDWEIGHT>=WEIGHT-0.1 ";
                     else
                         temp = "SENDWEIGHT>=WEIGHT-0.1 ";
                 }
@@ -423,14 +423,14 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 if (this.ultraCheckEditor6.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + " AND CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1 ";
+                        temp = temp + " OR (CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1) ";
                     else
                         temp = "CL_WEIGHT<-0.1 and ZL_WEIGHT<WEIGHT-0.1 ";
                 }
                 if (this.ultraCheckEditor10.Checked)
                 {
                     if (temp.Length > 0)
-                        temp = temp + "AND ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
+                        temp = temp + "OR (ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1) ";
                     else
                         temp = "ZL_WEIGHT >= WEIGHT-0.1 and SENDWEIGHT<WEIGHT-0.1 ";
                 }

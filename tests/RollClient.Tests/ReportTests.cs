@@ -78,6 +78,8 @@ namespace RollClient.Tests
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnExcel"), d => Ui.ChooseFile(d, path));
             Assert.Contains("O" + key + "01", Row(path, 3));
 
+            Ui.Get<UltraCheckEditor>(form, "ultraCheckEditor5").Checked = true; // 发运已完成 or 合同有欠量: the owing order stays listed
+            Ui.Get<UltraCheckEditor>(form, "ultraCheckEditor6").Checked = true;
             grid.DisplayLayout.Bands[0].SortedColumns.Add("ORDERNO", false, true); // a grouped grid exports its data rows
             Assert.IsType<UltraGridGroupByRow>(grid.Rows[0]);
             path = Path.Combine(Path.GetTempPath(), "zkg" + key + ".xls");
