@@ -164,7 +164,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 MessageBox.Show("钢卷批号不能为空!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
             }
-            if ((this.cmb_ClassOredre.Text.Trim().Length == 0) && (this.cmb_ClassStrem.Text.Trim().Length == 0))
+            if ((this.cmb_ClassOredre.Text.Trim().Length == 0) || (this.cmb_ClassStrem.Text.Trim().Length == 0))
             {
                 MessageBox.Show("班次，班组不能为空!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return false;
@@ -219,7 +219,7 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                                 MessageBox.Show("钢卷批号不能为空!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
-                            if ((this.cmb_ClassOredre.Value.ToString().Length == 0) && (this.cmb_ClassStrem.Value.ToString().Length == 0))
+                            if ((this.cmb_ClassOredre.Text.Trim().Length == 0) || (this.cmb_ClassStrem.Text.Trim().Length == 0))
                             {
                                 MessageBox.Show("班次，班组不能为空!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;

@@ -67,8 +67,11 @@ namespace RollClient.Tests
             line.Cells["WEIGHT"].Value = 300;
             line.Update();
             Ui.Get<UltraCombo>(form, "cmb_ClassOredre").Value = "001";
-            Ui.Get<UltraCombo>(form, "cmb_ClassStrem").Value = "002";
+            Ui.Get<UltraCombo>(form, "cmb_ClassStrem").Value = ""; // the team's blank entry
             Ui.Get<UltraCombo>(form, "cmb_ProcLine").Value = "8055001";
+            Assert.Contains("班次，班组不能为空!", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
+            Assert.Equal(0, Rows.Count("KCJ3_ZY_TASKDETAIL_ZW WHERE COIL_NO_ID='" + piece + "'"));
+            Ui.Get<UltraCombo>(form, "cmb_ClassStrem").Value = "002";
 
             Assert.Contains("登记成功", string.Join(" ", Ui.Answering(DialogResult.OK, () => Ui.Click(form, "BOOKIN"))));
             Assert.Equal(new[] { piece }, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Press"), "COIL_NO_ID"));
