@@ -246,11 +246,12 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 }
                 else
                 {
-                    // Uses the 5th character onward of the stored maximum work-order number as the
-                    // running sequence and adds one. Example: a maximum of "2405170012" gives
-                    // "0012", then 13, padded to "0013". A stored value shorter than 8 characters
-                    // makes Substring throw, and nothing here catches it.
-                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(Scid_Where().Substring(8)) + 1).PadLeft(4, '0');
+                    // Uses the last four characters of the stored maximum work-order number (the
+                    // running sequence after the prefix and yyMMdd: J10 here, J1 in Frm_PlanDrawUp,
+                    // whose orders share the table) and adds one. Example: a maximum of
+                    // "J102405170012" gives "0012", then 13, padded to "0013". A stored value
+                    // shorter than four characters makes Substring throw, and nothing here catches it.
+                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(Scid_Where().Substring(Scid_Where().Length - 4)) + 1).PadLeft(4, '0');
                 }
         }
         /// <summary>

@@ -37,6 +37,9 @@ namespace RollClient.Tests
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "AFFIRM")));
             Assert.Empty(Ui.Column(stuff, "OLD_SAMPL_NO"));
             Assert.Contains(coil, Ui.Column(Ui.Get<UltraGrid>(form, "gb_Plan"), "OLD_SAMPL_NO"));
+            Db.Sql("INSERT INTO KCJ3_ZY_PLAN_ZW (OLD_SAMPL_NO, WORKORDER_ID, DOWN_FLAG) VALUES ('Z" + coil + "', 'Z10" + DateTime.Today.ToString("yyMMdd") + "0123', '1')"); // the largest issued work order, laid out as 卷板计划制定's
+            Ui.Call(form, "txt_Scid_End_Y_Click", form, EventArgs.Empty);
+            Assert.Equal("0124", Ui.Get<UltraTextEditor>(form, "txt_Scid_End_Y").Text);
             form.Close();
 
             form = Ui.Open("Frm_PlanDrawUp"); // 刷新工艺 by the coil number lists the planned coil

@@ -6,6 +6,7 @@ using Client.Tests;
 using Core.TelreNex.Client.Print;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Server.Tests;
 using Xunit;
 
 namespace RollClient.Tests
@@ -48,6 +49,9 @@ namespace RollClient.Tests
             Ui.Get<UltraCombo>(form, "cmb_ClassTeam").Value = "002";
             Ui.Get<UltraNumericEditor>(form, "txt_Length").Value = 2000;
             Ui.Get<UltraNumericEditor>(form, "txt_Width").Value = 1250;
+            Db.Sql("INSERT INTO KCJ3_ZY_PLAN_ZW (OLD_SAMPL_NO, WORKORDER_ID, DOWN_FLAG) VALUES ('Z" + key + "', 'Z10" + DateTime.Today.ToString("yyMMdd") + "0123', '1')"); // the largest issued work order
+            Ui.Call(form, "txt_Scid_End_Y_Click", form, EventArgs.Empty); // 顺序工单号 numbers on from it
+            Assert.Equal("0124", Ui.Get<UltraTextEditor>(form, "txt_Scid_End_Y").Text);
             Ui.Get<UltraTextEditor>(form, "txt_Scid_End_Y").Text = key;
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "XF")));
             string order = Ui.Get<UltraTextEditor>(form, "txt_Scid_Top_Y").Text + Ui.Get<UltraTextEditor>(form, "txt_Scid_Begin_Y").Text + key;
