@@ -169,7 +169,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             }
             strNewDH = strNewDH.Length > 0 ? strNewDH : strOldDH;
             // Single quotes are doubled so they stay inside the SQL string literals.
-            string sql = "SELECT COUNT(1) FROM KCJ_STORAGEBUTTRESSLIST WHERE BUTTRESS='" + strDH.Replace("'", "''") + "' AND CONDOLENUMBER='" + strNewDH.Replace("'", "''") + "'";
+            string sql = "SELECT COUNT(1) FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BUTTRESS='" + strDH.Replace("'", "''") + "' AND CONDOLENUMBER='" + strNewDH.Replace("'", "''") + "'";
             DataSet dt = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref strError);
             // The query returns one row with one count column. A hit is only a warning: answering
             // Yes still allows the submit.

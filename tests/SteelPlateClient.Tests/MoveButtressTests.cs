@@ -49,7 +49,7 @@ namespace SteelPlateClient.Tests
         {
             string condole = "M" + Ui.Unique(6), oldButtress = "B" + Ui.Unique(6), newButtress = "N" + Ui.Unique(6), man = "P" + Ui.Unique(6);
             string billet = Plate(oldButtress, condole);
-            Plate(newButtress, "X" + Ui.Unique(6));
+            Plate(newButtress, "007");
             Db.Sql("INSERT INTO KCJ_BASEDATA_ZW (ID_, NAME_, SORT_CODE) VALUES ('" + man + "', '" + man + "', '514001')");
             Db.Sql("INSERT INTO SCM_BASE_INFO (ID_, NAME_, SORT_CODE) VALUES ('C" + man + "', '甲班', '3002'), ('T" + man + "', '一组', '3003')");
             Form form = Ui.Open("FrmMoveButtress", Key);
@@ -58,6 +58,12 @@ namespace SteelPlateClient.Tests
             Ui.Get<UltraCombo>(form, "txt_HandleMan").Value = man;
             Ui.Get<UltraCombo>(form, "cmb_BC").Value = "C" + man;
             Ui.Get<UltraCombo>(form, "cmb_BZ").Value = "T" + man;
+
+            // A lift the new buttress holds: the move asks first, and No leaves the plate.
+            Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "007";
+            Assert.Contains(Ui.Answering(DialogResult.No, () => Ui.Click(form, "MoveButtress")), d => d.Contains("吊号007已在" + newButtress));
+            Assert.Equal(oldButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
+            Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "";
 
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
 
