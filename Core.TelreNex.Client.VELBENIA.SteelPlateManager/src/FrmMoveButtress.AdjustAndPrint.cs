@@ -39,7 +39,7 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             try
             {
                 if (!CheckAdjust()) return;
-                // CheckAdjust has already run on the raw text by this point. Padding only adds
+                // CheckAdjust has checked the numbers padded the same way. Padding only adds
                 // leading zeros up to three characters: "7" becomes "007", and "1234" stays as it
                 // is.
                 txt_YDH.Text = txt_YDH.Text.PadLeft(3,'0');
@@ -153,19 +153,19 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             string strOldDH = "";
             if (txt_YDHDate.Text.Length == 0)
             {
-                strOldDH = txt_YDH.Text;
+                strOldDH = txt_YDH.Text.PadLeft(3, '0');
             }
             else
             {
-                strOldDH = txt_YDHDate.Text + "-" + txt_YDH.Text;
+                strOldDH = txt_YDHDate.Text + "-" + txt_YDH.Text.PadLeft(3, '0');
             }
             if (txt_XDHDate.Text.Length == 0)
             {
-                strNewDH = txt_XDH.Text;
+                strNewDH = txt_XDH.Text.Length > 0 ? txt_XDH.Text.PadLeft(3, '0') : txt_XDH.Text;
             }
             else
             {
-                strNewDH = txt_XDHDate.Text + "-" + txt_XDH.Text;
+                strNewDH = txt_XDHDate.Text + "-" + (txt_XDH.Text.Length > 0 ? txt_XDH.Text.PadLeft(3, '0') : txt_XDH.Text);
             }
             strNewDH = strNewDH.Length > 0 ? strNewDH : strOldDH;
             // Single quotes are doubled so they stay inside the SQL string literals.

@@ -59,8 +59,8 @@ namespace SteelPlateClient.Tests
             Ui.Get<UltraCombo>(form, "cmb_BC").Value = "C" + man;
             Ui.Get<UltraCombo>(form, "cmb_BZ").Value = "T" + man;
 
-            // A lift the new buttress holds: the move asks first, and No leaves the plate.
-            Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "007";
+            // Lift 7 goes as 007, which the new buttress holds: the move asks first, and No leaves the plate.
+            Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "7";
             Assert.Contains(Ui.Answering(DialogResult.No, () => Ui.Click(form, "MoveButtress")), d => d.Contains("吊号007已在" + newButtress));
             Assert.Equal(oldButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
             Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "";
