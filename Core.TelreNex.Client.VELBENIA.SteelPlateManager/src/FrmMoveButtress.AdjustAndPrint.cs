@@ -111,8 +111,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             }
             catch (Exception Err)
             {
-                // Exceptions are only written to debug output, so the user sees no message.
                 System.Diagnostics.Debug.WriteLine(Err.ToString());
+                MessageBox.Show(Err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         /// <summary>

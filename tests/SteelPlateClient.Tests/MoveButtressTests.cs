@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Client.Tests;
+using Core.Mes.ClientFrameWork;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Server.Tests;
@@ -64,6 +66,13 @@ namespace SteelPlateClient.Tests
             Assert.Contains(Ui.Answering(DialogResult.No, () => Ui.Click(form, "MoveButtress")), d => d.Contains("吊号007已在" + newButtress));
             Assert.Equal(oldButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
             Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "";
+
+            // With the server out of reach the move says so.
+            RemotingHelp live = ClientCommon._RemotingHelp;
+            ClientCommon._RemotingHelp = new RemotingHelp(new Hashtable { { "BJZWStuff", "tcp://127.0.0.1:1/none" } });
+            var failed = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
+            ClientCommon._RemotingHelp = live;
+            Assert.NotEmpty(failed);
 
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
 
