@@ -171,6 +171,11 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager
             // Single quotes are doubled so they stay inside the SQL string literals.
             string sql = "SELECT COUNT(1) FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BUTTRESS='" + strDH.Replace("'", "''") + "' AND CONDOLENUMBER='" + strNewDH.Replace("'", "''") + "'";
             DataSet dt = (DataSet)ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "Core.TelreNex.Server.VELBENIA.SteelPlateManager.Common", "GetDataSet", new object[] { sql }, ref strError);
+            if (strError.Length > 0)
+            {
+                MessageBox.Show(strError, @"提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
             // The query returns one row with one count column. A hit is only a warning: answering
             // Yes still allows the submit.
             if (Comm.ObjToDecimal(dt.Tables[0].Rows[0][0]) > 0)

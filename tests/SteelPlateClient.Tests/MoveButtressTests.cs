@@ -67,12 +67,14 @@ namespace SteelPlateClient.Tests
             Assert.Equal(oldButtress, Db.Sql("SELECT BUTTRESS FROM KCJ_STORAGEBUTTRESSLIST_ZW WHERE BILLETID = '" + billet + "'").Rows[0][0]);
             Ui.Get<UltraTextEditor>(form, "txt_XDH").Text = "";
 
-            // With the server out of reach the move says so.
+            // With the server out of reach the move shows why.
             RemotingHelp live = ClientCommon._RemotingHelp;
             ClientCommon._RemotingHelp = new RemotingHelp(new Hashtable { { "BJZWStuff", "tcp://127.0.0.1:1/none" } });
+            string err = "";
+            ClientCommon._RemotingHelp.ExecuteMethod("BJZWStuff", "", "", new object[0], ref err);
             var failed = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
             ClientCommon._RemotingHelp = live;
-            Assert.NotEmpty(failed);
+            Assert.Contains(err, Assert.Single(failed));
 
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "MoveButtress"));
 
