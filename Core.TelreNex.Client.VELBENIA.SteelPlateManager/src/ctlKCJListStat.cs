@@ -507,10 +507,8 @@ namespace Core.TelreNex.Client.VELBENIA.SteelPlateManager {
 						m_strSender += ",(select tt.buyername from sel_buyerbaseinfo tt WHERE tt.buyercode = C.BUYERCODE) BUYERCODE ";
 						m_CstrSender += ",(select tt.buyername from sel_buyerbaseinfo tt WHERE tt.buyercode = C.BUYERCODE) BUYERCODE ";
 					}
-					else {
-						m_strSender += ",COUNT(A.BILLETID) QUANTITY,SUM(A.THEORYWEIGHT) THEORYWEIGHT  ";
-						m_CstrSender += ",COUNT(A.BILLETID) QUANTITY,SUM(A.THEORYWEIGHT) THEORYWEIGHT  ";
-					}
+					m_strSender += ",COUNT(A.BILLETID) QUANTITY,SUM(A.THEORYWEIGHT) THEORYWEIGHT  ";
+					m_CstrSender += ",COUNT(A.BILLETID) QUANTITY,SUM(A.THEORYWEIGHT) THEORYWEIGHT  ";
 					// The FROM and WHERE text goes last, after all optional columns. The caller
 					// can then append further conditions, then the matching GROUP BY.
 					m_strSender += _SendFromStr;

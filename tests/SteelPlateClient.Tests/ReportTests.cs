@@ -84,6 +84,7 @@ namespace SteelPlateClient.Tests
             Ui.Get<UltraCheckEditor>(query, "Chk_Condole").Checked = true;
             Ui.Get<UltraTextEditor>(query, "Txt_Condole").Text = "D" + u;
             Ui.Get<UltraCheckEditor>(Ui.Get<UserControl>(form, "ctlKCJListStat1"), "chk_StatSend").Checked = true;
+            Ui.Get<UltraCheckEditor>(Ui.Get<UserControl>(form, "ctlKCJListStat1"), "ultchkPactnoDW").Checked = true;
 
             var dialogs = Ui.Answering(DialogResult.OK, () => Ui.Click(form, "tlbtnQuery"));
 
