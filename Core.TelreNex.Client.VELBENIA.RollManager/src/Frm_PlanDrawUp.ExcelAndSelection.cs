@@ -789,7 +789,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                 }
                 else
                 {
-                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(Scid_Where().Substring(Scid_Where().Length - 4)) + 1).PadLeft(4, '0');
+                    string strMax = Scid_Where();
+                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(strMax.Substring(strMax.Length - 4)) + 1).PadLeft(4, '0');
                 }
             }
         }

@@ -251,7 +251,8 @@ namespace Core.TelreNex.Client.VELBENIA.RollManager
                     // whose orders share the table) and adds one. Example: a maximum of
                     // "J102405170012" gives "0012", then 13, padded to "0013". A stored value
                     // shorter than four characters makes Substring throw, and nothing here catches it.
-                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(Scid_Where().Substring(Scid_Where().Length - 4)) + 1).PadLeft(4, '0');
+                    string strMax = Scid_Where();
+                    this.txt_Scid_End_Y.Text = Comm.ObjToStr(Comm.ObjToInt(strMax.Substring(strMax.Length - 4)) + 1).PadLeft(4, '0');
                 }
         }
         /// <summary>
